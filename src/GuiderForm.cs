@@ -249,7 +249,7 @@ namespace DORDANOR
             ud_SplitContainer.SplitterDistance = (ud_SplitContainer.Size.Height - 4) / 2;
             try
             {
-                ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Guider.jpg");
+                ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Guider.jpg");
             }
             catch (Exception)
             {
@@ -257,17 +257,17 @@ namespace DORDANOR
             }
             string fn = Application.StartupPath + @"\Combo.xml";
           	uiDataSet.TXTForm_Type.ReadXml(fn);
-            ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"\Resources\Guider.jpg");
+            ul_Panel.BackgroundImage = Image.FromFile(Application.StartupPath + @"/Resources/Guider.jpg");
 
 
-            cb_wizard = new CustomButton(ul_Panel, Program.GetLang("pw_ConfigWizard"), Program.GetLang("pw_ConfigWizard_wInfo"), wizard_PictureBox_Click, Application.StartupPath + @"\Resources\Guider_Wizard_1.png", Application.StartupPath + @"\Resources\Guider_Wizard_2.png");
-            cb_ethernet = new CustomButton(ul_Panel, string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_Ethernet")), string.Format(Program.GetLang("pw_Dock_X_wInfo"), Program.GetLang("pw_Ethernet")), ethernet_Ethernet_Click, Application.StartupPath + @"\Resources\Guider_Ethernet_1.png", Application.StartupPath + @"\Resources\Guider_Ethernet_2.png");
-            cb_cloudserver = new CustomButton(ul_Panel, string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_CloudServer")), string.Format(Program.GetLang("pw_Dock_X_wInfo"), Program.GetLang("pw_CloudServer")), ethernet_CloudServer_Click, Application.StartupPath + @"\Resources\Guider_CloudServer_1.png", Application.StartupPath + @"\Resources\Guider_CloudServer_2.png");
-            cb_report = new CustomButton(ul_Panel, string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_Report")), string.Format(Program.GetLang("pw_Dock_X_wInfo"), Program.GetLang("pw_Report")), report_PictureBox_Click, Application.StartupPath + @"\Resources\Guider_Report_1.png", Application.StartupPath + @"\Resources\Guider_Report_2.png");
-            cb_setting = new CustomButton(ul_Panel, Program.GetLang("pw_AdvancedSetting"), Program.GetLang("pw_AdvancedSetting_wInfo"), setting_PictureBox_Click, Application.StartupPath + @"\Resources\Guider_Setting_1.png", Application.StartupPath + @"\Resources\Guider_Setting_2.png");
-            cb_txt = new CustomButton(ul_Panel, Program.GetLang("pw_CustomFile"), Program.GetLang("pw_CustomFile_wInfo"), txt_PictureBox_Click, Application.StartupPath + @"\Resources\Guider_TXT_1.png", Application.StartupPath + @"\Resources\Guider_TXT_2.png");
-            cb_usb = new CustomButton(ul_Panel, Program.GetLang("pw_TMSFile"), Program.GetLang("pw_TMSFile_wInfo"), usb_PictureBox_Click, Application.StartupPath + @"\Resources\Guider_USB_1.png", Application.StartupPath + @"\Resources\Guider_USB_2.png");
-            cb_excel = new CustomButton(ul_Panel, Program.GetLang("pw_ExcelCSVFile"), Program.GetLang("pw_ExcelCSVFile_wInfo"), excel_PictureBox_Click, Application.StartupPath + @"\Resources\Guider_Excel_1.png", Application.StartupPath + @"\Resources\Guider_Excel_2.png");
+            cb_wizard = new CustomButton(ul_Panel, Program.GetLang("pw_ConfigWizard"), Program.GetLang("pw_ConfigWizard_wInfo"), wizard_PictureBox_Click, Application.StartupPath + @"/Resources/Guider_Wizard_1.png", Application.StartupPath + @"/Resources/Guider_Wizard_2.png");
+            cb_ethernet = new CustomButton(ul_Panel, string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_Ethernet")), string.Format(Program.GetLang("pw_Dock_X_wInfo"), Program.GetLang("pw_Ethernet")), ethernet_Ethernet_Click, Application.StartupPath + @"/Resources/Guider_Ethernet_1.png", Application.StartupPath + @"/Resources/Guider_Ethernet_2.png");
+            cb_cloudserver = new CustomButton(ul_Panel, string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_CloudServer")), string.Format(Program.GetLang("pw_Dock_X_wInfo"), Program.GetLang("pw_CloudServer")), ethernet_CloudServer_Click, Application.StartupPath + @"/Resources/Guider_CloudServer_1.png", Application.StartupPath + @"/Resources/Guider_CloudServer_2.png");
+            cb_report = new CustomButton(ul_Panel, string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_Report")), string.Format(Program.GetLang("pw_Dock_X_wInfo"), Program.GetLang("pw_Report")), report_PictureBox_Click, Application.StartupPath + @"/Resources/Guider_Report_1.png", Application.StartupPath + @"/Resources/Guider_Report_2.png");
+            cb_setting = new CustomButton(ul_Panel, Program.GetLang("pw_AdvancedSetting"), Program.GetLang("pw_AdvancedSetting_wInfo"), setting_PictureBox_Click, Application.StartupPath + @"/Resources/Guider_Setting_1.png", Application.StartupPath + @"/Resources/Guider_Setting_2.png");
+            cb_txt = new CustomButton(ul_Panel, Program.GetLang("pw_CustomFile"), Program.GetLang("pw_CustomFile_wInfo"), txt_PictureBox_Click, Application.StartupPath + @"/Resources/Guider_TXT_1.png", Application.StartupPath + @"/Resources/Guider_TXT_2.png");
+            cb_usb = new CustomButton(ul_Panel, Program.GetLang("pw_TMSFile"), Program.GetLang("pw_TMSFile_wInfo"), usb_PictureBox_Click, Application.StartupPath + @"/Resources/Guider_USB_1.png", Application.StartupPath + @"/Resources/Guider_USB_2.png");
+            cb_excel = new CustomButton(ul_Panel, Program.GetLang("pw_ExcelCSVFile"), Program.GetLang("pw_ExcelCSVFile_wInfo"), excel_PictureBox_Click, Application.StartupPath + @"/Resources/Guider_Excel_1.png", Application.StartupPath + @"/Resources/Guider_Excel_2.png");
 
             // The tiles have to exist before ReItems can list them.
             ReItems();

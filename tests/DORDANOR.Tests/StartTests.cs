@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DORDANOR;
+using Xunit;
+
+public class StartTests
+{
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+    [Fact]
+    public void MainWindowShowsStartPageWithTiles()
+    {
+        TestEnv.Init();
+        Program.mf = new MainForm();
+        Program.mf.Show();
+        Application.DoEvents();
+        Assert.True(Program.mf.IsMdiContainer);
+        Assert.NotNull(Program.mf.m_guiderForm);
+        string[] tiles = All(Program.mf.m_guiderForm).OfType<PictureBox>().Where(p => p.Visible).Select(p => p.Name).ToArray();
+        Assert.Contains(Program.GetLang("pw_ConfigWizard"), tiles);
+        Assert.Contains(Program.GetLang("pw_AdvancedSetting"), tiles);
+        Assert.Contains(string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_Ethernet")), tiles);
+        Assert.Equal(8, tiles.Length);
+        Program.mf.Close();
+    }
+}

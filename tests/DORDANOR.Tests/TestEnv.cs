@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+/// <summary>
+/// The program reads its data files from Application.StartupPath, which under the test host is the
+/// host's own folder: the files that the build copies beside the program are copied there once.
+/// </summary>
+static class TestEnv
+{
+    static bool done;
+
+    public static void Init()
+    {
+        if (done) return;
+        done = true;
+        string from = AppDomain.CurrentDomain.BaseDirectory, to = Application.StartupPath;
+        if (Path.GetFullPath(from).TrimEnd('/') == Path.GetFullPath(to).TrimEnd('/')) return;
+        foreach (string f in new[] { "Combo.xml", "Custom.xml" })
+            File.Copy(Path.Combine(from, f), Path.Combine(to, f), true);
+        foreach (string dir in new[] { "Resources", "ScPLU" })
+            if (Directory.Exists(Path.Combine(from, dir)))
+                foreach (string f in Directory.GetFiles(Path.Combine(from, dir)))
+                {
+                    Directory.CreateDirectory(Path.Combine(to, dir));
+                    File.Copy(f, Path.Combine(to, dir, Path.GetFileName(f)), true);
+                }
+    }
+}
