@@ -124,6 +124,18 @@ namespace DORDANOR
             File.AppendAllText(Path.Combine(Application.StartupPath, fileName), line + Environment.NewLine);
         }
 
+        /// <summary>
+        /// Adds a new shortcut-key layout to the data set, on the default hardware layout and page;
+        /// its keys get rows as they are assigned. A number already in use throws.
+        /// </summary>
+        public static bool Public_Cal_NewSCP(ref DORDANORDataSet ds, int scaleNum, string name)
+        {
+            if (ds.FaceList.FindByScaleNum(scaleNum) != null)
+                throw new ArgumentException(scaleNum.ToString());
+            ds.FaceList.AddFaceListRow(scaleNum, name, Properties.Settings.Default.defaultSCP, Properties.Settings.Default.defaultSCP_Page);
+            return true;
+        }
+
         /// <summary>A "value|text|value|text" list as a map from value to text.</summary>
         public static Dictionary<int, string> GetDictionaryINT(string valueDisplayList)
         {

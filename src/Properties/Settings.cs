@@ -133,9 +133,9 @@ namespace DORDANOR.Properties
         public bool Visible_VIP { get => (bool)this["Visible_VIP"]; set => this["Visible_VIP"] = value; }
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("True")]
         public bool Visible_Wizard { get => (bool)this["Visible_Wizard"]; set => this["Visible_Wizard"] = value; }
-        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("")]
+        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("Keys60")]
         public string defaultSCP { get => (string)this["defaultSCP"]; set => this["defaultSCP"] = value; }
-        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("")]
+        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("A")]
         public string defaultSCP_Page { get => (string)this["defaultSCP_Page"]; set => this["defaultSCP_Page"] = value; }
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("Microsoft Sans Serif, 12pt")]
         public global::System.Drawing.Font faceFont { get => (global::System.Drawing.Font)this["faceFont"]; set => this["faceFont"] = value; }

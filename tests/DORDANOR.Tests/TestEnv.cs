@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// The program reads its data files from Application.StartupPath, which under the test host is the
 /// host's own folder: the files that the build copies beside the program are copied there once.

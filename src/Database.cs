@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Mono.Data.Sqlite;
+
+namespace DORDANOR
+{
+    /// <summary>
+    /// The program's database: one SQLite file beside the program. When the file is missing its
+    /// tables are created from the typed DataSets' schema.
+    /// </summary>
+    public static class Database
+    {
+        public static string FileName = Path.Combine(Path.GetDirectoryName(typeof(Database).Assembly.Location), "DORDANOR.db3");
+
+        public static SqliteConnection Open()
+        {
+            bool create = !File.Exists(FileName);
+            SqliteConnection conn = new SqliteConnection("Data Source=" + FileName);
+            conn.Open();
+            if (create)
+                foreach (DataTable t in new DORDANORDataSet().Tables)
+                    using (SqliteCommand cmd = new SqliteCommand(CreateTable(t), conn))
+                        cmd.ExecuteNonQuery();
+            return conn;
+        }
+
+        static string CreateTable(DataTable t)
+        {
+            IEnumerable<string> cols = t.Columns.Cast<DataColumn>().Select(c => "[" + c.ColumnName + "] " +
+                (c.DataType == typeof(int) ? "INTEGER" : c.DataType == typeof(decimal) ? "DECIMAL" : c.DataType == typeof(bool) ? "BOOLEAN" : "TEXT"));
+            string pk = string.Join(", ", t.PrimaryKey.Select(c => "[" + c.ColumnName + "]"));
+            return "CREATE TABLE [" + t.TableName + "] (" + string.Join(", ", cols) + (pk == "" ? "" : ", PRIMARY KEY (" + pk + ")") + ")";
+        }
+    }
+
+    /// <summary>
+    /// Loads and saves one table of the database: Fill reads all its rows, Update writes the
+    /// table's changes back (accepting them), DeleteQuery empties it.
+    /// </summary>
+    public class TableAdapter<T> : Component where T : DataTable
+    {
+        readonly string table;
+        public bool ClearBeforeFill { get; set; } = true;
+
+        protected TableAdapter(string table)
+        {
+            this.table = table;
+        }
+
+        public int Fill(T dataTable)
+        {
+            if (ClearBeforeFill)
+                dataTable.Clear();
+            using (SqliteConnection conn = Database.Open())
+            using (SqliteDataAdapter da = new SqliteDataAdapter("SELECT * FROM [" + table + "]", conn))
+                return da.Fill(dataTable);
+        }
+
+        public int Update(T dataTable)
+        {
+            using (SqliteConnection conn = Database.Open())
+            using (SqliteDataAdapter da = new SqliteDataAdapter("SELECT * FROM [" + table + "]", conn))
+            using (SqliteCommandBuilder cb = new SqliteCommandBuilder(da))
+                return da.Update(dataTable);
+        }
+
+        public int DeleteQuery()
+        {
+            using (SqliteConnection conn = Database.Open())
+            using (SqliteCommand cmd = new SqliteCommand("DELETE FROM [" + table + "]", conn))
+                return cmd.ExecuteNonQuery();
+        }
+    }
+}
+
+namespace DORDANOR.DORDANORDataSetTableAdapters
+{
+    public class PLUTableAdapter : TableAdapter<DORDANORDataSet.PLUDataTable> { public PLUTableAdapter() : base("PLU") { } }
+    public class FaceTableAdapter : TableAdapter<DORDANORDataSet.FaceDataTable> { public FaceTableAdapter() : base("Face") { } }
+    public class FaceListTableAdapter : TableAdapter<DORDANORDataSet.FaceListDataTable> { public FaceListTableAdapter() : base("FaceList") { } }
+    public class ClassTableAdapter : TableAdapter<DORDANORDataSet.ClassDataTable> { public ClassTableAdapter() : base("Class") { } }
+    public class DeptTableAdapter : TableAdapter<DORDANORDataSet.DeptDataTable> { public DeptTableAdapter() : base("Dept") { } }
+    public class BarcodeTableAdapter : TableAdapter<DORDANORDataSet.BarcodeDataTable> { public BarcodeTableAdapter() : base("Barcode") { } }
+    public class LabelTableAdapter : TableAdapter<DORDANORDataSet.LabelDataTable> { public LabelTableAdapter() : base("Label") { } }
+    public class LabelItemTableAdapter : TableAdapter<DORDANORDataSet.LabelItemDataTable> { public LabelItemTableAdapter() : base("LabelItem") { } }
+    public class StringTableAdapter : TableAdapter<DORDANORDataSet.StringDataTable> { public StringTableAdapter() : base("String") { } }
+    public class SpecTableAdapter : TableAdapter<DORDANORDataSet.SpecDataTable> { public SpecTableAdapter() : base("Spec") { } }
+    public class UnitTableAdapter : TableAdapter<DORDANORDataSet.UnitDataTable> { public UnitTableAdapter() : base("Unit") { } }
+    public class SalesmanTableAdapter : TableAdapter<DORDANORDataSet.SalesmanDataTable> { public SalesmanTableAdapter() : base("Salesman") { } }
+    public class SaleJobTableAdapter : TableAdapter<DORDANORDataSet.SaleJobDataTable> { public SaleJobTableAdapter() : base("SaleJob") { } }
+    public class Custom1TableAdapter : TableAdapter<DORDANORDataSet.Custom1DataTable> { public Custom1TableAdapter() : base("Custom1") { } }
+    public class Custom2TableAdapter : TableAdapter<DORDANORDataSet.Custom2DataTable> { public Custom2TableAdapter() : base("Custom2") { } }
+    public class Custom3TableAdapter : TableAdapter<DORDANORDataSet.Custom3DataTable> { public Custom3TableAdapter() : base("Custom3") { } }
+    public class Custom4TableAdapter : TableAdapter<DORDANORDataSet.Custom4DataTable> { public Custom4TableAdapter() : base("Custom4") { } }
+    public class ExcelTableAdapter : TableAdapter<DORDANORDataSet.ExcelDataTable> { public ExcelTableAdapter() : base("Excel") { } }
+    public class ExcelDefaultTableAdapter : TableAdapter<DORDANORDataSet.ExcelDefaultDataTable> { public ExcelDefaultTableAdapter() : base("ExcelDefault") { } }
+    public class VIPTableAdapter : TableAdapter<DORDANORDataSet.VIPDataTable> { public VIPTableAdapter() : base("VIP") { } }
+    public class QCHTableAdapter : TableAdapter<DORDANORDataSet.QCHDataTable> { public QCHTableAdapter() : base("QCH") { } }
+    public class AIFTableAdapter : TableAdapter<DORDANORDataSet.AIFDataTable> { public AIFTableAdapter() : base("AIF") { } }
+}
