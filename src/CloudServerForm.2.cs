@@ -12,6 +12,8 @@ using System.Xml;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using ZRLIB;
+using Formatting = Newtonsoft.Json.Formatting;
 
 namespace DORDANOR
 {
