@@ -233,7 +233,6 @@ namespace DORDANOR
             this.barcodeFormatBindingSource.DataMember = "Barcode_Format";
             this.barcodeFormatBindingSource.DataSource = this.uIDataSet;
             this.barcodeFormatBindingSource.Filter = "[Display] <> \'#NULL#\'";
-            this.barcodeFormatBindingSource.Sort = "Value";
             // 
             // uIDataSet
             // 
@@ -728,7 +727,6 @@ namespace DORDANOR
             // 
             this.barcodeCheckBindingSource.DataMember = "Barcode_Check";
             this.barcodeCheckBindingSource.DataSource = this.uIDataSet;
-            this.barcodeCheckBindingSource.Sort = "Value";
             // 
             // Const_Panel
             // 
@@ -1145,6 +1143,8 @@ namespace DORDANOR
             this.Info_Panel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.BarNum_NumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeBindingNavigator)).EndInit();
+            this.barcodeFormatBindingSource.Sort = "Value";
+            this.barcodeCheckBindingSource.Sort = "Value";
             this.barcodeBindingNavigator.ResumeLayout(false);
             this.barcodeBindingNavigator.PerformLayout();
             this.ResumeLayout(false);

@@ -672,12 +672,12 @@ namespace DORDANOR
 
             if (row != null)
             {
-                // Standard users cannot delete rows below minUserLabelID.
-                if ((Program.right == Program.Right.StandardUser) && (row.BarID < Properties.Settings.Default.minUserLabelID))
+                // Standard users cannot delete rows below minUserBarcodeID.
+                if ((Program.right == Program.Right.StandardUser) && (row.BarID < Properties.Settings.Default.minUserBarcodeID))
                 {
                     return;
                 }
-                barcodeDataGridView.Rows.Remove(barcodeDataGridView.CurrentRow);
+                barcodeBindingSource.RemoveCurrent();
                 try
                 {
                     barcodeTableAdapter.Update(dordaNorDataSet.Barcode);

@@ -1,5 +1,9 @@
 using System;
+using System.ComponentModel;
+using System.Data;
+using System.Reflection;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DORDANOR
@@ -24,9 +28,78 @@ namespace DORDANOR
             Text = Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version;
             IsMdiContainer = true;
             Size = new Size(1024, 720);
+            WindowState = FormWindowState.Maximized;
+            ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
+            data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
+            menuStrip.Items.Add(data);
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
             Load += (s, e) => mf_Dock_Guider_Judge();
+        }
+
+        /// <summary>Brings the open window of that kind to the front, or opens one.</summary>
+        public T ShowChild<T>() where T : Form, new()
+        {
+            foreach (Form f in MdiChildren)
+                if (f is T open)
+                {
+                    open.Activate();
+                    return open;
+                }
+            T child = new T();
+            FitBindings(child);
+            child.MdiParent = this;
+            child.Show();
+            return child;
+        }
+
+        /// <summary>
+        /// Two differences of Mono's data binding, evened out for a window before it opens:
+        /// BindingSource.AddNew leaves the position where it was, so the window's lists move to the
+        /// row just added, as in .NET; and a control bound "on property changed" writes the value
+        /// that the binding has just shown back into the row (while the row changes), so bound
+        /// controls write their value when they are validated instead.
+        /// </summary>
+        internal static void FitBindings(Control c)
+        {
+            foreach (Control child in c.Controls)
+                FitBindings(child);
+            foreach (Binding b in c.DataBindings)
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged)
+                    b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+            if (!(c is Form f))
+                return;
+            foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(BindingSource)))
+            {
+                BindingSource bs = (BindingSource)fi.GetValue(f);
+                bs.ListChanged += (s, e) =>
+                {
+                    if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex >= 0 && e.NewIndex < bs.Count
+                        && bs[e.NewIndex] is DataRowView v && v.IsNew && bs.Position != e.NewIndex)
+                        bs.Position = e.NewIndex;
+                };
+            }
+        }
+
+        /// <summary>
+        /// A window changed a table: every other open window reloads what it shows of it
+        /// (DataSet_Refresh).
+        /// </summary>
+        public void DataSet_Update(string table, string senderForm)
+        {
+            foreach (Form f in MdiChildren.Concat(new Form[] { m_netForm, m_cloudServerForm, m_reportForm }).Where(f => f != null && !f.IsDisposed).Distinct())
+                if (!string.Equals(f.GetType().Name, senderForm, StringComparison.OrdinalIgnoreCase))
+                    f.GetType().GetMethod("DataSet_Refresh")?.Invoke(f, new object[] { table });
+        }
+
+        public void PopMdiChild_Ethernet_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
+        {
+            throw new NotImplementedException("issue 12");
+        }
+
+        public void ShowDialog_TMSfile_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
+        {
+            throw new NotImplementedException("issue 15");
         }
 
         /// <summary>Opens or closes the start page as the setting gen_OpenGuider says.</summary>

@@ -9,7 +9,16 @@ namespace DORDANOR.Properties
     {
         internal static string Version => "V1.0";
 
-        static Bitmap Blank() => new Bitmap(16, 16);
+        static Bitmap Blank()
+        {
+            Bitmap b = new Bitmap(16, 16);
+            using (Graphics g = Graphics.FromImage(b))
+            {
+                g.Clear(Color.Gainsboro);
+                g.DrawRectangle(Pens.Gray, 0, 0, 15, 15);
+            }
+            return b;
+        }
 
         internal static Bitmap bindingNavigatorAddNewItem => Blank();
         internal static Bitmap bindingNavigatorDeleteItem => Blank();

@@ -10,22 +10,22 @@ public class DataTests
     {
         File.Delete(Database.FileName);
         DORDANORDataSet ds = new DORDANORDataSet();
-        ds.Barcode.AddBarcodeRow(12, "Weight", 0, 21, 0, 3, "A5");
-        DORDANORDataSet.BarcodeRow row = ds.Barcode.AddBarcodeRow(13, "Price", 11, 22, 0, 128, "");
-        new BarcodeTableAdapter().Update(ds.Barcode);
-        row.Name = "Price QR";
-        ds.Barcode.FindByBarID(12).Delete();
-        new BarcodeTableAdapter().Update(ds.Barcode);
+        ds.Salesman.AddSalesmanRow(12, "Ann", "", 0, 0, "", "", 1);
+        DORDANORDataSet.SalesmanRow row = ds.Salesman.AddSalesmanRow(13, "Bob", "7", 5, 20, "B", "2&5", 1);
+        new SalesmanTableAdapter().Update(ds.Salesman);
+        row.Name = "Bobby";
+        ds.Salesman.FindBySalesmanID(12).Delete();
+        new SalesmanTableAdapter().Update(ds.Salesman);
 
         DORDANORDataSet back = new DORDANORDataSet();
-        new BarcodeTableAdapter().Fill(back.Barcode);
-        Assert.Single(back.Barcode);
-        Assert.Equal("Price QR", back.Barcode[0].Name);
-        Assert.Equal(128, back.Barcode[0].Check);
+        new SalesmanTableAdapter().Fill(back.Salesman);
+        Assert.Single(back.Salesman);
+        Assert.Equal("Bobby", back.Salesman[0].Name);
+        Assert.Equal("2&5", back.Salesman[0].RightFBS);
 
-        new BarcodeTableAdapter().DeleteQuery();
-        new BarcodeTableAdapter().Fill(back.Barcode);
-        Assert.Empty(back.Barcode);
+        new SalesmanTableAdapter().DeleteQuery();
+        new SalesmanTableAdapter().Fill(back.Salesman);
+        Assert.Empty(back.Salesman);
     }
 
     [Fact]
