@@ -22,10 +22,27 @@ namespace DORDANOR
             SqliteConnection conn = new SqliteConnection("Data Source=" + FileName);
             conn.Open();
             if (create)
+            {
                 foreach (DataTable t in new DORDANORDataSet().Tables)
                     using (SqliteCommand cmd = new SqliteCommand(CreateTable(t), conn))
                         cmd.ExecuteNonQuery();
+                AddSaleJobs(conn);
+            }
             return conn;
+        }
+
+        /// <summary>The sale jobs that salesmen take their blocked functions from; job 0 is none.</summary>
+        static void AddSaleJobs(SqliteConnection conn)
+        {
+            string[,] jobs = { { "None", "" }, { "Cashier", "1&2&6&9&10&12" }, { "Supervisor", "" }, { "Trainee", "1&2&5&6&7&8&9&10&11&12&33&34" } };
+            for (int i = 0; i < jobs.GetLength(0); i++)
+                using (SqliteCommand cmd = new SqliteCommand("INSERT INTO SaleJob (SaleJobID, Name, RightFBS) VALUES (@id, @name, @rights)", conn))
+                {
+                    cmd.Parameters.AddWithValue("@id", i);
+                    cmd.Parameters.AddWithValue("@name", jobs[i, 0]);
+                    cmd.Parameters.AddWithValue("@rights", jobs[i, 1]);
+                    cmd.ExecuteNonQuery();
+                }
         }
 
         static string CreateTable(DataTable t)

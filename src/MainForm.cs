@@ -31,6 +31,7 @@ namespace DORDANOR
             WindowState = FormWindowState.Maximized;
             ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
             data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
+            data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, (s, e) => ShowChild<SalesmanForm>());
             menuStrip.Items.Add(data);
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
@@ -54,19 +55,31 @@ namespace DORDANOR
         }
 
         /// <summary>
-        /// Two differences of Mono's data binding, evened out for a window before it opens:
-        /// BindingSource.AddNew leaves the position where it was, so the window's lists move to the
-        /// row just added, as in .NET; and a control bound "on property changed" writes the value
-        /// that the binding has just shown back into the row (while the row changes), so bound
-        /// controls write their value when they are validated instead.
+        /// Differences of Mono's data binding, evened out for a window before it opens. Mono
+        /// does not write the bound controls' values into the row before the position moves, as
+        /// .NET does, and a control bound "on property changed" writes the value that the binding
+        /// has just shown back into the row while the row changes. So a bound control writes its
+        /// value as soon as it differs from the row's. BindingSource.AddNew leaves the position
+        /// where it was, so the window's lists move to the row just added, as in .NET.
         /// </summary>
         internal static void FitBindings(Control c)
         {
             foreach (Control child in c.Controls)
                 FitBindings(child);
             foreach (Binding b in c.DataBindings)
-                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged)
-                    b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+            {
+                Binding binding = b;
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+                PropertyDescriptor pd = TypeDescriptor.GetProperties(c)[binding.PropertyName];
+                pd?.AddValueChanged(c, (s, e) =>
+                {
+                    BindingManagerBase m = binding.BindingManagerBase;
+                    object shown = pd.GetValue(c);
+                    if (shown != null && m != null && m.Position >= 0 && m.Position < m.Count && m.Current is DataRowView row
+                        && AsText(shown) != AsText(row[binding.BindingMemberInfo.BindingField]))
+                        binding.WriteValue();
+                });
+            }
             if (!(c is Form f))
                 return;
             foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(BindingSource)))
@@ -80,6 +93,9 @@ namespace DORDANOR
                 };
             }
         }
+
+        static string AsText(object value) => value is decimal d ? d.ToString("G29", System.Globalization.CultureInfo.InvariantCulture)
+            : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>
         /// A window changed a table: every other open window reloads what it shows of it

@@ -38,9 +38,7 @@ public class BarcodeFormTests
 
         bs.Position = 0;
         f.Field<TextBox>("nameTextBox").Text = "Weight";
-        f.Field<TextBox>("nameTextBox").DataBindings[0].WriteValue();
         f.Field<ComboBox>("formatComboBox").SelectedValue = 11;
-        f.Field<ComboBox>("formatComboBox").DataBindings[0].WriteValue();
         bs.EndEdit();
         DORDANORDataSet.BarcodeRow stored = Stored().Barcode.FindByBarID(10);
         Assert.Equal("Weight", stored.Name);
@@ -73,7 +71,7 @@ public class BarcodeFormTests
     {
         BarcodeForm f = OpenWith(0, 20);
         BindingSource bs = f.Field<BindingSource>("barcodeBindingSource");
-        Assert.Equal(1, bs.Count);   // the ordinary user sees rows from 1 on
+        Assert.Single(bs.List);   // the ordinary user sees rows from 1 on
         bs.Position = bs.Find("BarID", 20);
         ((DataRowView)bs.Current)["BarID"] = 150;
         bs.EndEdit();

@@ -10,8 +10,8 @@ public class DataTests
     {
         File.Delete(Database.FileName);
         DORDANORDataSet ds = new DORDANORDataSet();
-        ds.Salesman.AddSalesmanRow(12, "Ann", "", 0, 0, "", "", 1);
-        DORDANORDataSet.SalesmanRow row = ds.Salesman.AddSalesmanRow(13, "Bob", "7", 5, 20, "B", "2&5", 1);
+        ds.Salesman.Rows.Add(12, "Ann", "", 0, 0, "", "", 1);
+        DORDANORDataSet.SalesmanRow row = (DORDANORDataSet.SalesmanRow)ds.Salesman.Rows.Add(13, "Bob", "7", 5, 20, "B", "2&5", 1);
         new SalesmanTableAdapter().Update(ds.Salesman);
         row.Name = "Bobby";
         ds.Salesman.FindBySalesmanID(12).Delete();

@@ -21,7 +21,7 @@ public class SharedLogicTests
         Assert.Contains("\tapple.jpg\t", RDS.DataSet_GetPLUString(p, RDS.CheckPara.iScaleType_TM, true, true));
         Assert.Equal("", RDS.DataSet_GetPLUString(null, RDS.CheckPara.iScaleType_TM, false, false));
 
-        DORDANORDataSet.SalesmanRow s = ds.Salesman.AddSalesmanRow(3, "Ann", "12", 5, 20, "A1", "2&5&33", 1);
+        DORDANORDataSet.SalesmanRow s = (DORDANORDataSet.SalesmanRow)ds.Salesman.Rows.Add(3, "Ann", "12", 5, 20, "A1", "2&5&33", 1);
         Assert.Equal("SAL\t3\tAnn\t12\t5\t20\tA1\t18\t1\t", RDS.DataSet_GetSalesmanString(s, RDS.CheckPara.iScaleType_TM));
 
         DORDANORDataSet.AIFRow a = ds.AIF.AddAIFRow("M1", "Fruit", "x");
