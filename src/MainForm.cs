@@ -145,7 +145,14 @@ namespace DORDANOR
         public void Guider_Click_CloudServer() { throw new NotImplementedException("issue 16"); }
         public void Guider_Click_Report() { throw new NotImplementedException("issue 13"); }
         public void Guider_Click_Setting() { throw new NotImplementedException("issue 9"); }
-        public void Guider_Click_TXT() { throw new NotImplementedException("issue 8"); }
+        public void Guider_Click_TXT()
+        {
+            using (TXTForm f = new TXTForm())
+            {
+                FitBindings(f);
+                f.ShowDialog(this);
+            }
+        }
         public void Guider_Click_USB() { throw new NotImplementedException("issue 15"); }
         public void Guider_Click_Excel() { throw new NotImplementedException("issue 14"); }
     }

@@ -22,3 +22,25 @@ static class FormHelper
         for (int i = 0; i < 5; i++) Application.DoEvents();
     }
 }
+
+/// <summary>Closes the message boxes that an action shows, as a user pressing OK would.</summary>
+static class MessageBoxes
+{
+    public static void AnswerOk(System.Action action)
+    {
+        using (Timer t = new Timer { Interval = 100 })
+        {
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        f.Close();
+                        break;
+                    }
+            };
+            t.Start();
+            action();
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using DORDANOR;
+using DORDANOR.DORDANORDataSetTableAdapters;
+using Xunit;
+
+public class TXTFormTests
+{
+    const string Csv = "PLU;,;PLUID,Name,Price";
+    static readonly string FileName = Path.Combine(Path.GetTempPath(), "dordanor-test.csv");
+
+    static void StorePLUs(params string[] names)
+    {
+        TestEnv.Init();
+        File.Delete(Database.FileName);
+        DORDANORDataSet ds = new DORDANORDataSet();
+        for (int i = 0; i < names.Length; i++)
+        {
+            DORDANORDataSet.PLURow r = ds.PLU.NewPLURow();
+            r.PLUID = i + 1;
+            r.Name = names[i];
+            r.Price = i + 1.5m;
+            ds.PLU.AddPLURow(r);
+        }
+        new PLUTableAdapter().Update(ds.PLU);
+        Program.mf = new MainForm();
+    }
+
+    static DORDANORDataSet.PLUDataTable Stored()
+    {
+        DORDANORDataSet ds = new DORDANORDataSet();
+        new PLUTableAdapter().Fill(ds.PLU);
+        return ds.PLU;
+    }
+
+    static void Run(bool export, bool clearFirst = false)
+    {
+        using (TXTForm f = new TXTForm())
+        {
+            f.Show();
+            f.Field<TextBox>("filenameTextBox").Text = FileName;
+            f.Field<TextBox>("typeTextBox").Text = Csv;
+            f.Field<RadioButton>(export ? "saveButton" : "openButton").Checked = true;
+            f.Field<CheckBox>("txtPage_clear_checkbox").Checked = clearFirst;
+            MessageBoxes.AnswerOk(() => f.Call("exeButton_Click", null, EventArgs.Empty));
+        }
+    }
+
+    [Fact]
+    public void ExportedFileEditedAndImportedChangesThePrice()
+    {
+        StorePLUs("Apple", "Pear, green", "Plum");
+        Run(export: true);
+        Assert.Equal(3, File.ReadAllLines(FileName).Length);
+        Assert.Contains("2,\"Pear, green\",2.5", File.ReadAllText(FileName));
+        File.WriteAllText(FileName, File.ReadAllText(FileName).Replace(",2.5", ",9.99"));
+        Run(export: false);
+        Assert.Equal(9.99m, Stored().FindByPLUID(2).Price);
+        Assert.Equal("Pear, green", Stored().FindByPLUID(2).Name);
+        Assert.Equal(3, Stored().Count);
+    }
+
+    [Fact]
+    public void ClearFirstKeepsOnlyTheFilesProducts()
+    {
+        StorePLUs("Apple", "Pear", "Plum");
+        File.WriteAllText(FileName, "2,Pear,4\n");
+        Run(export: false);
+        Assert.Equal(3, Stored().Count);
+        Run(export: false, clearFirst: true);
+        Assert.Single(Stored());
+        Assert.Equal(4m, Stored()[0].Price);
+    }
+
+    [Fact]
+    public void MalformedLineIsReportedWithItsNumberAndNothingIsRead()
+    {
+        DORDANORDataSet ds = new DORDANORDataSet();
+        File.WriteAllText(FileName, "1,Apple,2\n2,Pear\n");
+        Exception e = Common.ArithmeticFile_Read(ref ds, FileName, Csv);
+        Assert.StartsWith("2 ", e.Message);
+        File.WriteAllText(FileName, "1,Apple,two\n");
+        Assert.NotNull(Common.ArithmeticFile_Read(ref ds, FileName, Csv));
+        Assert.NotNull(Common.ArithmeticFile_Read(ref ds, FileName, "PLU;,;PLUID,Colour"));
+    }
+}
