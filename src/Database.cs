@@ -26,23 +26,33 @@ namespace DORDANOR
                 foreach (DataTable t in new DORDANORDataSet().Tables)
                     using (SqliteCommand cmd = new SqliteCommand(CreateTable(t), conn))
                         cmd.ExecuteNonQuery();
-                AddSaleJobs(conn);
+                AddFirstRows(conn);
             }
             return conn;
         }
 
-        /// <summary>The sale jobs that salesmen take their blocked functions from; job 0 is none.</summary>
-        static void AddSaleJobs(SqliteConnection conn)
+        /// <summary>
+        /// What a new database starts with: the sale jobs that salesmen take their blocked
+        /// functions from (job 0 is none), and a first shortcut-key layout, as the last one is
+        /// never deleted.
+        /// </summary>
+        static void AddFirstRows(SqliteConnection conn)
         {
             string[,] jobs = { { "None", "" }, { "Cashier", "1&2&6&9&10&12" }, { "Supervisor", "" }, { "Trainee", "1&2&5&6&7&8&9&10&11&12&33&34" } };
             for (int i = 0; i < jobs.GetLength(0); i++)
-                using (SqliteCommand cmd = new SqliteCommand("INSERT INTO SaleJob (SaleJobID, Name, RightFBS) VALUES (@id, @name, @rights)", conn))
-                {
-                    cmd.Parameters.AddWithValue("@id", i);
-                    cmd.Parameters.AddWithValue("@name", jobs[i, 0]);
-                    cmd.Parameters.AddWithValue("@rights", jobs[i, 1]);
-                    cmd.ExecuteNonQuery();
-                }
+                Insert(conn, "INSERT INTO SaleJob (SaleJobID, Name, RightFBS) VALUES (@0, @1, @2)", i, jobs[i, 0], jobs[i, 1]);
+            Insert(conn, "INSERT INTO FaceList (ScaleNum, Name, Layout, PageMode) VALUES (@0, @1, @2, @3)",
+                1, "1", Properties.Settings.Default.defaultSCP, Properties.Settings.Default.defaultSCP_Page);
+        }
+
+        static void Insert(SqliteConnection conn, string sql, params object[] values)
+        {
+            using (SqliteCommand cmd = new SqliteCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
         }
 
         static string CreateTable(DataTable t)

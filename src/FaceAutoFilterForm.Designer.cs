@@ -84,7 +84,6 @@ namespace DORDANOR
             // 
             this.pLUBindingSource.DataMember = "PLU";
             this.pLUBindingSource.DataSource = this.dordaNorDataSet;
-            this.pLUBindingSource.Sort = "PLUID";
             // 
             // dordaNorDataSet
             // 
@@ -449,6 +448,7 @@ namespace DORDANOR
             this.FAF_SplitContainer.Panel2.ResumeLayout(false);
             this.FAF_SplitContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.limit_NumericUpDown)).EndInit();
+            this.pLUBindingSource.Sort = "PLUID";
             this.ResumeLayout(false);
 
         }

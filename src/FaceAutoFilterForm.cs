@@ -210,7 +210,7 @@ namespace DORDANOR
                 }
                 else if (Dept_RadioButton.Checked)
                 {
-                    Sort = 3;
+                    Sort = 4;
                     DORDANORDataSet.DeptRow currentRow = GetCurrentDeptRow();
 
                     this.P1 = currentRow.DeptID;

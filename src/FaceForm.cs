@@ -689,7 +689,7 @@ namespace DORDANOR
             if (ScPLU_PageInfo_Row == null)
                 return;
 
-            _bitmap = new Bitmap(Application.StartupPath + @"\ScPLU\" + ScPLU_PageInfo_Row.Bitmap);
+            _bitmap = new Bitmap(Application.StartupPath + "/ScPLU/" + ScPLU_PageInfo_Row.Bitmap);
 
             // Screen DPI and bitmap DPI are kept separately. Mouse coordinates are converted to
             // bitmap pixels with their ratio: at 96 screen DPI and 192 bitmap DPI, a click at x=50

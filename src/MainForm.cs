@@ -27,11 +27,12 @@ namespace DORDANOR
         {
             Text = Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version;
             IsMdiContainer = true;
-            Size = new Size(1024, 720);
+            Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
             data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
             data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, (s, e) => ShowChild<SalesmanForm>());
+            data.DropDownItems.Add(Program.GetLang("pw_ShortcutKey"), null, (s, e) => ShowChild<FaceForm>());
             menuStrip.Items.Add(data);
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
@@ -59,13 +60,21 @@ namespace DORDANOR
         /// does not write the bound controls' values into the row before the position moves, as
         /// .NET does, and a control bound "on property changed" writes the value that the binding
         /// has just shown back into the row while the row changes. So a bound control writes its
-        /// value as soon as it differs from the row's. BindingSource.AddNew leaves the position
-        /// where it was, so the window's lists move to the row just added, as in .NET.
+        /// value as soon as it differs from the row's. A combo box listing a BindingSource does not
+        /// take up its current row when the list is filled, so it is set to it. BindingSource.AddNew
+        /// leaves the position where it was, so the window's lists move to the row just added, as
+        /// in .NET.
         /// </summary>
         internal static void FitBindings(Control c)
         {
             foreach (Control child in c.Controls)
                 FitBindings(child);
+            if (c is ComboBox box && box.DataSource is BindingSource list)
+                list.ListChanged += (s, e) =>
+                {
+                    if (box.SelectedIndex == -1 && list.Position >= 0 && list.Position < box.Items.Count)
+                        box.SelectedIndex = list.Position;
+                };
             foreach (Binding b in c.DataBindings)
             {
                 Binding binding = b;

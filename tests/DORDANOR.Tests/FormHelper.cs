@@ -11,9 +11,9 @@ static class FormHelper
 
     public static object Call(this object form, string name, params object[] args)
     {
-        foreach (MethodInfo m in form.GetType().GetMethods(All))
+        foreach (MethodInfo m in form.GetType().GetMethods(All | BindingFlags.Static))
             if (m.Name == name && m.GetParameters().Length == args.Length)
-                return m.Invoke(form, args);
+                return m.Invoke(m.IsStatic ? null : form, args);
         throw new MissingMethodException(name);
     }
 
@@ -23,9 +23,47 @@ static class FormHelper
     }
 }
 
-/// <summary>Closes the message boxes that an action shows, as a user pressing OK would.</summary>
+/// <summary>Answers the dialogs that an action shows, as a user would.</summary>
 static class MessageBoxes
 {
+    public static void Answer<T>(System.Action<T> answer, System.Action action) where T : Form
+    {
+        using (Timer t = new Timer { Interval = 100 })
+        {
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T dialog && f.Visible)
+                    {
+                        t.Stop();
+                        answer(dialog);
+                        break;
+                    }
+            };
+            t.Start();
+            action();
+        }
+    }
+
+    public static void AnswerYes(System.Action action)
+    {
+        using (Timer t = new Timer { Interval = 100 })
+        {
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        t.Stop();
+                        f.DialogResult = DialogResult.Yes;
+                        return;
+                    }
+            };
+            t.Start();
+            action();
+        }
+    }
+
     public static void AnswerOk(System.Action action)
     {
         using (Timer t = new Timer { Interval = 100 })
