@@ -22,6 +22,7 @@ namespace DORDANOR
         public string startup;
 
         MenuStrip menuStrip = new MenuStrip();
+        ToolStripMenuItem barcodeItem, salesmanItem, faceItem;
 
         public MainForm()
         {
@@ -30,13 +31,23 @@ namespace DORDANOR
             Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
-            data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
-            data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, (s, e) => ShowChild<SalesmanForm>());
-            data.DropDownItems.Add(Program.GetLang("pw_ShortcutKey"), null, (s, e) => ShowChild<FaceForm>());
+            barcodeItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
+            salesmanItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, (s, e) => ShowChild<SalesmanForm>());
+            faceItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_ShortcutKey"), null, (s, e) => ShowChild<FaceForm>());
             menuStrip.Items.Add(data);
+            UpdateRight();
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
             Load += (s, e) => mf_Dock_Guider_Judge();
+        }
+
+        /// <summary>Shows the windows' menu items that the settings make available and enable.</summary>
+        public void UpdateRight()
+        {
+            Properties.Settings set = Properties.Settings.Default;
+            barcodeItem.Visible = set.Visible_Barcode && set.Enable_Barcode;
+            salesmanItem.Visible = set.Visible_Salesman && set.Enable_Salesman;
+            faceItem.Visible = set.Visible_SCP && set.Enable_SCP;
         }
 
         /// <summary>Brings the open window of that kind to the front, or opens one.</summary>
@@ -153,7 +164,14 @@ namespace DORDANOR
         public void Guider_Click_Ethernet() { throw new NotImplementedException("issue 12"); }
         public void Guider_Click_CloudServer() { throw new NotImplementedException("issue 16"); }
         public void Guider_Click_Report() { throw new NotImplementedException("issue 13"); }
-        public void Guider_Click_Setting() { throw new NotImplementedException("issue 9"); }
+        public void Guider_Click_Setting()
+        {
+            using (MenuParameterForm f = new MenuParameterForm())
+            {
+                FitBindings(f);
+                f.ShowDialog(this);
+            }
+        }
         public void Guider_Click_TXT()
         {
             using (TXTForm f = new TXTForm())

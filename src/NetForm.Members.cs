@@ -12,5 +12,6 @@ namespace DORDANOR
         public void mf_Expand() { throw new NotImplementedException("issue 12"); }
         public void mf_Shrink() { throw new NotImplementedException("issue 12"); }
         public void TXT_Update() { throw new NotImplementedException("issue 14"); }
+        public void UpdateAskAll() { throw new NotImplementedException("issue 13"); }
     }
 }

@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DORDANOR;
+using Xunit;
+using Settings = DORDANOR.Properties.Settings;
+
+public class MenuParameterFormTests : IDisposable
+{
+    public MenuParameterFormTests()
+    {
+        TestEnv.Init();
+        Settings.Default.Reset();
+        Program.mf = new MainForm();
+        Program.mf.Show();
+    }
+
+    public void Dispose()
+    {
+        Program.right = Program.Right.StandardUser;
+        Settings.Default.Reset();
+        RDS.PLUImportKeep_Get();
+        Program.mf.Close();
+    }
+
+    static void Ok(Action<MenuParameterForm> set)
+    {
+        using (MenuParameterForm f = new MenuParameterForm())
+        {
+            f.Show();
+            set(f);
+            f.Call("okButton_Click", null, EventArgs.Empty);
+        }
+    }
+
+    [Fact]
+    public void SwitchesAndFormatsAreSavedAndMenusFollow()
+    {
+        Ok(f =>
+        {
+            f.Field<CheckBox>("UseCategory_CheckBox").Checked = true;
+            f.Field<CheckBox>("barcodeCheckBox").Checked = false;
+            f.Field<RadioButton>("DT_MMzDDzYY_RadioButton").Checked = true;
+            f.Field<RadioButton>("DT_12H_RadioButton").Checked = true;
+            f.Field<RadioButton>("Picture_Url_RadioButton").Checked = true;
+        });
+        Assert.True(Settings.Default.ADV_UseCategory);
+        Assert.False(Settings.Default.Enable_Barcode);
+        Assert.Equal("MM/dd/yy", Settings.Default.gen_dtType_Date);
+        Assert.Equal("hh:mm:ss tt", Settings.Default.gen_dtType_Time);
+        Assert.Equal("Url", Settings.Default.gen_PictureMode);
+        Assert.False(Program.mf.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First().DropDownItems[0].Visible);
+    }
+
+    [Fact]
+    public void ImportKeepFieldsReachTheImportFlags()
+    {
+        Ok(f =>
+        {
+            CheckBox[] keep = f.Field<CheckBox[]>("cb_PLUImportKeep");
+            foreach (CheckBox c in keep) c.Checked = false;
+            keep[0].Checked = keep[9].Checked = true;
+        });
+        Assert.StartsWith("2000000002", Settings.Default.PLUImportKeep);
+        Assert.Equal(new[] { 2, 0, 2 }, new[] { RDS.PLUImportKeep_Para[0], RDS.PLUImportKeep_Para[1], RDS.PLUImportKeep_Para[9] });
+    }
+
+    [Fact]
+    public void AGuestCannotChangeMenus()
+    {
+        Program.right = Program.Right.Guest;
+        Ok(f => f.Field<CheckBox>("barcodeCheckBox").Checked = false);
+        Assert.True(Settings.Default.Enable_Barcode);
+    }
+}
