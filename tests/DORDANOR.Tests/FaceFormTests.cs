@@ -133,27 +133,25 @@ public class FaceAutoFilterFormTests
         DORDANORDataSet ds = new DORDANORDataSet();
         ds.Dept.AddDeptRow(7, "Fruit");
         new DeptTableAdapter().Update(ds.Dept);
-        FaceAutoFilterForm a = Choose("ItemCode_RadioButton", f =>
+        Assert.Equal("2 5 9 True", Choose("ItemCode_RadioButton", f =>
         {
             f.Field<NumericUpDown>("ItemCode_Low_NumericUpDown").Value = 5;
             f.Field<NumericUpDown>("ItemCode_High_NumericUpDown").Value = 9;
-        });
-        Assert.Equal(new[] { 2, 5, 9 }, new[] { a.GetSort, a.GetP1, a.GetP2 });
-        Assert.True(a.GetP3);
-        a = Choose("Dept_RadioButton", f => { });
-        Assert.Equal(new[] { 4, 7 }, new[] { a.GetSort, a.GetP1 });
-        a = Choose("AllPLU_RadioButton", f => { });
-        Assert.Equal(new[] { 0, 0 }, new[] { a.GetSort, a.GetP1 });
-        Assert.False(a.GetP3);
+        }));
+        Assert.Equal("4 7 0 True", Choose("Dept_RadioButton", f => { }));
+        Assert.Equal("0 0 0 False", Choose("AllPLU_RadioButton", f => { }));
     }
 
-    static FaceAutoFilterForm Choose(string choice, Action<FaceAutoFilterForm> set)
+    /// <summary>The dialog's answer for a choice: sort, low and high ends, clear first.</summary>
+    static string Choose(string choice, Action<FaceAutoFilterForm> set)
     {
-        FaceAutoFilterForm a = new FaceAutoFilterForm(0);
-        a.Show();
-        a.Field<RadioButton>(choice).Checked = true;
-        set(a);
-        a.Call("okButton_Click", null, EventArgs.Empty);
-        return a;
+        using (FaceAutoFilterForm a = new FaceAutoFilterForm(0))
+        {
+            a.Show();
+            a.Field<RadioButton>(choice).Checked = true;
+            set(a);
+            a.Call("okButton_Click", null, EventArgs.Empty);
+            return string.Join(" ", a.GetSort, a.GetP1, a.GetP2, a.GetP3);
+        }
     }
 }
