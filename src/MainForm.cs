@@ -22,6 +22,7 @@ namespace DORDANOR
         public string startup;
 
         MenuStrip menuStrip = new MenuStrip();
+        NotifyIcon trayIcon = new NotifyIcon { Icon = SystemIcons.Application };
         ToolStripMenuItem barcodeItem, salesmanItem, faceItem;
 
         public MainForm()
@@ -39,6 +40,22 @@ namespace DORDANOR
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
             Load += (s, e) => mf_Dock_Guider_Judge();
+            trayIcon.Text = Text;
+            trayIcon.DoubleClick += (s, e) => { Show(); trayIcon.Visible = Properties.Settings.Default.gen_AlwaysTray; };
+            FormClosing += (s, e) =>
+            {
+                // Closing hides the window to the tray when the setting asks for it, and always
+                // while the program was started in autostart mode.
+                if (e.CloseReason == CloseReason.UserClosing && (Properties.Settings.Default.gen_CloseTray || startup != null))
+                {
+                    e.Cancel = true;
+                    Hide();
+                    trayIcon.Visible = true;
+                    if (Properties.Settings.Default.gen_TipOfTray)
+                        trayIcon.ShowBalloonTip(3000, Text, Program.GetLang("pw_HideToSystemTrayWhenClose"), ToolTipIcon.Info);
+                }
+            };
+            FormClosed += (s, e) => trayIcon.Dispose();
         }
 
         /// <summary>Shows the windows' menu items that the settings make available and enable.</summary>
@@ -48,6 +65,7 @@ namespace DORDANOR
             barcodeItem.Visible = set.Visible_Barcode && set.Enable_Barcode;
             salesmanItem.Visible = set.Visible_Salesman && set.Enable_Salesman;
             faceItem.Visible = set.Visible_SCP && set.Enable_SCP;
+            trayIcon.Visible = set.gen_AlwaysTray;
         }
 
         /// <summary>Brings the open window of that kind to the front, or opens one.</summary>

@@ -66,10 +66,42 @@ public class MenuParameterFormTests : IDisposable
     }
 
     [Fact]
+    public void ImportKeepFieldsAreShownFromTheSetting()
+    {
+        Settings.Default.PLUImportKeep = "0200";
+        RDS.PLUImportKeep_Get();
+        using (MenuParameterForm f = new MenuParameterForm())
+        {
+            f.Show();
+            CheckBox[] keep = f.Field<CheckBox[]>("cb_PLUImportKeep");
+            Assert.Equal(new[] { false, true, false }, keep.Take(3).Select(c => c.Checked).ToArray());
+        }
+    }
+
+    [Fact]
     public void AGuestCannotChangeMenus()
     {
         Program.right = Program.Right.Guest;
         Ok(f => f.Field<CheckBox>("barcodeCheckBox").Checked = false);
         Assert.True(Settings.Default.Enable_Barcode);
+    }
+}
+
+public class MainWindowTrayTests
+{
+    [Fact]
+    public void ClosingHidesToTheTrayWhenAsked()
+    {
+        TestEnv.Init();
+        DORDANOR.Properties.Settings.Default.Reset();
+        Program.mf = new MainForm();
+        Program.mf.Show();
+        DORDANOR.Properties.Settings.Default.gen_CloseTray = true;
+        Program.mf.Close();
+        Assert.False(Program.mf.IsDisposed);
+        Assert.False(Program.mf.Visible);
+        DORDANOR.Properties.Settings.Default.Reset();
+        Program.mf.Close();
+        Assert.True(Program.mf.IsDisposed);
     }
 }
