@@ -53,6 +53,25 @@ public class MenuParameterFormTests : IDisposable
     }
 
     [Fact]
+    public void PaymentNamesPLUFieldsTrayAndLogCleanupAreSaved()
+    {
+        Ok(f =>
+        {
+            f.Field<CheckBox>("Payment1_CheckBox").Checked = true;
+            f.Field<TextBox>("Payment1_TextBox").Text = " Coupon ";
+            f.Field<CheckBox>("PLU_Tare_CheckBox").Checked = false;
+            f.Field<CheckBox>("CloseTray_CheckBox").Checked = true;
+            f.Field<CheckBox>("reportdatabaseReducer_CheckBox").Checked = true;
+            f.Field<NumericUpDown>("rdrd_NumericUpDown").Value = 30;
+        });
+        Assert.Equal("Coupon", Program.GetLang_Plus("pw_Payment1"));
+        Assert.Equal(Program.GetLang("pw_Payment2"), Program.GetLang_Plus("pw_Payment2"));
+        Assert.False(Settings.Default.Enable_PLU_Tare);
+        Assert.True(Settings.Default.gen_CloseTray);
+        Assert.Equal(30, Settings.Default.gen_RDRD);
+    }
+
+    [Fact]
     public void ImportKeepFieldsReachTheImportFlags()
     {
         Ok(f =>
