@@ -26,17 +26,17 @@ static class FormHelper
 /// <summary>Answers the dialogs that an action shows, as a user would.</summary>
 static class MessageBoxes
 {
-    public static void Answer<T>(System.Action<T> answer, System.Action action) where T : Form
+    static void Answer(System.Func<Form, bool> match, System.Action<Form> answer, System.Action action)
     {
         using (Timer t = new Timer { Interval = 100 })
         {
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T dialog && f.Visible)
+                    if (match(f))
                     {
                         t.Stop();
-                        answer(dialog);
+                        answer(f);
                         break;
                     }
             };
@@ -45,40 +45,12 @@ static class MessageBoxes
         }
     }
 
-    public static void AnswerYes(System.Action action)
-    {
-        using (Timer t = new Timer { Interval = 100 })
-        {
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        t.Stop();
-                        f.DialogResult = DialogResult.Yes;
-                        return;
-                    }
-            };
-            t.Start();
-            action();
-        }
-    }
+    static bool IsMessageBox(Form f) => f.GetType().Name.Contains("MessageBox");
 
-    public static void AnswerOk(System.Action action)
-    {
-        using (Timer t = new Timer { Interval = 100 })
-        {
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        f.Close();
-                        break;
-                    }
-            };
-            t.Start();
-            action();
-        }
-    }
+    public static void Answer<T>(System.Action<T> answer, System.Action action) where T : Form =>
+        Answer(f => f is T && f.Visible, f => answer((T)f), action);
+
+    public static void AnswerYes(System.Action action) => Answer(IsMessageBox, f => f.DialogResult = DialogResult.Yes, action);
+
+    public static void AnswerOk(System.Action action) => Answer(IsMessageBox, f => f.Close(), action);
 }
