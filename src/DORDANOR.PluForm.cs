@@ -187,7 +187,6 @@ namespace DORDANOR
 //
             this.pLUDFUBindingSource.DataMember = "PLU_DF_U";
             this.pLUDFUBindingSource.DataSource = this.uiDataSet;
-            this.pLUDFUBindingSource.Sort = "Value";
 //
 // dF_DComboBox
 //
@@ -207,7 +206,6 @@ namespace DORDANOR
 //
             this.pLUDFDBindingSource.DataMember = "PLU_DF_D";
             this.pLUDFDBindingSource.DataSource = this.uiDataSet;
-            this.pLUDFDBindingSource.Sort = "Value";
 //
 // dF_DLabel
 //
@@ -243,7 +241,6 @@ namespace DORDANOR
 //
             this.pLUDASortBindingSource1.DataMember = "PLU_DA_Sort";
             this.pLUDASortBindingSource1.DataSource = this.uiDataSet;
-            this.pLUDASortBindingSource1.Sort = "Value";
 //
 // AD1_Data_Panel
 //
@@ -450,7 +447,6 @@ namespace DORDANOR
 //
             this.pLUDASortBindingSource2.DataMember = "PLU_DA_Sort";
             this.pLUDASortBindingSource2.DataSource = this.uiDataSet;
-            this.pLUDASortBindingSource2.Sort = "Value";
 //
 // AD2_Data_Panel
 //
@@ -657,7 +653,6 @@ namespace DORDANOR
 //
             this.pLUDASortBindingSource3.DataMember = "PLU_DA_Sort";
             this.pLUDASortBindingSource3.DataSource = this.uiDataSet;
-            this.pLUDASortBindingSource3.Sort = "Value";
 //
 // AD3_Data_Panel
 //
@@ -864,7 +859,6 @@ namespace DORDANOR
 //
             this.pLUDASortBindingSource4.DataMember = "PLU_DA_Sort";
             this.pLUDASortBindingSource4.DataSource = this.uiDataSet;
-            this.pLUDASortBindingSource4.Sort = "Value";
 //
 // AD4_Data_Panel
 //

@@ -33,8 +33,8 @@ namespace DORDANOR
 
         /// <summary>
         /// What a new database starts with: the sale jobs that salesmen take their blocked
-        /// functions from (job 0 is none), and a first shortcut-key layout, as the last one is
-        /// never deleted.
+        /// functions from (job 0 is none), a first shortcut-key layout, as the last one is
+        /// never deleted, and the units that a PLU is sold by (no window edits them).
         /// </summary>
         static void AddFirstRows(SqliteConnection conn)
         {
@@ -43,6 +43,9 @@ namespace DORDANOR
                 Insert(conn, "INSERT INTO SaleJob (SaleJobID, Name, RightFBS) VALUES (@0, @1, @2)", i, jobs[i, 0], jobs[i, 1]);
             Insert(conn, "INSERT INTO FaceList (ScaleNum, Name, Layout, PageMode) VALUES (@0, @1, @2, @3)",
                 1, "1", Properties.Settings.Default.defaultSCP, Properties.Settings.Default.defaultSCP_Page);
+            string[] units = { "kg", "g", "100g", "lb", "pcs" };
+            for (int i = 0; i < units.Length; i++)
+                Insert(conn, "INSERT INTO Unit (UnitID, Name) VALUES (@0, @1)", i, units[i]);
         }
 
         static void Insert(SqliteConnection conn, string sql, params object[] values)

@@ -353,7 +353,7 @@ namespace DORDANOR
         private string _layout;
         private string _page;
         private Button editButton;
-        private class SimComboVD_No
+        internal class SimComboVD_No
         {
             private int value;
             public int Value

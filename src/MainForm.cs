@@ -23,7 +23,7 @@ namespace DORDANOR
 
         MenuStrip menuStrip = new MenuStrip();
         NotifyIcon trayIcon = new NotifyIcon { Icon = SystemIcons.Application };
-        ToolStripMenuItem barcodeItem, salesmanItem, faceItem;
+        ToolStripMenuItem pLUItem, barcodeItem, salesmanItem, faceItem;
 
         public MainForm()
         {
@@ -32,6 +32,7 @@ namespace DORDANOR
             Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
+            pLUItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_PLU"), null, (s, e) => ShowChild<PluForm>());
             barcodeItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
             salesmanItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, (s, e) => ShowChild<SalesmanForm>());
             faceItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_ShortcutKey"), null, (s, e) => ShowChild<FaceForm>());
@@ -62,6 +63,7 @@ namespace DORDANOR
         public void UpdateRight()
         {
             Properties.Settings set = Properties.Settings.Default;
+            pLUItem.Visible = set.Visible_PLU && set.Enable_PLU;
             barcodeItem.Visible = set.Visible_Barcode && set.Enable_Barcode;
             salesmanItem.Visible = set.Visible_Salesman && set.Enable_Salesman;
             faceItem.Visible = set.Visible_SCP && set.Enable_SCP;

@@ -823,7 +823,6 @@ namespace DORDANOR
             this.unitBindingSource.DataMember = "Unit";
             this.unitBindingSource.DataSource = this.dordaNorDataSet;
             this.unitBindingSource.Filter = "[Name] <> \'#NULL#\'";
-            this.unitBindingSource.Sort = "UnitID";
             // 
             // dordaNorDataSet
             // 
@@ -844,7 +843,6 @@ namespace DORDANOR
             // 
             this.classBindingSource.DataMember = "Class";
             this.classBindingSource.DataSource = this.dordaNorDataSet;
-            this.classBindingSource.Sort = "ClassID";
             // 
             // Remark
             // 
@@ -871,7 +869,6 @@ namespace DORDANOR
             // 
             this.pLU_TaxTypeBindingSource.DataMember = "PLU_TaxType";
             this.pLU_TaxTypeBindingSource.DataSource = this.uiDataSet;
-            this.pLU_TaxTypeBindingSource.Sort = "Value";
             // 
             // uiDataSet
             // 
@@ -924,7 +921,6 @@ namespace DORDANOR
             this.labelBindingSource1.DataMember = "Label";
             this.labelBindingSource1.DataSource = this.dordaNorDataSet;
             this.labelBindingSource1.Filter = "LabelID >=0 AND LabelID <= 99";
-            this.labelBindingSource1.Sort = "LabelID";
             // 
             // BarT1
             // 

@@ -24,7 +24,6 @@ namespace DORDANOR
             // 
             this.barcodeBindingSource1.DataMember = "Barcode";
             this.barcodeBindingSource1.DataSource = this.dordaNorDataSet;
-            this.barcodeBindingSource1.Sort = "BarID";
             // 
             // BarF1
             // 
@@ -47,7 +46,6 @@ namespace DORDANOR
             this.labelBindingSource2.DataMember = "Label";
             this.labelBindingSource2.DataSource = this.dordaNorDataSet;
             this.labelBindingSource2.Filter = "LabelID >=0 AND LabelID <= 99";
-            this.labelBindingSource2.Sort = "LabelID";
             // 
             // BarT2
             // 
@@ -63,7 +61,6 @@ namespace DORDANOR
             // 
             this.barcodeBindingSource2.DataMember = "Barcode";
             this.barcodeBindingSource2.DataSource = this.dordaNorDataSet;
-            this.barcodeBindingSource2.Sort = "BarID";
             // 
             // BarF2
             // 
@@ -135,7 +132,6 @@ namespace DORDANOR
             this.pLUBindingSource.DataMember = "PLU";
             this.pLUBindingSource.DataSource = this.dordaNorDataSet;
             this.pLUBindingSource.Filter = "";
-            this.pLUBindingSource.Sort = "";
             this.pLUBindingSource.BindingComplete += new System.Windows.Forms.BindingCompleteEventHandler(this.pLUBindingSource_BindingComplete);
             // 
             // tabControl
@@ -1143,7 +1139,6 @@ namespace DORDANOR
             // 
             this.pLUPSDateBindingSource1.DataMember = "PLU_PS_DateM";
             this.pLUPSDateBindingSource1.DataSource = this.uiDataSet;
-            this.pLUPSDateBindingSource1.Sort = "Value";
             // 
             // Time_TimeST_1_Panel
             // 
@@ -1174,7 +1169,6 @@ namespace DORDANOR
             // 
             this.pLUPSTimeBindingSource1.DataMember = "PLU_PS_Time";
             this.pLUPSTimeBindingSource1.DataSource = this.uiDataSet;
-            this.pLUPSTimeBindingSource1.Sort = "Value";
             // 
             // Time_TimePD_1_Panel
             // 
@@ -1205,7 +1199,6 @@ namespace DORDANOR
             // 
             this.pLUPSDateBindingSource2.DataMember = "PLU_PS_DateM";
             this.pLUPSDateBindingSource2.DataSource = this.uiDataSet;
-            this.pLUPSDateBindingSource2.Sort = "Value";
             // 
             // Time_TimePT_1_Panel
             // 
@@ -1236,7 +1229,6 @@ namespace DORDANOR
             // 
             this.pLUPSTimeBindingSource2.DataMember = "PLU_PS_Time";
             this.pLUPSTimeBindingSource2.DataSource = this.uiDataSet;
-            this.pLUPSTimeBindingSource2.Sort = "Value";
             // 
             // Time_TimeUD_1_Panel
             // 
@@ -1267,7 +1259,6 @@ namespace DORDANOR
             // 
             this.pLUPSDateBindingSource3.DataMember = "PLU_PS_Date";
             this.pLUPSDateBindingSource3.DataSource = this.uiDataSet;
-            this.pLUPSDateBindingSource3.Sort = "Value";
             // 
             // Time_TimeSD_2_Panel
             // 

@@ -132,7 +132,6 @@ namespace DORDANOR
             // 
             this.pLULvlDFUBindingSource.DataMember = "PLU_DF_U";
             this.pLULvlDFUBindingSource.DataSource = this.uiDataSet;
-            this.pLULvlDFUBindingSource.Sort = "Value";
             // 
             // Lvl_dF_DComboBox
             // 
@@ -150,7 +149,6 @@ namespace DORDANOR
             // 
             this.pLULvlDFDBindingSource.DataMember = "PLU_DF_D";
             this.pLULvlDFDBindingSource.DataSource = this.uiDataSet;
-            this.pLULvlDFDBindingSource.Sort = "Value";
             // 
             // Lvl_dF_DLabel
             // 
@@ -193,7 +191,6 @@ namespace DORDANOR
             // 
             this.pLULvlDASortBindingSource1.DataMember = "PLU_DA_Sort";
             this.pLULvlDASortBindingSource1.DataSource = this.uiDataSet;
-            this.pLULvlDASortBindingSource1.Sort = "Value";
             // 
             // Lvl_AD1_Data_Panel
             // 
@@ -402,7 +399,6 @@ namespace DORDANOR
             // 
             this.pLULvlDASortBindingSource2.DataMember = "PLU_DA_Sort";
             this.pLULvlDASortBindingSource2.DataSource = this.uiDataSet;
-            this.pLULvlDASortBindingSource2.Sort = "Value";
             // 
             // Lvl_AD2_Data_Panel
             // 
@@ -611,7 +607,6 @@ namespace DORDANOR
             // 
             this.pLULvlDASortBindingSource3.DataMember = "PLU_DA_Sort";
             this.pLULvlDASortBindingSource3.DataSource = this.uiDataSet;
-            this.pLULvlDASortBindingSource3.Sort = "Value";
             // 
             // Lvl_AD3_Data_Panel
             // 
@@ -820,7 +815,6 @@ namespace DORDANOR
             // 
             this.pLULvlDASortBindingSource4.DataMember = "PLU_DA_Sort";
             this.pLULvlDASortBindingSource4.DataSource = this.uiDataSet;
-            this.pLULvlDASortBindingSource4.Sort = "Value";
             // 
             // Lvl_AD4_Data_Panel
             // 

@@ -81,7 +81,6 @@ namespace DORDANOR
             // 
             this.classFilterBindingSource.DataMember = "Class";
             this.classFilterBindingSource.DataSource = this.dordaNorDataSet;
-            this.classFilterBindingSource.Sort = "ClassID";
             // 
             // aifTableAdapter
             // 
@@ -348,6 +347,32 @@ namespace DORDANOR
             ((System.ComponentModel.ISupportInitialize)(this.ssp2BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ssp1BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.classFilterBindingSource)).EndInit();
+            this.unitBindingSource.Sort = "UnitID";
+            this.classBindingSource.Sort = "ClassID";
+            this.pLU_TaxTypeBindingSource.Sort = "Value";
+            this.labelBindingSource1.Sort = "LabelID";
+            this.barcodeBindingSource1.Sort = "BarID";
+            this.labelBindingSource2.Sort = "LabelID";
+            this.barcodeBindingSource2.Sort = "BarID";
+            this.pLUBindingSource.Sort = "";
+            this.pLUPSDateBindingSource1.Sort = "Value";
+            this.pLUPSTimeBindingSource1.Sort = "Value";
+            this.pLUPSDateBindingSource2.Sort = "Value";
+            this.pLUPSTimeBindingSource2.Sort = "Value";
+            this.pLUPSDateBindingSource3.Sort = "Value";
+            this.pLULvlDFUBindingSource.Sort = "Value";
+            this.pLULvlDFDBindingSource.Sort = "Value";
+            this.pLULvlDASortBindingSource1.Sort = "Value";
+            this.pLULvlDASortBindingSource2.Sort = "Value";
+            this.pLULvlDASortBindingSource3.Sort = "Value";
+            this.pLULvlDASortBindingSource4.Sort = "Value";
+            this.pLUDFUBindingSource.Sort = "Value";
+            this.pLUDFDBindingSource.Sort = "Value";
+            this.pLUDASortBindingSource1.Sort = "Value";
+            this.pLUDASortBindingSource2.Sort = "Value";
+            this.pLUDASortBindingSource3.Sort = "Value";
+            this.pLUDASortBindingSource4.Sort = "Value";
+            this.classFilterBindingSource.Sort = "ClassID";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using DORDANOR.Properties;
+using SimComboVD_No = DORDANOR.FaceForm.SimComboVD_No;
 
 #endregion
 

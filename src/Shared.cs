@@ -47,3 +47,6 @@ namespace ZRLIB
         public static string ToX4(this int value) => (value & 0xFFFF).ToString("X4");
     }
 }
+
+/// <summary>Imported by the PLU window; nothing of it is used there.</summary>
+namespace DORDANOR.Classes { }
