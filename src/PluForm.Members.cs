@@ -246,8 +246,6 @@ namespace DORDANOR
 
         private void timer_savetick_Tick(object sender, EventArgs e)
         {
-            if (ContainsFocus && (ActiveControl is TextBoxBase || ActiveControl is NumericUpDown))
-                return;
             SaveData();
         }
 
