@@ -1,0 +1,114 @@
+// Stand-in for a label scale on the network (not the scale's firmware): it listens on a TCP
+// address and port, takes the line stream that the Ethernet window writes to a device and keeps
+// the records of each section, the way the scale would store them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+
+namespace ScaleStandIn
+{
+    public class Scale
+    {
+        readonly TcpListener listener;
+        /// <summary>The records kept per section (PLU, BAR, SAL, ...), each a whole line; a record
+        /// with the number of one already kept (its second field) takes its place.</summary>
+        public readonly Dictionary<string, List<string>> Records = new Dictionary<string, List<string>>();
+        /// <summary>The scale's clock: the time it answers with.</summary>
+        public DateTime Clock => DateTime.Now;
+
+        public Scale(string address, int port)
+        {
+            listener = new TcpListener(IPAddress.Parse(address), port);
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient client = listener.AcceptTcpClient();
+                        new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                    }
+                }
+                catch (SocketException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Stop() => listener.Stop();
+
+        /// <summary>
+        /// A section opens with "&lt;word&gt;\t&lt;SEC&gt;\t" and ends with "END\t&lt;SEC&gt;\t";
+        /// "CLR\t&lt;SEC&gt;\t" empties a section first. "UPL\tTIM\t" asks for the clock.
+        /// </summary>
+        void Serve(TcpClient client)
+        {
+            using (client)
+            using (NetworkStream stream = client.GetStream())
+            using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
+            using (StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false)) { AutoFlush = true })
+            {
+                string section = null, line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    string[] f = line.Split('\t');
+                    if (f.Length < 2)
+                        continue;
+                    lock (Records)
+                    {
+                        if (f[0] == "UPL" && f[1] == "TIM")
+                        {
+                            writer.WriteLine("TIM\t{0:yyyy-MM-dd HH:mm:ss}\t", Clock);
+                            writer.WriteLine("END\t");
+                        }
+                        else if (f[0] == "CLR")
+                        {
+                            if (f[1] != "END")
+                                Records.Remove(f[1]);
+                        }
+                        else if (f[0] == "END")
+                            section = null;
+                        else if (section == null)
+                            section = f[1];
+                        else
+                            Keep(section, line, f);
+                    }
+                }
+            }
+        }
+
+        void Keep(string section, string line, string[] f)
+        {
+            if (!Records.TryGetValue(section, out List<string> list))
+                Records[section] = list = new List<string>();
+            int i = list.FindIndex(r => r.Split('\t')[0] == f[0] && r.Split('\t')[1] == f[1]);
+            // Label items (LAS) and the end of a label (LAE) belong to the label before them.
+            if (i >= 0 && f[0] != "LAS" && f[0] != "LAE")
+                list[i] = line;
+            else
+                list.Add(line);
+        }
+
+        /// <summary>ScaleStandIn address port: runs until Enter is pressed, then prints what it kept.</summary>
+        public static void Main(string[] args)
+        {
+            Scale scale = new Scale(args.Length > 0 ? args[0] : "127.0.0.2", args.Length > 1 ? int.Parse(args[1]) : 5002);
+            scale.Start();
+            Console.WriteLine("Listening; press Enter to stop.");
+            Console.ReadLine();
+            scale.Stop();
+            lock (scale.Records)
+                foreach (KeyValuePair<string, List<string>> s in scale.Records)
+                    foreach (string r in s.Value)
+                        Console.WriteLine(r);
+        }
+    }
+}
