@@ -10,7 +10,7 @@ namespace DORDANOR
 {
     /// <summary>
     /// The program's database: one SQLite file beside the program. When the file is missing its
-    /// tables are created from the typed DataSets' schema.
+    /// tables are created from the typed DataSets' schema (the data and the devices).
     /// </summary>
     public static class Database
     {
@@ -23,7 +23,7 @@ namespace DORDANOR
             conn.Open();
             if (create)
             {
-                foreach (DataTable t in new DORDANORDataSet().Tables)
+                foreach (DataTable t in new DORDANORDataSet().Tables.Cast<DataTable>().Concat(new ReportDataSet().Tables.Cast<DataTable>()))
                     using (SqliteCommand cmd = new SqliteCommand(CreateTable(t), conn))
                         cmd.ExecuteNonQuery();
                 AddFirstRows(conn);
@@ -130,5 +130,13 @@ namespace DORDANOR.DORDANORDataSetTableAdapters
     public class ExcelDefaultTableAdapter : TableAdapter<DORDANORDataSet.ExcelDefaultDataTable> { public ExcelDefaultTableAdapter() : base("ExcelDefault") { } }
     public class VIPTableAdapter : TableAdapter<DORDANORDataSet.VIPDataTable> { public VIPTableAdapter() : base("VIP") { } }
     public class QCHTableAdapter : TableAdapter<DORDANORDataSet.QCHDataTable> { public QCHTableAdapter() : base("QCH") { } }
+    public class BitmapTableAdapter : TableAdapter<DORDANORDataSet.BitmapDataTable> { public BitmapTableAdapter() : base("Bitmap") { } }
+    public class ScPageTableAdapter : TableAdapter<DORDANORDataSet.ScPageDataTable> { public ScPageTableAdapter() : base("ScPage") { } }
+    public class ScPageDisplayTableAdapter : TableAdapter<DORDANORDataSet.ScPageDisplayDataTable> { public ScPageDisplayTableAdapter() : base("ScPageDisplay") { } }
     public class AIFTableAdapter : TableAdapter<DORDANORDataSet.AIFDataTable> { public AIFTableAdapter() : base("AIF") { } }
+}
+
+namespace DORDANOR.ReportDataSetTableAdapters
+{
+    public class DeviceTableAdapter : TableAdapter<ReportDataSet.DeviceDataTable> { public DeviceTableAdapter() : base("Device") { } }
 }

@@ -91,8 +91,10 @@ namespace DORDANOR
         /// does not write the bound controls' values into the row before the position moves, as
         /// .NET does, and a control bound "on property changed" writes the value that the binding
         /// has just shown back into the row while the row changes. So a bound control writes its
-        /// value as soon as it differs from the row's. A combo box listing a BindingSource does not
-        /// take up its current row when the list is filled, so it is set to it. BindingSource.AddNew
+        /// value as soon as it differs from the row's, and only then: Mono validates every control
+        /// of a closing window, and a value that the row refuses would keep it open. A combo box
+        /// listing a BindingSource does not take up its current row when the list is filled, so it
+        /// is set to it. BindingSource.AddNew
         /// leaves the position where it was, so the window's lists move to the row just added, as
         /// in .NET.
         /// </summary>
@@ -109,7 +111,7 @@ namespace DORDANOR
             foreach (Binding b in c.DataBindings)
             {
                 Binding binding = b;
-                binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 PropertyDescriptor pd = TypeDescriptor.GetProperties(c)[binding.PropertyName];
                 pd?.AddValueChanged(c, (s, e) =>
                 {
@@ -148,9 +150,42 @@ namespace DORDANOR
                     f.GetType().GetMethod("DataSet_Refresh")?.Invoke(f, new object[] { table });
         }
 
+        /// <summary>The Ethernet window, made when there is none.</summary>
+        NetForm NetWindow()
+        {
+            if (m_netForm == null || m_netForm.IsDisposed)
+            {
+                m_netForm = new NetForm();
+                FitBindings(m_netForm);
+            }
+            return m_netForm;
+        }
+
+        /// <summary>Shows the Ethernet window as a window of its own inside the main window.</summary>
+        void ShowNetWindow(NetForm f)
+        {
+            f.MdiParent = this;
+            f.Show();
+        }
+
+        /// <summary>
+        /// Opens or brings forward the Ethernet window with the data items of the flags chosen
+        /// (their order: NetForm.HoldItems); docked when the setting always docks it.
+        /// </summary>
         public void PopMdiChild_Ethernet_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
         {
-            throw new NotImplementedException("issue 12");
+            NetForm f = NetWindow();
+            if (!f.Visible)
+            {
+                if (Properties.Settings.Default.gen_DockingEthernet && m_guiderForm != null && !m_guiderForm.IsDisposed)
+                    Guider_Click_Ethernet();
+                else
+                    ShowNetWindow(f);
+            }
+            f.Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
+            // Docked, the window is in sight once the window that asked for it closes.
+            if (!f.mf_Docked)
+                f.BringToFront();
         }
 
         public void ShowDialog_TMSfile_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
@@ -172,6 +207,8 @@ namespace DORDANOR
                 }
                 m_guiderForm.ReItems();
                 m_guiderForm.mf_Dock_Resize();
+                if (Properties.Settings.Default.gen_DockingEthernet && !NetWindow().mf_Docked)
+                    Guider_Click_Ethernet();
             }
             else if (m_guiderForm != null && !m_guiderForm.IsDisposed)
             {
@@ -181,7 +218,18 @@ namespace DORDANOR
         }
 
         public void Guider_Click_Wizard() { throw new NotImplementedException("issue 11"); }
-        public void Guider_Click_Ethernet() { throw new NotImplementedException("issue 12"); }
+        /// <summary>The start page's Ethernet tile: docks the window into its top-right panel, or undocks it.</summary>
+        public void Guider_Click_Ethernet()
+        {
+            NetForm f = NetWindow();
+            if (f.mf_Docked)
+                f.mf_Dock_Out();
+            else if (m_guiderForm != null && !m_guiderForm.IsDisposed)
+                f.mf_Dock_Start(m_guiderForm.ur_Panel, m_guiderForm.expanding, "ur");
+            else
+                ShowNetWindow(f);
+            m_guiderForm?.Ethernet_Docked(f.mf_Docked);
+        }
         public void Guider_Click_CloudServer() { throw new NotImplementedException("issue 16"); }
         public void Guider_Click_Report() { throw new NotImplementedException("issue 13"); }
         public void Guider_Click_Setting()

@@ -2066,7 +2066,6 @@ namespace DORDANOR
             // 
             this.classBindingSource.DataMember = "Class";
             this.classBindingSource.DataSource = this.dordanorDataSet;
-            this.classBindingSource.Sort = "ClassID";
             // 
             // NetForm
             // 
@@ -2133,6 +2132,7 @@ namespace DORDANOR
             this.expandshrink_ToolStrip.ResumeLayout(false);
             this.expandshrink_ToolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.classBindingSource)).EndInit();
+            this.classBindingSource.Sort = "ClassID";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -47,7 +47,8 @@ namespace ScaleStandIn
 
         /// <summary>
         /// A section opens with "&lt;word&gt;\t&lt;SEC&gt;\t" and ends with "END\t&lt;SEC&gt;\t";
-        /// "CLR\t&lt;SEC&gt;\t" empties a section first. "UPL\tTIM\t" asks for the clock.
+        /// "CLR\t&lt;SEC&gt;\t" empties a section first. "UPL\tTIM\t" asks for the clock, in
+        /// two-digit fields from the year to the second; "UPL\tEND\t" closes the exchange.
         /// </summary>
         void Serve(TcpClient client)
         {
@@ -66,8 +67,11 @@ namespace ScaleStandIn
                     {
                         if (f[0] == "UPL" && f[1] == "TIM")
                         {
-                            writer.WriteLine("TIM\t{0:yyyy-MM-dd HH:mm:ss}\t", Clock);
+                            writer.WriteLine("TIM\t{0:yy}\t{0:MM}\t{0:dd}\t{0:HH}\t{0:mm}\t{0:ss}\t", Clock);
                             writer.WriteLine("END\t");
+                        }
+                        else if (f[0] == "UPL")
+                        {
                         }
                         else if (f[0] == "CLR")
                         {
