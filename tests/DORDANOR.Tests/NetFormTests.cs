@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using DORDANOR;
+using DORDANOR.DORDANORDataSetTableAdapters;
+using DORDANOR.ReportDataSetTableAdapters;
+using Xunit;
+
+public class NetFormTests
+{
+    static readonly bool[] PluBarcodeSalesman = Enumerable.Range(0, 18).Select(i => i == 2 || i == 3 || i == 10).ToArray();
+
+    /// <summary>A new database with two PLUs, a barcode and a salesman, the devices given, and the Ethernet window opened from another window.</summary>
+    static NetForm Open(bool[] flags, params string[] devices)
+    {
+        TestEnv.Init();
+        File.Delete(Database.FileName);
+        DORDANORDataSet ds = new DORDANORDataSet();
+        foreach (int id in new[] { 1, 2 })
+        {
+            DORDANORDataSet.PLURow p = ds.PLU.NewPLURow();
+            (p.PLUID, p.Name, p.Valid, p.Price) = (id, "P" + id, true, id * 1.5m);
+            ds.PLU.AddPLURow(p);
+        }
+        DORDANORDataSet.BarcodeRow b = ds.Barcode.NewBarcodeRow();
+        (b.Name, b.TChar) = ("EAN", "1ABCD");
+        ds.Barcode.AddBarcodeRow(b);
+        DORDANORDataSet.SalesmanRow s = ds.Salesman.NewSalesmanRow();
+        (s.Name, s.RightFBS) = ("Ann", "2&3");
+        ds.Salesman.AddSalesmanRow(s);
+        new PLUTableAdapter().Update(ds.PLU);
+        new BarcodeTableAdapter().Update(ds.Barcode);
+        new SalesmanTableAdapter().Update(ds.Salesman);
+        ReportDataSet rs = new ReportDataSet();
+        foreach (string ip in devices)
+        {
+            ReportDataSet.DeviceRow d = rs.Device.NewDeviceRow();
+            (d.IP, d.Checked) = (ip, true);
+            rs.Device.AddDeviceRow(d);
+        }
+        new DeviceTableAdapter().Update(rs.Device);
+        Program.mf = new MainForm();
+        Program.mf.Show();
+        FormHelper.Pump();
+        Program.mf.PopMdiChild_Ethernet_Hold(flags[0], flags[1], flags[2], flags[3], flags[4], flags[5], flags[6], flags[7], flags[8], flags[9],
+            flags[10], flags[11], flags[12], flags[13], flags[14], flags[15], flags[16], flags[17]);
+        FormHelper.Pump();
+        return Program.mf.m_netForm;
+    }
+
+    static void Execute(NetForm f)
+    {
+        f.Field<Button>("exeButton").PerformClick();
+        for (int i = 0; i < 400 && f.Field<List<NetForm.MyTag>>("running").Count > 0; i++)
+        {
+            Application.DoEvents();
+            Thread.Sleep(50);
+        }
+        Assert.Empty(f.Field<List<NetForm.MyTag>>("running"));
+    }
+
+    [Fact]
+    public void ChosenDataReachesEachCheckedDeviceAndADeadOneIsLogged()
+    {
+        ScaleStandIn.Scale a = new ScaleStandIn.Scale("127.0.0.2", 5702), b = new ScaleStandIn.Scale("127.0.0.3", 5702);
+        a.Start();
+        b.Start();
+        NetForm f = Open(PluBarcodeSalesman, "127.0.0.2:5702", "127.0.0.3:5702", "127.0.0.9:5702");
+        Execute(f);
+        DORDANORDataSet ds = new DORDANORDataSet();
+        new PLUTableAdapter().Fill(ds.PLU);
+        new SalesmanTableAdapter().Fill(ds.Salesman);
+        foreach (ScaleStandIn.Scale scale in new[] { a, b })
+        {
+            Assert.Equal(new[] { "BAR", "PLU", "SAL" }, scale.Records.Keys.OrderBy(k => k));
+            Assert.Equal(ds.PLU.Cast<DORDANORDataSet.PLURow>().Select(r => RDS.DataSet_GetPLUString(r, RDS.CheckPara.iScaleType_TM, true, false)), scale.Records["PLU"]);
+            Assert.Equal(new[] { RDS.DataSet_GetSalesmanString(ds.Salesman[0], RDS.CheckPara.iScaleType_TM) }, scale.Records["SAL"]);
+            Assert.StartsWith("BAR\t10\tEAN\t", Assert.Single(scale.Records["BAR"]));
+        }
+        ListViewItem dead = f.Field<ListView>("listView").Items.Cast<ListViewItem>().Single(i => i.Text == "127.0.0.9:5702");
+        Assert.Equal(Program.GetLang("pw_DeviceLinkError"), dead.SubItems[6].Text);
+        Assert.Contains("127.0.0.9:5702", f.Field<TextBox>("dordanorData_TextBox").Text);
+        a.Stop();
+        b.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void SectionsAreFramedAndClearedFirstWhenAsked()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Parse("127.0.0.4"), 5703);
+        listener.Start();
+        List<string> lines = new List<string>();
+        Thread device = new Thread(() =>
+        {
+            using (TcpClient c = listener.AcceptTcpClient())
+            using (StreamReader r = new StreamReader(c.GetStream()))
+            using (StreamWriter w = new StreamWriter(c.GetStream()) { AutoFlush = true })
+                for (string line; (line = r.ReadLine()) != null && line != "UPL\tEND\t";)
+                {
+                    lines.Add(line);
+                    if (line == "UPL\tTIM\t")
+                        w.Write("TIM\t26\t1\t2\t3\t4\t5\t\nEND\t\n");
+                }
+        });
+        device.Start();
+        NetForm f = Open(Enumerable.Range(0, 18).Select(i => i == 10 || i == 17).ToArray(), "127.0.0.4:5703");
+        Execute(f);
+        device.Join(5000);
+        listener.Stop();
+        Assert.Equal(new[] { "", "CLR\tSAL\t", "CLR\tEND\t", "DWL\tSAL\t", "SAL\t1\tAnn\t\t0\t0\t\t6\t0\t", "END\tSAL\t", "", "UPL\tTIM\t" }, lines);
+        Assert.Equal(Program.GetLang("pw_Finish"), f.Field<ListView>("listView").Items[0].SubItems[6].Text);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void HoldFlagsChooseTheirItems()
+    {
+        NetForm f = Open(Enumerable.Range(0, 18).Select(i => i == 5 || i == 6).ToArray());
+        string[] Checked() => new[] { "specCheckBox", "stringCheckBox", "pLUCheckBox", "barcodeCheckBox", "labelCheckBox", "faceCheckBox", "scPageDisplay_CheckBox",
+            "deptCheckBox", "classCheckBox", "salesmanCheckBox", "clearCheckBox", "wizardCheckBox" }.Where(n => f.Field<CheckBox>(n).Checked).ToArray();
+        Assert.Equal(new[] { "faceCheckBox", "scPageDisplay_CheckBox" }, Checked());
+        Assert.True(f.Field<RadioButton>("saveButton").Checked);
+        Program.mf.PopMdiChild_Ethernet_Hold(false, false, false, true, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
+        Assert.Equal(new[] { "barcodeCheckBox" }, Checked());
+        Assert.Same(f, Program.mf.m_netForm);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void DevicesAreAddedEditedSortedAndDeleted()
+    {
+        NetForm f = Open(new bool[18], "127.0.0.7");
+        ListView list = f.Field<ListView>("listView");
+        MessageBoxes.Answer<ParaEditForm>(p => { p.ctControl[0].Text = "127.0.0.6"; p.ctControl[1].Text = "Till"; ((NumericUpDown)p.ctControl[2]).Value = 1; p.DialogResult = DialogResult.OK; },
+            () => f.Field<ToolStripButton>("addToolStripButton").PerformClick());
+        list.Items.Cast<ListViewItem>().First(i => i.Text == "127.0.0.6").Selected = true;
+        MessageBoxes.Answer<ParaEditForm>(p => { ((NumericUpDown)p.ctControl[0]).Value = 7; p.DialogResult = DialogResult.OK; },
+            () => f.Field<ToolStripButton>("editClass_ToolStripButton").PerformClick());
+        // The list comes ordered by address; a click on that column turns the order round.
+        Assert.Equal(new[] { "127.0.0.6", "127.0.0.7" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+        f.Call("listView_ColumnClick", list, new ColumnClickEventArgs(0));
+        Assert.Equal("127.0.0.7", list.Items[0].Text);
+
+        ReportDataSet rs = new ReportDataSet();
+        new DeviceTableAdapter().Fill(rs.Device);
+        ReportDataSet.DeviceRow till = rs.Device.FindByIP("127.0.0.6");
+        Assert.Equal(("Till", 1, 7), (till.MachineName, till.Type, till.ClassFilter));
+
+        list.SelectedItems.Clear();
+        list.Items[0].Selected = true;
+        f.Field<ToolStripButton>("deleteToolStripButton").PerformClick();
+        new DeviceTableAdapter().Fill(rs.Device);
+        Assert.Equal(new[] { "127.0.0.6" }, rs.Device.Cast<ReportDataSet.DeviceRow>().Select(r => r.IP));
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void TileDocksTheWindowIntoTheStartPageAndOut()
+    {
+        TestEnv.Init();
+        Program.mf = new MainForm();
+        Program.mf.Show();
+        FormHelper.Pump();
+        GuiderForm g = Program.mf.m_guiderForm;
+        Program.mf.Guider_Click_Ethernet();
+        FormHelper.Pump();
+        NetForm f = Program.mf.m_netForm;
+        Assert.True(f.mf_Docked);
+        Assert.Equal(g.ur_Panel.Size, f.Size);
+        SplitContainer split = f.Field<SplitContainer>("splitContainer");
+        Assert.True(split.Panel2Collapsed);
+        g.expand_type("ur");
+        Assert.False(split.Panel2Collapsed);
+        g.expand_normal();
+        Assert.True(split.Panel2Collapsed);
+        Program.mf.Guider_Click_Ethernet();
+        Assert.False(f.mf_Docked);
+        Assert.False(split.Panel2Collapsed);
+        Assert.Equal(FormBorderStyle.Sizable, f.FormBorderStyle);
+        Program.mf.Close();
+    }
+}
