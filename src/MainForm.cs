@@ -188,9 +188,15 @@ namespace DORDANOR
                 f.BringToFront();
         }
 
+        /// <summary>The TMS file dialog with the data items of the flags chosen (their order: NetForm.HoldItems).</summary>
         public void ShowDialog_TMSfile_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
         {
-            throw new NotImplementedException("issue 15");
+            using (NetForm f = new NetForm { TMSFileDialog = true })
+            {
+                FitBindings(f);
+                f.Load += (s, e) => f.Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
+                f.ShowDialog(this);
+            }
         }
 
         /// <summary>Opens or closes the start page as the setting gen_OpenGuider says.</summary>
@@ -248,7 +254,10 @@ namespace DORDANOR
                 f.ShowDialog(this);
             }
         }
-        public void Guider_Click_USB() { throw new NotImplementedException("issue 15"); }
+        public void Guider_Click_USB()
+        {
+            ShowDialog_TMSfile_Hold(false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
+        }
         public void Guider_Click_Excel() { throw new NotImplementedException("issue 14"); }
     }
 }

@@ -38,11 +38,15 @@ namespace DORDANOR
             public Encoding Enc = new UTF8Encoding(false);
             public string Mac = "", IPP = "";
             public ListViewItem Item;
+            /// <summary>Set when the stream goes into a TMS file: no device answers.</summary>
+            public bool ToFile;
             StreamReader sr;
 
             /// <summary>One line from the device; an IOException when none came within the read timeout.</summary>
             public string AsyReadLine()
             {
+                if (ToFile)
+                    return "END\t";
                 if (sr == null)
                     sr = new StreamReader(Client.GetStream(), Enc);
                 string line = sr.ReadLine();
@@ -63,6 +67,12 @@ namespace DORDANOR
         const int ColIP = 0, ColShop = 1, ColName = 2, ColNo = 3, ColType = 4, ColClass = 5, ColStatus = 6, ColCount = 7, ColMac = 8;
         // The pictures of the device list: waiting, idle, done, failed.
         const int ImgBusy = 0, ImgIdle = 1, ImgDone = 2, ImgFailed = 3;
+
+        /// <summary>
+        /// Set, the window is the TMS file dialog: the data page alone, and Execute writes the stream
+        /// of a download into a file instead of sending it.
+        /// </summary>
+        public bool TMSFileDialog;
 
         public NetForm()
         {
@@ -107,6 +117,14 @@ namespace DORDANOR
             listView.ListViewItemSorter = new ColumnSorter();
             if (!saveButton.Checked && !openButton.Checked)
                 saveButton.Checked = true;
+            if (TMSFileDialog)
+            {
+                Text = Program.GetLang("pw_TMSFile");
+                splitContainer.Panel1Collapsed = true;
+                toolStrip.Visible = openButton.Visible = saveButton.Visible = false;
+                foreach (TabPage page in MonitorDelay_E3_Label.TabPages.Cast<TabPage>().Where(p => p != dordanorTabPage).ToList())
+                    MonitorDelay_E3_Label.TabPages.Remove(page);
+            }
             saveButton_CheckedChanged(saveButton, e);
             faceCheckBox_CheckedChanged(faceCheckBox, e);
             pLUCheckBox_CheckedChanged(pLUCheckBox, e);
@@ -289,7 +307,7 @@ namespace DORDANOR
         {
             bool idle = running.Count == 0;
             deleteToolStripButton.Enabled = renameToolStripButton.Enabled = editClass_ToolStripButton.Enabled = idle && SelectedItem != null;
-            exeButton.Enabled = idle && (saveButton.Checked || openButton.Checked) && listView.CheckedItems.Count > 0;
+            exeButton.Enabled = idle && (saveButton.Checked || openButton.Checked) && (TMSFileDialog || listView.CheckedItems.Count > 0);
             cancelToolStripButton.Enabled = !idle;
             addToolStripButton.Enabled = idle;
         }
@@ -450,6 +468,16 @@ namespace DORDANOR
         {
             if (openButton.Checked)
                 throw new NotImplementedException("issue 13");
+            if (TMSFileDialog)
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "TMS|*.tms|*.*|*.*" })
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
+                    {
+                        DownloadToFile(dialog.FileName);
+                        DialogResult = DialogResult.OK;
+                    }
+                return;
+            }
             LoadData();
             foreach (ListViewItem item in listView.CheckedItems)
             {
@@ -468,6 +496,22 @@ namespace DORDANOR
                 tag.BW.RunWorkerAsync();
             }
             UpdateUI();
+        }
+
+        /// <summary>
+        /// Writes the stream that a download of the chosen items sends to a scale into a file (the
+        /// scale's TMS file), through the same code as the download.
+        /// </summary>
+        internal void DownloadToFile(string path)
+        {
+            LoadData();
+            // DownloadDORDANOR leaves a job without a connection at once: the file job gets a
+            // client that never connects.
+            MyTag tag = new MyTag { ToFile = true, Client = new TcpClient(), Args = new object[] { CheckParaFromPage() },
+                BW = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true } };
+            using (tag.sw = new StreamWriter(path, false, tag.Enc))
+                DownloadDORDANOR(tag);
+            tag.Client.Close();
         }
 
         /// <summary>Opens the connection to the tag's device, within sendTimeOut milliseconds.</summary>

@@ -187,4 +187,35 @@ public class NetFormTests
         Assert.Equal(FormBorderStyle.Sizable, f.FormBorderStyle);
         Program.mf.Close();
     }
+
+    [Fact]
+    public void TmsFileFromTheBarcodeWindowHoldsTheDownloadAndSendsTheSameRecords()
+    {
+        Open(new bool[18]).Close();
+        BarcodeForm barcodes = Program.mf.ShowChild<BarcodeForm>();
+        FormHelper.Pump();
+        string path = Path.Combine(Path.GetTempPath(), "dordanor-test.tms");
+        MessageBoxes.Answer<NetForm>(d =>
+        {
+            Assert.True(d.Field<CheckBox>("barcodeCheckBox").Checked);
+            d.Field<CheckBox>("pLUCheckBox").Checked = true;
+            d.DownloadToFile(path);
+            d.Close();
+        }, () => barcodes.Field<ToolStripButton>("P0_TMSFile_toolStripButton").PerformClick());
+        string[] lines = File.ReadAllLines(path);
+        Assert.Equal(new[] { "DWL\tPLU\t", "END\tPLU\t", "DWL\tBAR\t", "END\tBAR\t" }, lines.Where(l => l.StartsWith("DWL\t") && !l.Contains("AIF") || l.StartsWith("END\t") && !l.Contains("AIF")));
+        Assert.Equal(3, lines.Count(l => l.StartsWith("PLU\t") || l.StartsWith("BAR\t")));
+        Program.mf.Close();
+
+        ScaleStandIn.Scale scale = new ScaleStandIn.Scale("127.0.0.5", 5704);
+        scale.Start();
+        NetForm f = Open(new bool[18], "127.0.0.5:5704");
+        f.Field<CheckBox>("tMSCheckBox").Checked = true;
+        f.Field<TextBox>("tMSFileBox").Text = path;
+        Execute(f);
+        Assert.Equal(lines.Where(l => l.StartsWith("PLU\t")), scale.Records["PLU"]);
+        Assert.Equal(lines.Where(l => l.StartsWith("BAR\t")), scale.Records["BAR"]);
+        scale.Stop();
+        Program.mf.Close();
+    }
 }
