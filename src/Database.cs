@@ -139,4 +139,5 @@ namespace DORDANOR.DORDANORDataSetTableAdapters
 namespace DORDANOR.ReportDataSetTableAdapters
 {
     public class DeviceTableAdapter : TableAdapter<ReportDataSet.DeviceDataTable> { public DeviceTableAdapter() : base("Device") { } }
+    public class ReportTableAdapter : TableAdapter<ReportDataSet.ReportDataTable> { public ReportTableAdapter() : base("Report") { } }
 }

@@ -237,7 +237,29 @@ namespace DORDANOR
             m_guiderForm?.Ethernet_Docked(f.mf_Docked);
         }
         public void Guider_Click_CloudServer() { throw new NotImplementedException("issue 16"); }
-        public void Guider_Click_Report() { throw new NotImplementedException("issue 13"); }
+        /// <summary>The start page's Report tile: docks the report window into its bottom-left panel, or undocks it.</summary>
+        public void Guider_Click_Report()
+        {
+            if (m_reportForm == null || m_reportForm.IsDisposed)
+                m_reportForm = new ReportForm();
+            if (m_reportForm.mf_Docked)
+                m_reportForm.mf_Dock_Out();
+            else if (m_guiderForm != null && !m_guiderForm.IsDisposed)
+                m_reportForm.mf_Dock_Start(m_guiderForm.dl_Panel, m_guiderForm.expanding, "dl");
+            else
+                ShowReport();
+            m_guiderForm?.Report_Docked(m_reportForm.mf_Docked);
+        }
+
+        /// <summary>Shows the report window with the records collected so far.</summary>
+        public void ShowReport()
+        {
+            if (m_reportForm == null || m_reportForm.IsDisposed)
+                m_reportForm = new ReportForm { MdiParent = this };
+            m_reportForm.Show();
+            m_reportForm.DataSet_Refresh("Report");
+            m_reportForm.BringToFront();
+        }
         public void Guider_Click_Setting()
         {
             using (MenuParameterForm f = new MenuParameterForm())

@@ -115,6 +115,8 @@ namespace DORDANOR
             foreach (ReportDataSet.DeviceRow row in reportDataSet.Device)
                 AddItem(row);
             listView.ListViewItemSorter = new ColumnSorter();
+            reCheckBox.CheckedChanged += (s, a) => UpdateAskAll();
+            UpdateAskAll();
             if (!saveButton.Checked && !openButton.Checked)
                 saveButton.Checked = true;
             if (TMSFileDialog)
@@ -234,6 +236,8 @@ namespace DORDANOR
             row.MachineNo = (int)((NumericUpDown)c[2]).Value;
             SaveDevices();
             ShowRow(item);
+            // The device takes the name too.
+            SendSetting("INF", row.MachineName);
         }
 
         /// <summary>The class whose PLUs alone go to this device (0 all).</summary>
@@ -466,8 +470,6 @@ namespace DORDANOR
 
         private void exeButton_Click(object sender, EventArgs e)
         {
-            if (openButton.Checked)
-                throw new NotImplementedException("issue 13");
             if (TMSFileDialog)
             {
                 using (SaveFileDialog dialog = new SaveFileDialog { Filter = "TMS|*.tms|*.*|*.*" })
@@ -478,8 +480,26 @@ namespace DORDANOR
                     }
                 return;
             }
+            if (openButton.Checked)
+            {
+                // Data is received from one device: the one selected, else the first checked.
+                ListViewItem item = SelectedItem ?? listView.CheckedItems.Cast<ListViewItem>().FirstOrDefault();
+                if (item != null)
+                    RunOnDevices(new[] { item }, Receive, "pw_Finish", dordanorData_TextBox);
+                return;
+            }
             LoadData();
-            foreach (ListViewItem item in listView.CheckedItems)
+            RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), DownloadDORDANOR, "pw_Finish", dordanorData_TextBox);
+        }
+
+        /// <summary>
+        /// Runs a job with each device given, each over its own connection in its own worker; its
+        /// progress shows in the device's status, the done text when it ends, a failure in the log
+        /// box given.
+        /// </summary>
+        private void RunOnDevices(IEnumerable<ListViewItem> items, Action<MyTag> job, string done, TextBox log)
+        {
+            foreach (ListViewItem item in items)
             {
                 ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
                 MyTag tag = new MyTag { IPP = row.IP, Mac = row.MAC, deviceType = row.Type, ClassFilter = row.ClassFilter, Item = item, Args = new object[] { CheckParaFromPage() } };
@@ -487,10 +507,10 @@ namespace DORDANOR
                 tag.BW.DoWork += (s, a) =>
                 {
                     Connect(tag);
-                    DownloadDORDANOR(tag);
+                    job(tag);
                 };
                 tag.BW.ProgressChanged += (s, a) => item.SubItems[ColStatus].Text = (string)a.UserState;
-                tag.BW.RunWorkerCompleted += (s, a) => Finished(tag, a);
+                tag.BW.RunWorkerCompleted += (s, a) => Finished(tag, a, done, log);
                 item.ImageIndex = ImgBusy;
                 running.Add(tag);
                 tag.BW.RunWorkerAsync();
@@ -532,7 +552,7 @@ namespace DORDANOR
             tag.sw = new StreamWriter(client.GetStream(), tag.Enc);
         }
 
-        private void Finished(MyTag tag, RunWorkerCompletedEventArgs a)
+        private void Finished(MyTag tag, RunWorkerCompletedEventArgs a, string done, TextBox log)
         {
             tag.Client?.Close();
             running.Remove(tag);
@@ -541,10 +561,10 @@ namespace DORDANOR
             if (a.Error != null)
             {
                 tag.Item.SubItems[ColStatus].Text = Program.GetLang("pw_DeviceLinkError");
-                dordanorData_Log_Info(Program.GetLang("pw_DeviceLinkError") + " :" + string.Format(Program.GetLang("pw_cInfo_SingleDevice"), tag.Mac, tag.IPP) + " " + a.Error.Message);
+                Log_Info(log, Program.GetLang("pw_DeviceLinkError") + " :" + string.Format(Program.GetLang("pw_cInfo_SingleDevice"), tag.Mac, tag.IPP) + " " + a.Error.Message);
             }
             else if (!failed)
-                tag.Item.SubItems[ColStatus].Text = Program.GetLang("pw_Finish");
+                tag.Item.SubItems[ColStatus].Text = Program.GetLang(done);
             UpdateUI();
         }
 
@@ -563,25 +583,34 @@ namespace DORDANOR
         /// <summary>A line of the log box, with the time; also written to DORDANORData.txt when FXP_Logs_DORDANOR is set.</summary>
         private void dordanorData_Log_Info(string info)
         {
+            Log_Info(dordanorData_TextBox, info);
+        }
+
+        private void Log_Info(TextBox box, string info)
+        {
             if (InvokeRequired)
             {
-                BeginInvoke(new Action<string>(dordanorData_Log_Info), info);
+                BeginInvoke(new Action<TextBox, string>(Log_Info), box, info);
                 return;
             }
             string line = DateTime.Now.ToString(Settings.Default.gen_dtType_Time) + " " + info;
-            dordanorData_TextBox.AppendText(line + Environment.NewLine);
+            box.AppendText(line + Environment.NewLine);
             if (Settings.Default.FXP_Logs_DORDANOR)
                 Program.WriteFileLine("DORDANORData.txt", line);
         }
 
-        /// <summary>The log box keeps its last 4096 characters and shows its end.</summary>
-        private void dordanorData_TextBox_TextChanged(object sender, EventArgs e)
+        /// <summary>A log box keeps its last 4096 characters and shows its end.</summary>
+        private static void LogBox_TextChanged(TextBox box)
         {
-            if (dordanorData_TextBox.TextLength > 4096)
-                dordanorData_TextBox.Text = dordanorData_TextBox.Text.Substring(dordanorData_TextBox.TextLength - 4096);
-            dordanorData_TextBox.SelectionStart = dordanorData_TextBox.TextLength;
-            dordanorData_TextBox.ScrollToCaret();
+            if (box.TextLength > 4096)
+                box.Text = box.Text.Substring(box.TextLength - 4096);
+            box.SelectionStart = box.TextLength;
+            box.ScrollToCaret();
         }
+
+        private void dordanorData_TextBox_TextChanged(object sender, EventArgs e) { LogBox_TextChanged(dordanorData_TextBox); }
+        private void ReportInfo_TextBox_TextChanged(object sender, EventArgs e) { LogBox_TextChanged(ReportInfo_TextBox); }
+        private void ReportError_TextBox_TextChanged(object sender, EventArgs e) { LogBox_TextChanged(ReportError_TextBox); }
 
         /// <summary>One custom table as its own section: "&lt;table&gt;\t{ID}\t{Text1}\t" a record.</summary>
         private void SaveCustom(StreamWriter sw, UIDataSet.CustomRow row, MyTag tag, RDS.CheckPara cp)
@@ -633,38 +662,19 @@ namespace DORDANOR
             Close();
         }
 
-        /// <summary>
-        /// Docked, the window lies without a border exactly over its panel of the start page and
-        /// follows the panel's size. It stays a window of the main window: under Mono a form put
-        /// inside a panel takes the clicks meant for the windows above it.
-        /// </summary>
         public void mf_Dock_In()
         {
-            MdiParent = Program.mf;
-            FormBorderStyle = FormBorderStyle.None;
+            Docking.In(this, mf_Docking_Panel);
             expandshrink_ToolStrip.Visible = true;
             mf_Docked = true;
-            mf_Docking_Panel.SizeChanged += Dock_Follow;
-            Show();
-            Dock_Follow(this, EventArgs.Empty);
-        }
-
-        private void Dock_Follow(object sender, EventArgs e)
-        {
-            Control client = Program.mf.Controls.OfType<MdiClient>().First();
-            Bounds = new Rectangle(client.PointToClient(mf_Docking_Panel.PointToScreen(Point.Empty)), mf_Docking_Panel.Size);
         }
 
         public void mf_Dock_Out()
         {
-            mf_Docking_Panel.SizeChanged -= Dock_Follow;
-            FormBorderStyle = FormBorderStyle.Sizable;
+            Docking.Out(this, mf_Docking_Panel);
             expandshrink_ToolStrip.Visible = false;
             splitContainer.Panel2Collapsed = false;
-            // Undocked, the window takes half the main window, 3/8 across and 1/8 down.
-            Bounds = new Rectangle(Program.mf.Size.Width * 3 / 8, Program.mf.Size.Height / 8, Program.mf.Size.Width / 2, Program.mf.Size.Height / 2);
             mf_Docked = false;
-            BringToFront();
         }
 
         /// <summary>Expanded, the docked window shows the data pages beside the device list.</summary>
@@ -693,25 +703,8 @@ namespace DORDANOR
         }
 
         public void TXT_Update() { throw new NotImplementedException("issue 14"); }
-        public void UpdateAskAll() { throw new NotImplementedException("issue 13"); }
 
-        // The handlers of the pages that later issues bring: receiving, device commands and reports (13),
-        // Excel/CSV, text files and the database file (14).
-        private void ReportInfo_TextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void ReportError_TextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void repButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void repAllButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void TabledAuto_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void ExistStock_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void showButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void findToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void shutToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void taskToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void timeToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void ipToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void MAC_ToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void MACr_ToolStripButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
-        private void reportTimer_Tick(object sender, EventArgs e) { throw new NotImplementedException("issue 13"); }
+        // The handlers of the pages that a later issue brings: Excel/CSV, text files and the database file (14).
         private void excelPage_startup_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
         private void excelPage_systemtray_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
         private void excelPage_auto_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using DORDANOR;
@@ -177,6 +178,71 @@ namespace DORDANORLib
                 ds.Class.AddClassRow(c);
             }
             ds.Class.AcceptChanges();
+        }
+
+        /// <summary>The PLU columns that each keep-field protects, in the order of PLUImportKeep_Para.</summary>
+        public static readonly string[][] PLUImportKeep_Columns = {
+            new[] { "Name" }, new[] { "Remark" }, new[] { "Index", "IndexOther" }, new[] { "ClassID" }, new[] { "UnitID" }, new[] { "Tare" },
+            new[] { "Flag", "Flag_Value" }, new[] { "Flag", "Flag_Value" }, new[] { "Flag" }, new[] { "Price" }, new[] { "Cost" }, new[] { "TaxType", "Tax" },
+            new[] { "SspValue1" }, new[] { "SspValue2" }, new[] { "SspValue3" }, new[] { "SspValue4" }, new[] { "SType" },
+            new[] { "LabelID1" }, new[] { "BarT1", "BarF1" }, new[] { "LabelID2" }, new[] { "BarT2", "BarF2" }, new[] { "Bitmap" },
+            new[] { "Text1" }, new[] { "Text2" }, new[] { "Text3" }, new[] { "Text4" }, new[] { "Text5" }, new[] { "Text6" }, new[] { "Text7" },
+            new[] { "PS_SD", "PC_SD" }, new[] { "PS_ST", "PC_ST" }, new[] { "PS_PD", "PC_PD" }, new[] { "PS_PT", "PC_PT" }, new[] { "PS_UD", "PC_UD" },
+            new[] { "DF_U", "DF_UN", "DF_D", "DF_DN" },
+            new[] { "DA_Sort1", "DA_Day1", "DA_Up1", "DA_Dn1", "DA_Num1", "DA_Sort2", "DA_Day2", "DA_Up2", "DA_Dn2", "DA_Num2",
+                "DA_Sort3", "DA_Day3", "DA_Up3", "DA_Dn3", "DA_Num3", "DA_Sort4", "DA_Day4", "DA_Up4", "DA_Dn4", "DA_Num4" },
+            new[] { "Picture" }, new[] { "State" }, new[] { "AIInfo" }, new[] { "LevelInfo" } };
+
+        /// <summary>Whether an import leaves this column of a PLU that the database holds as it is.</summary>
+        public static bool PLUImportKeep_Is(string column)
+        {
+            for (int i = 0; i < PLUImportKeep_Columns.Length; i++)
+                if (PLUImportKeep_Para[i] > 0 && PLUImportKeep_Columns[i].Contains(column))
+                    return true;
+            return false;
+        }
+
+        /// <summary>The columns of a device record of each section, in the record's order.</summary>
+        public static string[] Record_Columns(DataTable table, string section)
+        {
+            switch (section)
+            {
+                case "BAR": return new[] { "BarID", "Name", "Format", "Check", "Num1", "Num2", "TChar" };
+                case "SAL": return new[] { "SalesmanID", "Name", "Password", "Discount_Low", "Discount_High", "Code", "RightFBS", "SaleJobID" };
+                default: return table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Takes a device record (its fields after the tag) into the table: a new row, or the row
+        /// of the same number, whose protected columns stay as they are for PLUs. A salesman's
+        /// blocked functions come as their mask.
+        /// </summary>
+        public static DataRow DataSet_SetRecord(DataTable table, string section, string[] record)
+        {
+            string[] columns = Record_Columns(table, section);
+            DataRow row = table.Rows.Find(Convert.ChangeType(record[1], table.PrimaryKey[0].DataType, CultureInfo.InvariantCulture));
+            bool held = row != null;
+            if (!held)
+                row = table.NewRow();
+            for (int i = 0; i < columns.Length && i + 1 < record.Length; i++)
+            {
+                DataColumn col = table.Columns[columns[i]];
+                if (held && section == "PLU" && PLUImportKeep_Is(col.ColumnName))
+                    continue;
+                string v = record[i + 1];
+                if (col.ColumnName == "RightFBS" && section == "SAL")
+                    row[col] = string.Join("&", Enumerable.Range(1, 32).Where(n => ((uint.TryParse(v, out uint m) ? m : 0) & (1u << (n - 1))) != 0));
+                else if (col.DataType == typeof(bool))
+                    row[col] = v == "1" || v.Equals("true", StringComparison.OrdinalIgnoreCase);
+                else if (col.DataType == typeof(string))
+                    row[col] = v;
+                else
+                    row[col] = Convert.ChangeType(v == "" ? "0" : v, col.DataType, CultureInfo.InvariantCulture);
+            }
+            if (!held)
+                table.Rows.Add(row);
+            return row;
         }
     }
 }

@@ -55,9 +55,10 @@ public class NetFormTests
         return Program.mf.m_netForm;
     }
 
-    static void Execute(NetForm f)
+    static void Execute(NetForm f, bool click = true)
     {
-        f.Field<Button>("exeButton").PerformClick();
+        if (click)
+            f.Field<Button>("exeButton").PerformClick();
         for (int i = 0; i < 400 && f.Field<List<NetForm.MyTag>>("running").Count > 0; i++)
         {
             Application.DoEvents();
@@ -215,6 +216,108 @@ public class NetFormTests
         Execute(f);
         Assert.Equal(lines.Where(l => l.StartsWith("PLU\t")), scale.Records["PLU"]);
         Assert.Equal(lines.Where(l => l.StartsWith("BAR\t")), scale.Records["BAR"]);
+        scale.Stop();
+        Program.mf.Close();
+    }
+
+    static string PluLine(int id, string name, decimal price)
+    {
+        DORDANORDataSet.PLURow r = new DORDANORDataSet().PLU.NewPLURow();
+        (r.PLUID, r.Name, r.Price, r.Valid) = (id, name, price, true);
+        return RDS.DataSet_GetPLUString(r, RDS.CheckPara.iScaleType_TM, true, false);
+    }
+
+    [Fact]
+    public void ReceivedPlusMergeIntoTheDatabaseKeepingProtectedFields()
+    {
+        ScaleStandIn.Scale scale = new ScaleStandIn.Scale("127.0.0.6", 5705);
+        scale.Hold(new[] { PluLine(1, "From scale", 9m), PluLine(7, "Plum", 3.25m) });
+        scale.Start();
+        DORDANOR.Properties.Settings.Default.PLUImportKeep = "2";
+        RDS.PLUImportKeep_Get();
+        NetForm f = Open(new bool[18], "127.0.0.6:5705");
+        f.Field<RadioButton>("openButton").Checked = true;
+        f.Field<CheckBox>("pLUCheckBox").Checked = true;
+        Execute(f);
+        DORDANOR.Properties.Settings.Default.Reset();
+        RDS.PLUImportKeep_Get();
+        DORDANORDataSet ds = new DORDANORDataSet();
+        new PLUTableAdapter().Fill(ds.PLU);
+        Assert.Equal(new[] { 1, 2, 7 }, ds.PLU.Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID).OrderBy(i => i));
+        Assert.Equal(("P1", 9m), (ds.PLU.FindByPLUID(1).Name, ds.PLU.FindByPLUID(1).Price));
+        Assert.Equal(PluLine(7, "Plum", 3.25m), RDS.DataSet_GetPLUString(ds.PLU.FindByPLUID(7), RDS.CheckPara.iScaleType_TM, true, false));
+        scale.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void DeviceSettingsReachTheDevice()
+    {
+        ScaleStandIn.Scale scale = new ScaleStandIn.Scale("127.0.0.7", 5706);
+        scale.Hold(new[] { "TIM\t01\t1\t1\t0\t0\t0\t" });
+        scale.Start();
+        NetForm f = Open(new bool[18], "127.0.0.7:5706");
+        ListView list = f.Field<ListView>("listView");
+        list.Items[0].Selected = true;
+        f.Field<ToolStripButton>("findToolStripButton").PerformClick();
+        Execute(f, false);
+        Assert.Equal(("Scale", "00:00:7F:00:00:07"), (list.Items[0].SubItems[2].Text, list.Items[0].SubItems[8].Text));
+        f.Field<ToolStripButton>("timeToolStripButton").PerformClick();
+        Execute(f, false);
+        Assert.InRange(scale.Clock, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+        MessageBoxes.Answer<ParaEditForm>(p => { p.ctControl[1].Text = "Deli"; p.DialogResult = DialogResult.OK; },
+            () => f.Field<ToolStripButton>("renameToolStripButton").PerformClick());
+        Execute(f, false);
+        Assert.Equal("Deli", scale.Name);
+        f.Field<ToolStripButton>("shutToolStripButton").PerformClick();
+        Execute(f, false);
+        Assert.True(scale.Off);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void CollectedReportsShowInTheDockedReportWindow()
+    {
+        ScaleStandIn.Scale scale = new ScaleStandIn.Scale("127.0.0.8", 5707);
+        scale.Hold(new[] { "RPT\t1\t2.500\t3.75\t", "RPT\t2\t1.000\t2.00\t", "LOG\tpower on\t" });
+        scale.Start();
+        NetForm f = Open(new bool[18], "127.0.0.8:5707", "127.0.0.9:5707");
+        Program.mf.Guider_Click_Report();
+        f.Field<TabControl>("MonitorDelay_E3_Label").SelectedTab = f.Field<TabPage>("reportTabPage");
+        FormHelper.Pump();
+        f.Field<Button>("repButton").PerformClick();
+        Execute(f, false);
+        ReportDataSet rs = new ReportDataSet();
+        new ReportTableAdapter().Fill(rs.Report);
+        Assert.Equal(new[] { "RPT 1\t2.500\t3.75", "RPT 2\t1.000\t2.00", "LOG power on" }, rs.Report.Cast<ReportDataSet.ReportRow>().Select(r => r.Kind + " " + r.Record));
+        FormHelper.Pump();
+        Assert.True(Program.mf.m_reportForm.mf_Docked);
+        Assert.Equal(3, Program.mf.m_reportForm.Controls.OfType<DataGridView>().Single().Rows.Count);
+        Assert.Contains("127.0.0.9:5707", f.Field<TextBox>("ReportError_TextBox").Text);
+        scale.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void RealTimeRequestsFollowTheSettings()
+    {
+        ScaleStandIn.Scale scale = new ScaleStandIn.Scale("127.0.0.10", 5708);
+        scale.Hold(new[] { "RPT\t1\t2.500\t3.75\t", "LOG\tpower on\t" });
+        scale.Start();
+        NetForm f = Open(new bool[18], "127.0.0.10:5708");
+        System.Windows.Forms.Timer timer = f.Field<System.Windows.Forms.Timer>("reportTimer");
+        Assert.False(timer.Enabled);
+        DORDANOR.Properties.Settings.Default.gen_AskLogs = true;
+        f.UpdateAskAll();
+        Assert.True(timer.Enabled);
+        f.Call("reportTimer_Tick", timer, EventArgs.Empty);
+        Execute(f, false);
+        DORDANOR.Properties.Settings.Default.Reset();
+        f.UpdateAskAll();
+        Assert.False(timer.Enabled);
+        ReportDataSet rs = new ReportDataSet();
+        new ReportTableAdapter().Fill(rs.Report);
+        Assert.Equal(new[] { "LOG" }, rs.Report.Cast<ReportDataSet.ReportRow>().Select(r => r.Kind));
         scale.Stop();
         Program.mf.Close();
     }

@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DORDANOR.DORDANORDataSetTableAdapters;
+using DORDANOR.Properties;
+using DORDANOR.ReportDataSetTableAdapters;
+
+namespace DORDANOR
+{
+    /// <summary>
+    /// The Ethernet window's other device jobs: receiving data, device settings, reports and stock.
+    /// A request asks for one section ("UPL\t&lt;SEC&gt;\t") and the device answers its records and
+    /// "END"; a setting goes as a section of its own, like the sections of a download;
+    /// "UPL\tEND\t" closes the exchange.
+    /// </summary>
+    public partial class NetForm
+    {
+        /// <summary>The records of one section that the device holds.</summary>
+        private static List<string[]> Request(MyTag tag, string sec)
+        {
+            tag.sw.WriteLine("UPL\t{0}\t", sec);
+            tag.sw.Flush();
+            List<string[]> records = new List<string[]>();
+            DateTime deadline = DateTime.Now.AddSeconds(30);
+            while (!tag.BW.CancellationPending)
+            {
+                if (DateTime.Now >= deadline)
+                    throw new IOException(Program.GetLang("pw_DeviceDataError"));
+                string line;
+                try
+                {
+                    line = tag.AsyReadLine();
+                }
+                catch (IOException)
+                {
+                    continue;
+                }
+                string[] f = line.Split('\t');
+                if (f[0] == "END")
+                    break;
+                if (f[0] == sec)
+                    records.Add(f);
+            }
+            return records;
+        }
+
+        /// <summary>A setting for the device, as a section of its own with one record.</summary>
+        private static void Command(MyTag tag, string sec, params object[] fields)
+        {
+            tag.sw.WriteLine(Program.LangDWL + "\t{0}\t", sec);
+            tag.sw.WriteLine(sec + "\t" + string.Concat(fields.Select(f => Program.FormatString(Convert.ToString(f)) + "\t")));
+            tag.sw.WriteLine("END\t{0}\t", sec);
+            tag.sw.Flush();
+        }
+
+        private static void End(MyTag tag)
+        {
+            tag.sw.WriteLine("UPL\tEND\t");
+            tag.sw.Flush();
+        }
+
+        /// <summary>Tells the other windows that a table changed.</summary>
+        private void Changed(string table)
+        {
+            BeginInvoke(new Action(() => Program.mf.DataSet_Update(table, "NetForm")));
+        }
+
+        // ---- Receiving data into the database ----
+
+        /// <summary>
+        /// Takes the chosen sections of the device into the database, by number: a record the
+        /// database lacks is added, one it holds is replaced, save the protected fields of a PLU.
+        /// </summary>
+        private void Receive(MyTag tag)
+        {
+            RDS.CheckPara cp = (RDS.CheckPara)tag.Args[0];
+            DORDANORDataSet ds = new DORDANORDataSet();
+            Receive(tag, cp.bpLU > 0, "PLU", ds.PLU, new PLUTableAdapter());
+            Receive(tag, cp.bbarcode, "BAR", ds.Barcode, new BarcodeTableAdapter());
+            Receive(tag, cp.bsalesman, "SAL", ds.Salesman, new SalesmanTableAdapter());
+            Receive(tag, cp.bclass, "CLS", ds.Class, new ClassTableAdapter());
+            Receive(tag, cp.bdept, "DPT", ds.Dept, new DeptTableAdapter());
+            End(tag);
+        }
+
+        private void Receive<T>(MyTag tag, bool chosen, string sec, T table, TableAdapter<T> adapter) where T : DataTable
+        {
+            if (!chosen || tag.BW.CancellationPending)
+                return;
+            List<string[]> records = Request(tag, sec);
+            Program.dordanorLock.AcquireWriterLock(Settings.Default.sendTimeOut);
+            try
+            {
+                adapter.Fill(table);
+                foreach (string[] r in records)
+                    RDS.DataSet_SetRecord(table, sec, r);
+                adapter.Update(table);
+            }
+            finally
+            {
+                Program.dordanorLock.ReleaseWriterLock();
+            }
+            ReportProgress(tag, string.Format("{0} {1}", table.TableName, records.Count));
+            Changed(table.TableName);
+        }
+
+        // ---- Device settings ----
+
+        private IEnumerable<ListViewItem> Chosen() => listView.CheckedItems.Count > 0 ? listView.CheckedItems.Cast<ListViewItem>().ToList() : listView.SelectedItems.Cast<ListViewItem>().ToList();
+
+        /// <summary>Asks the listed devices who they are: name and MAC; those that answer are online.</summary>
+        private void findToolStripButton_Click(object sender, EventArgs e)
+        {
+            RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), tag =>
+            {
+                string[] inf = Request(tag, "INF").FirstOrDefault();
+                End(tag);
+                if (inf != null && inf.Length > 2)
+                    BeginInvoke(new Action(() =>
+                    {
+                        ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)tag.Item.Tag;
+                        (row.MachineName, row.MAC) = (inf[1], inf[2]);
+                        SaveDevices();
+                        ShowRow(tag.Item);
+                    }));
+            }, "pw_Online", dordanorData_TextBox);
+        }
+
+        /// <summary>Sets the clocks of the devices to this computer's and reads them back.</summary>
+        private void timeToolStripButton_Click(object sender, EventArgs e)
+        {
+            RunOnDevices(Chosen(), tag =>
+            {
+                DateTime now = DateTime.Now;
+                Command(tag, "TIM", now.Year % 100, now.Month, now.Day, now.Hour, now.Minute, now.Second);
+                string[] t = Request(tag, "TIM").FirstOrDefault();
+                End(tag);
+                if (t != null)
+                    dordanorData_Log_Info(string.Format("{0} {1}: {2}", Program.GetLang("pw_DateTime"), tag.IPP, string.Join(" ", t.Skip(1))));
+            }, "pw_Finish", dordanorData_TextBox);
+        }
+
+        /// <summary>One setting sent to the device of the row, after the user gave its value.</summary>
+        private void SendSetting(string sec, params object[] fields)
+        {
+            ListViewItem item = SelectedItem;
+            if (item != null)
+                RunOnDevices(new[] { item }, tag => { Command(tag, sec, fields); End(tag); }, "pw_Finish", dordanorData_TextBox);
+        }
+
+        /// <summary>Gives the selected device a new address, and keeps it in the list.</summary>
+        private void ipToolStripButton_Click(object sender, EventArgs e)
+        {
+            ListViewItem item = SelectedItem;
+            if (item == null)
+                return;
+            ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
+            Control[] c = AskDevice(Program.GetLang("pw_Edit"), Part("pw_Address", row.IP));
+            if (c == null || c[0].Text.Trim() == "" || reportDataSet.Device.FindByIP(c[0].Text.Trim()) != null)
+                return;
+            SendSetting("NET", c[0].Text.Split(':')[0].Trim());
+            row.IP = c[0].Text.Trim();
+            SaveDevices();
+            ShowRow(item);
+        }
+
+        private void MAC_ToolStripButton_Click(object sender, EventArgs e)
+        {
+            ListViewItem item = SelectedItem;
+            if (item == null)
+                return;
+            ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
+            Control[] c = AskDevice(Program.GetLang("pw_Edit"), Part("pw_Address", row.MAC));
+            if (c == null)
+                return;
+            SendSetting("MAC", c[0].Text.Trim());
+            row.MAC = c[0].Text.Trim();
+            SaveDevices();
+            ShowRow(item);
+        }
+
+        /// <summary>An empty MAC gives the device back the one it came with.</summary>
+        private void MACr_ToolStripButton_Click(object sender, EventArgs e)
+        {
+            SendSetting("MAC", "");
+        }
+
+        private void shutToolStripButton_Click(object sender, EventArgs e)
+        {
+            RunOnDevices(Chosen(), tag => { Command(tag, "OFF", 1); End(tag); }, "pw_Finish", dordanorData_TextBox);
+        }
+
+        /// <summary>The minutes between the automatic collections of reports (0 stops them).</summary>
+        private void taskToolStripButton_Click(object sender, EventArgs e)
+        {
+            Control[] c = AskDevice(Program.GetLang("pw_Report"), Part("pw_Auto", reportTimer.Interval / 60000, ParaEditForm.PEtype.Int));
+            if (c == null)
+                return;
+            int minutes = (int)((NumericUpDown)c[0]).Value;
+            if (minutes > 0)
+                reportTimer.Interval = minutes * 60000;
+            reCheckBox.Checked = minutes > 0;
+        }
+
+        // ---- Reports, logs and stock ----
+
+        /// <summary>
+        /// Collects records of the kinds given from the device into the report table, and drops
+        /// the records older than gen_RDRD days (0 keeps them all).
+        /// </summary>
+        private void Collect(MyTag tag, params string[] kinds)
+        {
+            ReportDataSet rs = new ReportDataSet();
+            ReportTableAdapter adapter = new ReportTableAdapter();
+            int n = 0;
+            foreach (string kind in kinds)
+                foreach (string[] r in Request(tag, kind))
+                {
+                    rs.Report.AddReportRow(tag.IPP, kind, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), string.Join("\t", r.Skip(1)).TrimEnd('\t'));
+                    n++;
+                }
+            End(tag);
+            adapter.Update(rs.Report);
+            if (Settings.Default.gen_RDRD > 0)
+            {
+                adapter.Fill(rs.Report);
+                string oldest = DateTime.Now.AddDays(-Settings.Default.gen_RDRD).ToString("yyyy-MM-dd HH:mm:ss");
+                foreach (ReportDataSet.ReportRow old in rs.Report.Cast<ReportDataSet.ReportRow>().Where(r => string.CompareOrdinal(r.Time, oldest) < 0).ToList())
+                    old.Delete();
+                adapter.Update(rs.Report);
+            }
+            Log_Info(ReportInfo_TextBox, string.Format("{0}: {1} ({2})", tag.IPP, n, string.Join(", ", kinds)));
+            Changed("Report");
+        }
+
+        private void repButton_Click(object sender, EventArgs e)
+        {
+            RunOnDevices(Chosen(), tag => Collect(tag, "RPT", "LOG"), "pw_Finish", ReportError_TextBox);
+        }
+
+        private void repAllButton_Click(object sender, EventArgs e)
+        {
+            RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), tag => Collect(tag, "RPT", "LOG"), "pw_Finish", ReportError_TextBox);
+        }
+
+        /// <summary>Stock taking: the stock records of the devices; renumbered, the earlier ones go first.</summary>
+        private void TabledAuto_Button_Click(object sender, EventArgs e)
+        {
+            if (TabledAutoReNumber_CheckBox.Checked)
+            {
+                ReportDataSet rs = new ReportDataSet();
+                new ReportTableAdapter().Fill(rs.Report);
+                foreach (ReportDataSet.ReportRow r in rs.Report.Cast<ReportDataSet.ReportRow>().Where(r => r.Kind == "STK").ToList())
+                    r.Delete();
+                new ReportTableAdapter().Update(rs.Report);
+            }
+            RunOnDevices(Chosen(), tag => Collect(tag, "STK"), "pw_Finish", ReportError_TextBox);
+        }
+
+        /// <summary>The stock taken so far: records and devices.</summary>
+        private void ExistStock_Button_Click(object sender, EventArgs e)
+        {
+            ReportDataSet rs = new ReportDataSet();
+            new ReportTableAdapter().Fill(rs.Report);
+            ReportDataSet.ReportRow[] stock = rs.Report.Cast<ReportDataSet.ReportRow>().Where(r => r.Kind == "STK").ToArray();
+            nTabledNumber_Label.Text = stock.Length.ToString();
+            nTabledInfo_Label.Text = stock.Select(r => r.IP).Distinct().Count().ToString();
+        }
+
+        /// <summary>Shows the collected records in the report window.</summary>
+        private void showButton_Click(object sender, EventArgs e)
+        {
+            Program.mf.ShowReport();
+        }
+
+        /// <summary>The real-time requests follow the settings: reports, logs and PLUs at the timer.</summary>
+        public void UpdateAskAll()
+        {
+            reportTimer.Enabled = reCheckBox.Checked || Settings.Default.gen_Ask || Settings.Default.gen_AskLogs || Settings.Default.gen_AskPLU;
+        }
+
+        private void reportTimer_Tick(object sender, EventArgs e)
+        {
+            Settings set = Settings.Default;
+            if (running.Count > 0 && set.gen_AskLogs_OnlyIdle)
+                return;
+            List<string> kinds = new List<string>();
+            if (reCheckBox.Checked || set.gen_Ask)
+                kinds.Add("RPT");
+            if (set.gen_AskLogs)
+                kinds.Add("LOG");
+            RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), tag =>
+            {
+                if (set.gen_AskPLU)
+                    Receive(tag, true, "PLU", new DORDANORDataSet().PLU, new PLUTableAdapter());
+                Collect(tag, kinds.ToArray());
+            }, "pw_Finish", ReportError_TextBox);
+        }
+    }
+}
