@@ -311,7 +311,7 @@ namespace DORDANOR
         {
             bool idle = running.Count == 0;
             deleteToolStripButton.Enabled = renameToolStripButton.Enabled = editClass_ToolStripButton.Enabled = idle && SelectedItem != null;
-            exeButton.Enabled = idle && (saveButton.Checked || openButton.Checked) && (TMSFileDialog || listView.CheckedItems.Count > 0);
+            exeButton.Enabled = idle && (saveButton.Checked || openButton.Checked) && (TMSFileDialog || listView.CheckedItems.Count > 0 || openButton.Checked && SelectedItem != null);
             cancelToolStripButton.Enabled = !idle;
             addToolStripButton.Enabled = idle;
         }
