@@ -174,6 +174,12 @@ namespace DORDANOR
         /// </summary>
         public void PopMdiChild_Ethernet_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
         {
+            OpenNetWindow().Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
+        }
+
+        /// <summary>Opens or brings forward the Ethernet window; docked when the setting always docks it.</summary>
+        NetForm OpenNetWindow()
+        {
             NetForm f = NetWindow();
             if (!f.Visible)
             {
@@ -182,10 +188,10 @@ namespace DORDANOR
                 else
                     ShowNetWindow(f);
             }
-            f.Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
             // Docked, the window is in sight once the window that asked for it closes.
             if (!f.mf_Docked)
                 f.BringToFront();
+            return f;
         }
 
         /// <summary>The TMS file dialog with the data items of the flags chosen (their order: NetForm.HoldItems).</summary>
@@ -280,6 +286,10 @@ namespace DORDANOR
         {
             ShowDialog_TMSfile_Hold(false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
         }
-        public void Guider_Click_Excel() { throw new NotImplementedException("issue 14"); }
+        /// <summary>The start page's Excel/CSV tile: the Ethernet window at its Excel/CSV page.</summary>
+        public void Guider_Click_Excel()
+        {
+            OpenNetWindow().ShowExcelPage();
+        }
     }
 }

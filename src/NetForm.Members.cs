@@ -117,6 +117,7 @@ namespace DORDANOR
             listView.ListViewItemSorter = new ColumnSorter();
             reCheckBox.CheckedChanged += (s, a) => UpdateAskAll();
             UpdateAskAll();
+            FilePages_Load();
             if (!saveButton.Checked && !openButton.Checked)
                 saveButton.Checked = true;
             if (TMSFileDialog)
@@ -701,45 +702,5 @@ namespace DORDANOR
         {
             Program.mf.m_guiderForm.expand_normal();
         }
-
-        public void TXT_Update() { throw new NotImplementedException("issue 14"); }
-
-        // The handlers of the pages that a later issue brings: Excel/CSV, text files and the database file (14).
-        private void excelPage_startup_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void excelPage_systemtray_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void excelPage_auto_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void excelbrowseButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void excelPage_update_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtSelAllbutton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void excelExebutton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPage_startup_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPage_systemtray_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPage_auto_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPage_update_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void formtypeComboBox_SelectedIndexChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void typeTextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtbrowseButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void filenameTextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtExebutton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPagePlus_startup_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPagePlus_systemtray_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPagePlus_auto_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPagePlus_update_checkbox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPlusExebutton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtFileExistFlush_button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void browseButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void formtypePlusComboBox_SelectedIndexChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void typePlusTextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPlusMonitorfile_TextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void txtPlusfileTextBox_TextChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void MDBsave_Button_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void cancelButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void downloadButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void uploadButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void logCheckBox_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void webClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void webClient_UploadFileCompleted(object sender, System.Net.UploadFileCompletedEventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void webClient_DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e) { throw new NotImplementedException("issue 14"); }
-        private void webClient_UploadProgressChanged(object sender, System.Net.UploadProgressChangedEventArgs e) { throw new NotImplementedException("issue 14"); }
     }
 }

@@ -112,6 +112,15 @@ namespace DORDANOR
             Program.mf.DataSet_Update(Type, "SaveForm");
         }
 
+        /// <summary>This window's import, for another window: a file in a format, its tables cleared first if asked.</summary>
+        internal void OpenFromFile(string file, string format, bool clear)
+        {
+            filenameTextBox.Text = file;
+            typeTextBox.Text = format;
+            txtPage_clear_checkbox.Checked = clear;
+            OpenFromFile();
+        }
+
         private void OpenFromFile()
         {
             string filename = filenameTextBox.Text;
