@@ -124,6 +124,10 @@ namespace DORDANOR
         {
             excelBindingSource.EndEdit();
             excelDefaultBindingSource.EndEdit();
+            // Mono's grid writes the shown name of a chosen field, not the field: it is put right.
+            foreach (DataRow m in dordanorDataSet.Excel.Rows.Cast<DataRow>().Concat(dordanorDataSet.ExcelDefault.Rows.Cast<DataRow>()))
+                if (m.RowState != DataRowState.Deleted && uiDataSet.PLU_Col.Select("[Display] = '" + Convert.ToString(m["Field"]).Replace("'", "''") + "'").FirstOrDefault() is UIDataSet.PLU_ColRow col)
+                    m["Field"] = col.Field;
             excelTableAdapter.Update(dordanorDataSet.Excel);
             excelDefaultTableAdapter.Update(dordanorDataSet.ExcelDefault);
             List<string> errors = new List<string>();

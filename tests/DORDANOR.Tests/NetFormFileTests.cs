@@ -47,10 +47,10 @@ public class NetFormFileTests
     {
         NetForm f = Open("excelPage");
         DORDANORDataSet ds = f.Field<DORDANORDataSet>("dordanorDataSet");
-        ds.Excel.AddExcelRow(1, "PLUID");
-        ds.Excel.AddExcelRow(2, "Name");
-        ds.Excel.AddExcelRow(3, "Price");
-        ds.ExcelDefault.AddExcelDefaultRow(1, "UnitID", "4");
+        ds.Excel.Rows.Add(1, "PLUID");
+        ds.Excel.Rows.Add(2, "Name");
+        ds.Excel.Rows.Add(3, "Price");
+        ds.ExcelDefault.Rows.Add(1, "UnitID", "4");
         DORDANOR.Properties.Settings.Default.PLUImportKeep = "2";
         RDS.PLUImportKeep_Get();
         f.Field<TextBox>("excelfileTextBox").Text = Temp("plus.csv", "No,Name,Price", "1,New name,2.5", "3,Pear,0.8", "4,Fig,1.75");
@@ -70,8 +70,8 @@ public class NetFormFileTests
     public void ARowWithABadNumberIsRefusedAndNamed()
     {
         DORDANORDataSet ds = new DORDANORDataSet();
-        ds.Excel.AddExcelRow(1, "PLUID");
-        ds.Excel.AddExcelRow(2, "Price");
+        ds.Excel.Rows.Add(1, "PLUID");
+        ds.Excel.Rows.Add(2, "Price");
         TestEnv.Init();
         File.Delete(Database.FileName);
         List<string> errors = new List<string>();
