@@ -15,10 +15,10 @@ namespace DORDANOR
     public class FaceForm : Form
     {
         private System.ComponentModel.IContainer components = null;
-        private DORDANORDataSetTableAdapters.PLUTableAdapter pluTableAdapter;
+        internal DORDANORDataSetTableAdapters.PLUTableAdapter pluTableAdapter;
         private delegate void DataSet_RefreshCallback(string Type);
-        private DORDANORDataSetTableAdapters.FaceTableAdapter faceTableAdapter;
-        private DORDANORDataSet dordaNorDataSet;
+        internal DORDANORDataSetTableAdapters.FaceTableAdapter faceTableAdapter;
+        internal DORDANORDataSet dordaNorDataSet;
         private BindingSource pLUBindingSource;
         private SplitContainer splitContainer;
         private ComboBox faceComboBox;
@@ -26,24 +26,24 @@ namespace DORDANOR
         private ComboBox layoutComboBox;
         private Button fontButton;
         private Label faceLabel;
-        private MyPanel myPanel;
-        private CheckBox idCheckBox;
+        internal MyPanel myPanel;
+        internal CheckBox idCheckBox;
         private Button clearButton;
         private Button autoButton;
-        private UIDataSet uiDataSet;
+        internal UIDataSet uiDataSet;
         private BindingSource scPLUL_bindingSource;
         private BindingSource scPLUP_bindingSource;
         private Button P0_Ethernet_button;
         private Button P0_TMSFile_button;
-        private DORDANORDataSetTableAdapters.FaceListTableAdapter faceListTableAdapter;
+        internal DORDANORDataSetTableAdapters.FaceListTableAdapter faceListTableAdapter;
         private Label scaleNum_Label;
-        private ComboBox faceListComboBox;
-        private BindingSource faceListBindingSource;
+        internal ComboBox faceListComboBox;
+        internal BindingSource faceListBindingSource;
         private Button addButton;
-        private Button delButton;
+        internal Button delButton;
         private Button Print_Button;
         private Button Picture_Button;
-        private DORDANORDataSetTableAdapters.ClassTableAdapter classTableAdapter;
+        internal DORDANORDataSetTableAdapters.ClassTableAdapter classTableAdapter;
         public FaceForm()
         {
             InitializeComponent();
@@ -351,7 +351,7 @@ namespace DORDANOR
         private float _dpiBy;
         private Bitmap _bitmap;
         private string _layout;
-        private string _page;
+        internal string _page;
         private Button editButton;
         internal class SimComboVD_No
         {
@@ -375,7 +375,7 @@ namespace DORDANOR
         /// resolution so that screen painting, printing and JPEG export all place text identically.
         /// The caller owns the returned bitmap.
         /// </summary>
-        private Bitmap DrawFace_bmp()
+        internal Bitmap DrawFace_bmp()
         {
             // Drawing goes onto a copy so the cached page background stays unmarked between
             // repaints.
@@ -737,7 +737,7 @@ namespace DORDANOR
         /// <summary>
         /// Remembers the chosen layout in user settings so the next load reopens it, then redraws.
         /// </summary>
-        private void faceListComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        internal void faceListComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             faceListBindingSource.Find("ScaleNum", (int)faceListComboBox.SelectedValue);
             DORDANOR.Properties.Settings.Default.ScFile_ScaleNum = (int)faceListComboBox.SelectedValue;
@@ -763,7 +763,7 @@ namespace DORDANOR
         /// lCompression is passed to the encoder as JPEG quality on a 0 to 100 scale, so 100 gives
         /// the least loss.
         /// </summary>
-        private static void SaveJPGWithCompressionSetting(Image image, string szFileName, long lCompression)
+        internal static void SaveJPGWithCompressionSetting(Image image, string szFileName, long lCompression)
         {
             EncoderParameters eps = new EncoderParameters(1);
             eps.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, lCompression);

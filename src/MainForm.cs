@@ -229,7 +229,15 @@ namespace DORDANOR
             }
         }
 
-        public void Guider_Click_Wizard() { throw new NotImplementedException("issue 11"); }
+        /// <summary>The configuration wizard; its text is what the Ethernet window's wizard item sends.</summary>
+        public void Guider_Click_Wizard()
+        {
+            using (WizardForm f = new WizardForm())
+            {
+                FitBindings(f);
+                f.ShowDialog(this);
+            }
+        }
         /// <summary>The start page's Ethernet tile: docks the window into its top-right panel, or undocks it.</summary>
         public void Guider_Click_Ethernet()
         {
