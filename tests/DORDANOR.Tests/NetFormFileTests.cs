@@ -28,13 +28,6 @@ public class NetFormFileTests
         return f;
     }
 
-    static DORDANORDataSet.PLUDataTable Stored()
-    {
-        DORDANORDataSet ds = new DORDANORDataSet();
-        new PLUTableAdapter().Fill(ds.PLU);
-        return ds.PLU;
-    }
-
     static string Temp(string name, params string[] lines)
     {
         string path = Path.Combine(Path.GetTempPath(), name);
@@ -59,7 +52,7 @@ public class NetFormFileTests
         f.Field<Button>("excelExebutton").PerformClick();
         DORDANOR.Properties.Settings.Default.Reset();
         RDS.PLUImportKeep_Get();
-        DORDANORDataSet.PLUDataTable plus = Stored();
+        DORDANORDataSet.PLUDataTable plus = TestEnv.StoredPLU();
         Assert.Equal(new[] { 1, 3, 4, 21, 22 }, plus.Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID).OrderBy(i => i));
         Assert.Equal(("Kept", 2.5m, 0), (plus.FindByPLUID(1).Name, plus.FindByPLUID(1).Price, plus.FindByPLUID(1).UnitID));
         Assert.Equal(("Lime", 0.9m, 4), (plus.FindByPLUID(22).Name, plus.FindByPLUID(22).Price, plus.FindByPLUID(22).UnitID));
@@ -78,7 +71,7 @@ public class NetFormFileTests
         int n = NetForm.Excel_Import(Temp("bad.csv", "5,1.5", "6,one", "7,3"), ds.Excel, ds.ExcelDefault, false, errors);
         Assert.Equal(2, n);
         Assert.Contains(" 2:", Assert.Single(errors));
-        Assert.Equal(new[] { 5, 7 }, Stored().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID));
+        Assert.Equal(new[] { 5, 7 }, TestEnv.StoredPLU().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID));
         errors.Clear();
         ds.Excel.Clear();
         Assert.Equal(0, NetForm.Excel_Import(Temp("bad.csv", "5,1.5"), ds.Excel, ds.ExcelDefault, false, errors));
@@ -92,7 +85,7 @@ public class NetFormFileTests
         f.Field<TextBox>("txtfileTextBox").Text = Temp("plus.txt", "8,Quince,2.20", "9,Date,6.00");
         f.Field<TextBox>("typeTextBox").Text = "PLU;,;PLUID,Name,Price";
         MessageBoxes.AnswerOk(() => f.Field<Button>("txtExebutton").PerformClick());
-        Assert.Equal(("Quince", 2.2m), (Stored().FindByPLUID(8).Name, Stored().FindByPLUID(8).Price));
+        Assert.Equal(("Quince", 2.2m), (TestEnv.StoredPLU().FindByPLUID(8).Name, TestEnv.StoredPLU().FindByPLUID(8).Price));
         Assert.Equal(f.Field<TextBox>("txtfileTextBox").Text, DORDANOR.Properties.Settings.Default.txtfilePath);
         DORDANOR.Properties.Settings.Default.Reset();
         Program.mf.Close();
@@ -122,7 +115,7 @@ public class NetFormFileTests
         Assert.Equal(File.ReadAllBytes(Database.FileName), File.ReadAllBytes(Path.Combine(remote, "DORDANOR.db3")));
         new PLUTableAdapter().DeleteQuery();
         Wait(f.Field<Button>("downloadButton"));
-        Assert.Equal("Kept", Stored().FindByPLUID(1).Name);
+        Assert.Equal("Kept", TestEnv.StoredPLU().FindByPLUID(1).Name);
         Program.mf.Close();
     }
 }

@@ -30,13 +30,6 @@ public class PluFormTests
         return f;
     }
 
-    static DORDANORDataSet.PLUDataTable Stored()
-    {
-        DORDANORDataSet ds = new DORDANORDataSet();
-        new PLUTableAdapter().Fill(ds.PLU);
-        return ds.PLU;
-    }
-
     static void Plu(DORDANORDataSet ds, int id)
     {
         DORDANORDataSet.PLURow r = ds.PLU.NewPLURow();
@@ -80,8 +73,8 @@ public class PluFormTests
         Click(f, "bindingNavigatorDeleteItem");
         Program.mf.Close();
 
-        Assert.Equal(new[] { 2, 3 }, Stored().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID));
-        foreach (DORDANORDataSet.PLURow r in Stored())
+        Assert.Equal(new[] { 2, 3 }, TestEnv.StoredPLU().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID));
+        foreach (DORDANORDataSet.PLURow r in TestEnv.StoredPLU())
         {
             Assert.Equal(("Apple", 2.5m, 4, 7), (r.Name, r.Price, r.UnitID, r.ClassID));
             Assert.Equal((3, -10m, 2), (r.DA_Sort1, r.DA_Num1, r.DA_Day1));
@@ -113,7 +106,7 @@ public class PluFormTests
         Assert.Equal(5m, number.Value);
         number.Value = 8;
         f.Call("SaveData");
-        Assert.Equal(new[] { 6, 8 }, Stored().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID).OrderBy(i => i));
+        Assert.Equal(new[] { 6, 8 }, TestEnv.StoredPLU().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID).OrderBy(i => i));
         Program.mf.Close();
     }
 

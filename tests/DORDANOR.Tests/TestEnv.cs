@@ -28,4 +28,12 @@ static class TestEnv
                     File.Copy(f, Path.Combine(to, dir, Path.GetFileName(f)), true);
                 }
     }
+
+    /// <summary>The PLUs that the database holds.</summary>
+    public static DORDANOR.DORDANORDataSet.PLUDataTable StoredPLU()
+    {
+        DORDANOR.DORDANORDataSet ds = new DORDANOR.DORDANORDataSet();
+        new DORDANOR.DORDANORDataSetTableAdapters.PLUTableAdapter().Fill(ds.PLU);
+        return ds.PLU;
+    }
 }
