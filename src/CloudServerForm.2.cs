@@ -168,9 +168,7 @@ namespace DORDANOR
         /// </summary>
         public void mf_Dock_In()
         {
-            this.Parent = mf_Docking_Panel;
-            FormBorderStyle = FormBorderStyle.None;
-            this.Dock = DockStyle.Fill;
+            Docking.In(this, mf_Docking_Panel);
 
             Device_SplitContainer.Panel2Collapsed = true;
 
@@ -184,21 +182,13 @@ namespace DORDANOR
         /// </summary>
         public void mf_Dock_Out()
         {
-            this.MdiParent = Program.mf;
-
-            this.Dock = DockStyle.None;
-            FormBorderStyle = FormBorderStyle.Sizable;
+            Docking.Out(this, mf_Docking_Panel);
 
             expandshrink_ToolStrip.Visible = false;
             expand_toolStripButton.Visible = false;
             shrink_ToolStripButton.Visible = false;
-            // Once undocked, the form is sized to half the main window and placed 3/8 of the way
-            // across and 1/8 of the way down.
-            this.Location = new Point(Program.mf.Size.Width * 3 / 8, Program.mf.Size.Height / 8);
-            this.Size = new Size(Program.mf.Size.Width / 2, Program.mf.Size.Height / 2);
-
+            Device_SplitContainer.Panel2Collapsed = false;
             mf_Docked = false;
-            this.BringToFront();
         }
 
         /// <summary>

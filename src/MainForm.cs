@@ -221,6 +221,8 @@ namespace DORDANOR
                 m_guiderForm.mf_Dock_Resize();
                 if (Properties.Settings.Default.gen_DockingEthernet && !NetWindow().mf_Docked)
                     Guider_Click_Ethernet();
+                if (Properties.Settings.Default.gen_DockingCloudServer && (m_cloudServerForm == null || m_cloudServerForm.IsDisposed || !m_cloudServerForm.mf_Docked))
+                    Guider_Click_CloudServer();
             }
             else if (m_guiderForm != null && !m_guiderForm.IsDisposed)
             {
@@ -250,7 +252,26 @@ namespace DORDANOR
                 ShowNetWindow(f);
             m_guiderForm?.Ethernet_Docked(f.mf_Docked);
         }
-        public void Guider_Click_CloudServer() { throw new NotImplementedException("issue 16"); }
+        /// <summary>The start page's cloud server tile: docks the window into its bottom-right panel, or undocks it.</summary>
+        public void Guider_Click_CloudServer()
+        {
+            if (m_cloudServerForm == null || m_cloudServerForm.IsDisposed)
+            {
+                m_cloudServerForm = new CloudServerForm();
+                FitBindings(m_cloudServerForm);
+            }
+            CloudServerForm f = m_cloudServerForm;
+            if (f.mf_Docked)
+                f.mf_Dock_Out();
+            else if (m_guiderForm != null && !m_guiderForm.IsDisposed)
+                f.mf_Dock_Start(m_guiderForm.dr_Panel, m_guiderForm.expanding, "dr");
+            else
+            {
+                f.MdiParent = this;
+                f.Show();
+            }
+            m_guiderForm?.CloudServer_Docked(f.mf_Docked);
+        }
         /// <summary>The start page's Report tile: docks the report window into its bottom-left panel, or undocks it.</summary>
         public void Guider_Click_Report()
         {

@@ -244,5 +244,17 @@ namespace DORDANORLib
                 table.Rows.Add(row);
             return row;
         }
+
+        /// <summary>The cloud data kept on this computer: pictures, the public PLU catalogue, the AI library.</summary>
+        public static CloudServerDataSet cloudServerDataSet = new CloudServerDataSet();
+
+        public static void CloudServer_Picture_Update() { throw new NotImplementedException("issue 17"); }
+        public static CloudServerDataSet.PictureRow CloudServer_Picture_FindRow(string localName) { throw new NotImplementedException("issue 17"); }
+        public static void CloudServer_ServerPLU_Get() { throw new NotImplementedException("issue 17"); }
+        public static void CloudServer_ServerPLU_Update() { throw new NotImplementedException("issue 17"); }
+        public static void CloudServer_AIPLU_Get() { throw new NotImplementedException("issue 17"); }
+        public static void CloudServer_AIPLU_Update() { throw new NotImplementedException("issue 17"); }
+        /// <summary>Puts a file into the cloud's object storage under a key; null when it went well, else the error.</summary>
+        public static Exception OSS_Upload(string key, string data) { throw new NotImplementedException("issue 17"); }
     }
 }

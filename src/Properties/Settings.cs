@@ -7,6 +7,9 @@ namespace DORDANOR.Properties
 
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("False")]
         public bool ADV_UseCategory { get => (bool)this["ADV_UseCategory"]; set => this["ADV_UseCategory"] = value; }
+        /// <summary>The cloud server's address, as http://host:port (asked at the first login).</summary>
+        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("")]
+        public string CloudServer_Domain { get => (string)this["CloudServer_Domain"]; set => this["CloudServer_Domain"] = value; }
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("")]
         public string CloudServer_RM_PWD { get => (string)this["CloudServer_RM_PWD"]; set => this["CloudServer_RM_PWD"] = value; }
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("")]
