@@ -167,17 +167,18 @@ namespace DORDANOR
         // ---- The worker: one job at a time ----
 
         /// <summary>
-        /// Runs a job (login, refresh, link) and reports its end as progress 100, "job|refusal"
-        /// with an empty refusal when it went through.
+        /// Runs a job and reports its end as progress 100, "job|refusal" with an empty refusal
+        /// when it went through.
         /// </summary>
         private void BW_DoWork(object sender, DoWorkEventArgs e)
         {
-            string job = (string)e.Argument, refused = "";
+            CloudAction action = (CloudAction)e.Argument;
+            string refused = "";
             try
             {
-                switch (job)
+                switch (action)
                 {
-                    case "login":
+                    case CloudAction.Login:
                         refused = Login() ?? "";
                         if (refused == "")
                         {
@@ -185,22 +186,41 @@ namespace DORDANOR
                             CS_Lists_Get();
                         }
                         break;
-                    case "refresh":
+                    case CloudAction.ReFresh:
                         CS_Lists_Get();
                         break;
-                    case "link":
+                    case CloudAction.LinkTest:
                         WS_LinkTest_T0(BW_cht.macs_f0.ToList());
                         WS_Wait();
                         WS_LinkTest_T1(BW_cht.macs_f1.ToList());
                         WS_Wait();
                         break;
+                    case CloudAction.Download:
+                        WS_Download();
+                        break;
+                    case CloudAction.Upload:
+                        WS_Upload();
+                        break;
+                    case CloudAction.DataSynchronizeSend:
+                    case CloudAction.CSD_Init:
+                        SV_Send();
+                        break;
+                    case CloudAction.DataSynchronizeReceive:
+                        SV_Receive();
+                        break;
+                    case CloudAction.AuxiliarySynchronizeSend:
+                        Pictures_Send();
+                        break;
+                    case CloudAction.AuxiliarySynchronizeReceive:
+                        Auxiliary_Receive();
+                        break;
                 }
             }
-            catch (Exception ex) when (ex is WebException || ex is JsonException || ex is InvalidOperationException)
+            catch (Exception ex) when (ex is WebException || ex is JsonException || ex is InvalidOperationException || ex is IOException)
             {
                 refused = ex.Message;
             }
-            BW.ReportProgress(100, job + "|" + refused);
+            BW.ReportProgress(100, action + "|" + refused);
         }
 
         /// <summary>Waits for the reply that clears the running task, ten seconds at most.</summary>
@@ -212,15 +232,15 @@ namespace DORDANOR
         }
 
         /// <summary>
-        /// "devices|text": -1 failed or offline, 0 a job's step, 101 online; 100 "job|refusal"
-        /// ends a job.
+        /// "devices|text": -1 failed or offline, 0 a job's step, 101 online or done; 100
+        /// "job|refusal" ends a job.
         /// </summary>
         private void BW_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             string[] parts = ((string)e.UserState).Split('|');
             if (e.ProgressPercentage == 100)
             {
-                BW_Done(parts[0], parts[1]);
+                BW_Done((CloudAction)Enum.Parse(typeof(CloudAction), parts[0]), parts[1]);
                 return;
             }
             string[] macs = parts[0].Split(',');
@@ -234,30 +254,34 @@ namespace DORDANOR
             CS_Log_Tip((string)e.UserState);
         }
 
-        private void BW_Done(string job, string refused)
+        private void BW_Done(CloudAction action, string refused)
         {
             cancelToolStripButton.Enabled = false;
             if (refused != "")
             {
-                login_Label.Text = refused;
+                if (action == CloudAction.Login)
+                    login_Label.Text = refused;
                 CS_Log_Tip(refused);
                 return;
             }
-            if (job == "link")
-                return;
-            if (job == "login")
-                TC_Login();
-            StoreCombo_Update(ctStoreID);
-            ListView_Update(this, EventArgs.Empty);
-            UpdateUI();
+            if (action == CloudAction.Login || action == CloudAction.ReFresh)
+            {
+                if (action == CloudAction.Login)
+                    TC_Login();
+                StoreCombo_Update(ctStoreID);
+                ListView_Update(this, EventArgs.Empty);
+                UpdateUI();
+            }
+            else if (action != CloudAction.LinkTest)
+                CS_Log_Tip(action + ": " + Program.GetLang("pw_OperationSuccess"));
         }
 
-        private void Run(string job)
+        private void Run(CloudAction action)
         {
             if (BW.IsBusy)
                 return;
             cancelToolStripButton.Enabled = true;
-            BW.RunWorkerAsync(job);
+            BW.RunWorkerAsync(action);
         }
 
         private void cancelToolStripButton_Click(object sender, EventArgs e)
@@ -302,7 +326,7 @@ namespace DORDANOR
             Settings.Default.CloudServer_RM_PWD = remember_Password_CheckBox.Checked ? password : "";
             Settings.Default.Save();
             login_Label.Text = Program.GetLang("pw_Login") + "...";
-            Run("login");
+            Run(CloudAction.Login);
         }
 
         private void LogOut_ToolStripButton_Click(object sender, EventArgs e)
@@ -321,14 +345,14 @@ namespace DORDANOR
 
         private void refreshToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Run("refresh");
+            Run(CloudAction.ReFresh);
         }
 
         /// <summary>The online check of the checked devices, or of the selected one.</summary>
         private void linkTest_ToolStripButton_Click(object sender, EventArgs e)
         {
             if (listView_GetMulti())
-                Run("link");
+                Run(CloudAction.LinkTest);
         }
 
         // ---- Stores and devices ----
@@ -349,7 +373,7 @@ namespace DORDANOR
                 return;
             JC_Store_Add tx = new JC_Store_Add { userId = jc_LoginRx.userId, name = c[0].Text.Trim(), address = c[1].Text, mobile = c[2].Text, adminId = "", storeSid = "" };
             if (CS_GetResult(tx, web_Store_Add))
-                Run("refresh");
+                Run(CloudAction.ReFresh);
         }
 
         /// <summary>Moves the selected device to a store (by its number).</summary>
@@ -365,7 +389,7 @@ namespace DORDANOR
                 return;
             JC_Device_Edit tx = new JC_Device_Edit { deviceMac = device.deviceMac, storeId = (int)((NumericUpDown)c[1]).Value, userId = jc_LoginRx.userId };
             if (CS_GetResult(tx, web_Device_Edit))
-                Run("refresh");
+                Run(CloudAction.ReFresh);
         }
 
         // ---- The data page ----
@@ -409,9 +433,289 @@ namespace DORDANOR
                 e.Value = string.Format("{0} - {1}", view["ScaleNum"], view["Name"]);
         }
 
-        private void exeButton_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 17"); }
-        private void SynchronizeSend_ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 17"); }
-        private void SynchronizeReceive_ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 17"); }
-        private void cSDInitToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException("issue 17"); }
+        // ---- Sending to and receiving from the devices and the account ----
+
+        /// <summary>The options of the job that runs, and the streams it sends: "0"/"1" (scale/till) and the encoding, "sv" to the account.</summary>
+        RDS.CheckPara BW_cp;
+        readonly Dictionary<string, byte[]> BW_streams = new Dictionary<string, byte[]>();
+        /// <summary>The bytes of one frame to a scale.</summary>
+        const int WS_PacketSize = 1024;
+
+        private RDS.CheckPara CheckParaFromPage()
+        {
+            return new RDS.CheckPara
+            {
+                bspec = specCheckBox.Checked,
+                bstring = stringCheckBox.Checked,
+                sface = faceCheckBox.Checked && faceListComboBox.SelectedValue != null ? Convert.ToInt32(faceListComboBox.SelectedValue) : 0,
+                bdept = deptCheckBox.Checked,
+                bclass = classCheckBox.Checked,
+                bscg = scPageDisplay_CheckBox.Checked,
+                bsgf = scPageDisplay_CheckBox.Checked,
+                bpLU = pLUCheckBox.Checked ? 1 : 0,
+                bpLUPicture = pLUCheckBox.Checked && pLUPicture_CheckBox.Checked,
+                bAIF = pLUCheckBox.Checked,
+                bbarcode = barcodeCheckBox.Checked,
+                blabel = labelCheckBox.Checked,
+                bsalesman = salesmanCheckBox.Checked,
+                sFont = fontCheckBox.Checked ? fontComboBox.Text : "",
+                bbitmap = bmpCheckBox.Checked,
+                sUpgrade = upgradeCheckBox.Checked ? upgradeFileBox.Text : "",
+                sTMSfile = tMSCheckBox.Checked ? tMSFileBox.Text : "",
+                bcustom1 = custom1CheckBox.Checked,
+                bcustom2 = custom2CheckBox.Checked,
+                bcustom3 = custom3CheckBox.Checked,
+                bcustom4 = custom4CheckBox.Checked,
+                bWizard = wizardCheckBox.Checked,
+                bclear = clearCheckBox.Checked,
+                bprotect = Program.right == Program.Right.StandardUser,
+            };
+        }
+
+        private static Encoding DeviceEncoding(string name) => name == "" || name.ToLower() == "utf-8" ? new UTF8Encoding(false) : Encoding.GetEncoding(name);
+
+        /// <summary>
+        /// The server row: the account's data sent or received; a device row: the chosen data sent
+        /// to the checked devices (the stream of the Ethernet window's download, in each device's
+        /// encoding), or received from the selected one.
+        /// </summary>
+        private void exeButton_Click(object sender, EventArgs e)
+        {
+            ListViewItem item = GetCurrentItem();
+            if (item == null || BW.IsBusy)
+                return;
+            BW_cp = CheckParaFromPage();
+            bool server = (item.Tag as CsTag).device == null;
+            if (openButton.Checked)
+            {
+                if (server)
+                    Run(CloudAction.DataSynchronizeReceive);
+                else if (listView_GetSingle())
+                    Run(CloudAction.Upload);
+                return;
+            }
+            if (!server && !listView_GetMulti())
+                return;
+            BW_streams.Clear();
+            using (NetForm net = new NetForm())
+                if (server)
+                    BW_streams["sv"] = net.Download(BW_cp, 0, new UTF8Encoding(false));
+                else
+                {
+                    foreach (string enc in BW_cht.macs_t0.Keys)
+                        BW_streams["0" + enc] = net.Download(BW_cp, 0, DeviceEncoding(enc));
+                    foreach (string enc in BW_cht.macs_t1.Keys)
+                        BW_streams["1" + enc] = net.Download(BW_cp, 1, DeviceEncoding(enc));
+                }
+            Run(server ? CloudAction.DataSynchronizeSend : CloudAction.Download);
+        }
+
+        /// <summary>The stream to the scales in frames, to the tills in one message, a group per encoding.</summary>
+        private void WS_Download()
+        {
+            foreach (KeyValuePair<string, List<string>> group in BW_cht.macs_t0.ToList())
+            {
+                List<string> macs = group.Value.ToList();
+                byte[] data = BW_streams["0" + group.Key];
+                for (int at = 0; at < data.Length && macs.Count > 0 && !BW.CancellationPending; at += WS_PacketSize)
+                {
+                    BW_ws_MACs.AddRange(macs);
+                    WS_SendHex(macs, BitConverter.ToString(data, at, Math.Min(WS_PacketSize, data.Length - at)).Replace("-", ""));
+                    WS_Wait_MACs();
+                    macs = macs.Where(BW_cht.macs_f0.Contains).ToList();
+                }
+                WS_Done(macs);
+            }
+            foreach (KeyValuePair<string, List<string>> group in BW_cht.macs_t1.ToList())
+            {
+                List<string> uniques = group.Value.ToList();
+                BW_ws_MACs.AddRange(uniques);
+                WS_SendPos(uniques, DeviceEncoding(group.Key).GetString(BW_streams["1" + group.Key]));
+                WS_Wait_MACs();
+                WS_Done(uniques.Where(BW_cht.macs_f1.Contains).ToList());
+            }
+        }
+
+        /// <summary>Waits until each device took the message, ten seconds at most; one that did not is a link error.</summary>
+        private void WS_Wait_MACs()
+        {
+            for (int i = 0; i < 100 && BW_ws_MACs.Count > 0 && !BW.CancellationPending; i++)
+                Thread.Sleep(100);
+            foreach (string mac in BW_ws_MACs.ToList())
+                if (!BW.CancellationPending)
+                {
+                    BW_cht.remove(mac);
+                    BW.ReportProgress(-1, mac + "|" + Program.GetLang("pw_DeviceLinkError"));
+                }
+            BW_ws_MACs.Clear();
+        }
+
+        private void WS_Done(List<string> macs)
+        {
+            if (macs.Count > 0 && !BW.CancellationPending)
+                BW.ReportProgress(101, string.Join(",", macs) + "|" + Program.GetLang("pw_OperationSuccess"));
+        }
+
+        /// <summary>The chosen sections of the selected device into the database, a request each.</summary>
+        private void WS_Upload()
+        {
+            KeyValuePair<string, List<string>> group = BW_cht.macs_t0.Concat(BW_cht.macs_t1).First(g => g.Value.Count > 0);
+            string mac = group.Value[0];
+            bool till = BW_cht.macs_f1.Contains(mac);
+            Encoding enc = DeviceEncoding(group.Key);
+            NetForm.Receive(BW_cp, sec => BW.CancellationPending ? null : Records(till ? WS_Request_Pos(mac, sec) : WS_Request_Hex(mac, sec, enc), sec), Received(mac));
+        }
+
+        private Action<string, int> Received(string who) => (table, count) =>
+        {
+            BW.ReportProgress(0, who + "|" + table + " " + count);
+            BeginInvoke(new Action(() => Program.mf.DataSet_Update(table, "CloudServerForm")));
+        };
+
+        /// <summary>The records of a section in a text of lines.</summary>
+        private static List<string[]> Records(string text, string sec) =>
+            text.Split('\n').Select(line => line.TrimEnd('\r').Split('\t')).Where(f => f[0] == sec).ToList();
+
+        /// <summary>A till answers a request with the section's records in its reply's content.</summary>
+        private string WS_Request_Pos(string mac, string sec)
+        {
+            ws_PS_ON_SEND_Content = "";
+            WS_ReceivePos(mac, string.Format("UPL\t{0}\t\r\n", sec));
+            for (int i = 0; i < 100 && ws_PS_ON_SEND_Content == "" && !BW.CancellationPending; i++)
+                Thread.Sleep(100);
+            if (ws_PS_ON_SEND_Content == "")
+                throw new IOException(mac + ": " + Program.GetLang("pw_DeviceLinkError"));
+            return ws_PS_ON_SEND_Content;
+        }
+
+        /// <summary>A scale answers a request in data packets (code 50), the section's records up to its END.</summary>
+        private string WS_Request_Hex(string mac, string sec, Encoding enc)
+        {
+            lock (ws_RxString)
+                ws_RxString.Clear();
+            WS_SendHex(new List<string> { mac }, BitConverter.ToString(enc.GetBytes(string.Format("UPL\t{0}\t\r\n", sec))).Replace("-", ""));
+            List<byte> got = new List<byte>();
+            for (int i = 0; i < 100 && !BW.CancellationPending; i++)
+            {
+                lock (ws_RxString)
+                    while (ws_RxString.Count > 0)
+                    {
+                        string hex = ws_RxString.Dequeue();
+                        for (int at = 0; at + 1 < hex.Length; at += 2)
+                            got.Add(Convert.ToByte(hex.Substring(at, 2), 16));
+                    }
+                string text = enc.GetString(got.ToArray());
+                if (text.Contains("END\t"))
+                    return text;
+                Thread.Sleep(100);
+            }
+            throw new IOException(mac + ": " + Program.GetLang("pw_DeviceLinkError"));
+        }
+
+        /// <summary>
+        /// The account's data: the chosen data as one file in the object storage, registered with
+        /// SV-BASICS-SYNC; the PLU pictures first when they are chosen.
+        /// </summary>
+        private void SV_Send()
+        {
+            if (BW_cp.bpLUPicture)
+                Pictures_Send();
+            string key = string.Format("{0}/{1}/basic/data/TMS.txt", DateTime.Now.ToString("yyMMdd"), jc_LoginRx.id);
+            Exception failed = RDS.OSS_Upload(key, Encoding.UTF8.GetString(BW_streams["sv"]));
+            if (failed != null)
+                throw failed;
+            ws_SendServer_Result_Status = 1;
+            ws_RunningTask = "SV-BASICS-SYNC";
+            WS_SendServer(new List<WS_SendServer_File> { new WS_SendServer_File("TMS", RDS.OSS_Url(key)) });
+            WS_Wait();
+            if (ws_SendServer_Result_Status == 0)
+                throw new IOException("SV-BASICS-SYNC: " + Program.GetLang("pw_Error_OperationFailed"));
+        }
+
+        /// <summary>The account's data file (SV-BASICS-VER gives where it is), its chosen sections into the database.</summary>
+        private void SV_Receive()
+        {
+            ws_SendServer_Result_Files.Clear();
+            ws_SendServer_Result_Status = 1;
+            ws_RunningTask = "SV-BASICS-VER";
+            WS_ReceiveServer(new List<WS_SendServer_File> { new WS_SendServer_File("TMS") });
+            WS_Wait();
+            if (ws_SendServer_Result_Status == 0 || !ws_SendServer_Result_Files.TryGetValue("TMS", out string url) || url == "")
+                throw new IOException("SV-BASICS-VER: " + Program.GetLang("pw_Error_OperationFailed"));
+            string text;
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+                text = client.DownloadString(url);
+            NetForm.Receive(BW_cp, sec => Records(text, sec), Received(Program.GetLang("pw_CloudServer")));
+        }
+
+        /// <summary>
+        /// The PLU pictures to the account: a picture that is new or changed becomes a local row
+        /// again (the changed one's copy on the cloud is deleted), then the local rows are uploaded
+        /// and registered.
+        /// </summary>
+        private void Pictures_Send()
+        {
+            RDS.CloudServer_Picture_Get();
+            DORDANORDataSet ds = new DORDANORDataSet();
+            new DORDANORDataSetTableAdapters.PLUTableAdapter().Fill(ds.PLU);
+            List<int> replaced = new List<int>();
+            foreach (DORDANORDataSet.PLURow plu in ds.PLU.Cast<DORDANORDataSet.PLURow>().Where(p => p.Picture != ""))
+            {
+                string name = plu.PLUID + ".jpg";
+                CloudServerDataSet.PictureRow pr = RDS.CloudServer_Picture_FindRow(name);
+                if (pr != null && pr.objPicture == plu.Picture)
+                    continue;
+                if (pr == null)
+                    pr = RDS.cloudServerDataSet.Picture.AddPictureRow(name, name, 0, plu.Picture, 0);
+                else
+                {
+                    if (pr.id != 0)
+                        replaced.Add(pr.id);
+                    (pr.pluPicture, pr.fromUser, pr.objPicture, pr.id) = (name, 0, plu.Picture, 0);
+                }
+            }
+            RDS.CloudServer_Picture_Update();
+            if (replaced.Count > 0)
+                CS_UserPic_Delete(replaced);
+            CS_UserPic_Upload();
+        }
+
+        /// <summary>The account's pictures into the pictures kept here, then the public catalogue and the kind tree.</summary>
+        private void Auxiliary_Receive()
+        {
+            RDS.CloudServer_Picture_Get();
+            List<JC_UserPic_Get> pictures = CS_UserPic_Get() ?? throw new IOException(Program.GetLang("pw_Error_OperationFailed"));
+            foreach (JC_UserPic_Get p in pictures)
+            {
+                CloudServerDataSet.PictureRow pr = RDS.CloudServer_Picture_FindRow(p.fileName) ?? RDS.cloudServerDataSet.Picture.AddPictureRow(p.fileName, "", 0, "", 0);
+                (pr.pluPicture, pr.fromUser, pr.id) = (p.url, jc_LoginRx.id, p.id);
+            }
+            RDS.CloudServer_Picture_Update();
+            if (!CS_PubPLU_Get() || !CS_KindTree_Get())
+                throw new IOException(Program.GetLang("pw_Error_OperationFailed"));
+            BW.ReportProgress(0, "|" + string.Format("{0} {1}, {2} {3}", RDS.cloudServerDataSet.ServerPLU.TableName, RDS.cloudServerDataSet.ServerPLU.Count, "Kind", jc_KindTree_Get.Count));
+        }
+
+        private void SynchronizeSend_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Run(CloudAction.AuxiliarySynchronizeSend);
+        }
+
+        private void SynchronizeReceive_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Run(CloudAction.AuxiliarySynchronizeReceive);
+        }
+
+        /// <summary>The account's data on the cloud made from this computer's: every item and the pictures sent.</summary>
+        private void cSDInitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (BW.IsBusy)
+                return;
+            BW_cp = new RDS.CheckPara { bspec = true, bstring = true, bdept = true, bclass = true, bscg = true, bsgf = true, bpLU = 1, bpLUPicture = true, bAIF = true,
+                bbarcode = true, blabel = true, bsalesman = true, bbitmap = true, bWizard = true, bclear = true };
+            using (NetForm net = new NetForm())
+                BW_streams["sv"] = net.Download(BW_cp, 0, new UTF8Encoding(false));
+            Run(CloudAction.CSD_Init);
+        }
     }
 }

@@ -70,27 +70,39 @@ namespace DORDANOR
 
         // ---- Receiving data into the database ----
 
-        /// <summary>
-        /// Takes the chosen sections of the device into the database, by number: a record the
-        /// database lacks is added, one it holds is replaced, save the protected fields of a PLU.
-        /// </summary>
+        /// <summary>Takes the chosen sections of the device into the database.</summary>
         private void Receive(MyTag tag)
         {
-            RDS.CheckPara cp = (RDS.CheckPara)tag.Args[0];
-            DORDANORDataSet ds = new DORDANORDataSet();
-            Receive(tag, cp.bpLU > 0, "PLU", ds.PLU, new PLUTableAdapter());
-            Receive(tag, cp.bbarcode, "BAR", ds.Barcode, new BarcodeTableAdapter());
-            Receive(tag, cp.bsalesman, "SAL", ds.Salesman, new SalesmanTableAdapter());
-            Receive(tag, cp.bclass, "CLS", ds.Class, new ClassTableAdapter());
-            Receive(tag, cp.bdept, "DPT", ds.Dept, new DeptTableAdapter());
+            Receive((RDS.CheckPara)tag.Args[0], sec => tag.BW.CancellationPending ? null : Request(tag, sec), Received(tag));
             End(tag);
         }
 
-        private void Receive<T>(MyTag tag, bool chosen, string sec, T table, TableAdapter<T> adapter) where T : DataTable
+        private Action<string, int> Received(MyTag tag) => (table, count) =>
         {
-            if (!chosen || tag.BW.CancellationPending)
+            ReportProgress(tag, string.Format("{0} {1}", table, count));
+            Changed(table);
+        };
+
+        /// <summary>
+        /// Takes the chosen sections, each asked from a device by request (null when the job
+        /// stops), into the database by number: a record the database lacks is added, one it holds
+        /// is replaced, save the protected fields of a PLU. received gets each table and its count.
+        /// </summary>
+        internal static void Receive(RDS.CheckPara cp, Func<string, List<string[]>> request, Action<string, int> received)
+        {
+            DORDANORDataSet ds = new DORDANORDataSet();
+            Receive(cp.bpLU > 0, "PLU", ds.PLU, new PLUTableAdapter(), request, received);
+            Receive(cp.bbarcode, "BAR", ds.Barcode, new BarcodeTableAdapter(), request, received);
+            Receive(cp.bsalesman, "SAL", ds.Salesman, new SalesmanTableAdapter(), request, received);
+            Receive(cp.bclass, "CLS", ds.Class, new ClassTableAdapter(), request, received);
+            Receive(cp.bdept, "DPT", ds.Dept, new DeptTableAdapter(), request, received);
+        }
+
+        private static void Receive<T>(bool chosen, string sec, T table, TableAdapter<T> adapter, Func<string, List<string[]>> request, Action<string, int> received) where T : DataTable
+        {
+            List<string[]> records = chosen ? request(sec) : null;
+            if (records == null)
                 return;
-            List<string[]> records = Request(tag, sec);
             Program.dordanorLock.AcquireWriterLock(Settings.Default.sendTimeOut);
             try
             {
@@ -103,8 +115,7 @@ namespace DORDANOR
             {
                 Program.dordanorLock.ReleaseWriterLock();
             }
-            ReportProgress(tag, string.Format("{0} {1}", table.TableName, records.Count));
-            Changed(table.TableName);
+            received(table.TableName, records.Count);
         }
 
         // ---- Device settings ----
@@ -295,7 +306,7 @@ namespace DORDANOR
             RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), tag =>
             {
                 if (set.gen_AskPLU)
-                    Receive(tag, true, "PLU", new DORDANORDataSet().PLU, new PLUTableAdapter());
+                    Receive(true, "PLU", new DORDANORDataSet().PLU, new PLUTableAdapter(), sec => Request(tag, sec), Received(tag));
                 Collect(tag, kinds.ToArray());
             }, "pw_Finish", ReportError_TextBox);
         }

@@ -525,14 +525,24 @@ namespace DORDANOR
         /// </summary>
         internal void DownloadToFile(string path)
         {
+            File.WriteAllBytes(path, Download(CheckParaFromPage(), 0, new UTF8Encoding(false)));
+        }
+
+        /// <summary>
+        /// The stream that a download of the chosen items sends to a device of the type given (1 a
+        /// till), in the encoding given; DownloadDORDANOR writes it into memory instead of a
+        /// connection (a job whose client never connects; no device answer is awaited).
+        /// </summary>
+        internal byte[] Download(RDS.CheckPara cp, int deviceType, Encoding enc)
+        {
             LoadData();
-            // DownloadDORDANOR leaves a job without a connection at once: the file job gets a
-            // client that never connects.
-            MyTag tag = new MyTag { ToFile = true, Client = new TcpClient(), Args = new object[] { CheckParaFromPage() },
+            MyTag tag = new MyTag { ToFile = true, Client = new TcpClient(), Args = new object[] { cp }, deviceType = deviceType, Enc = enc,
                 BW = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true } };
-            using (tag.sw = new StreamWriter(path, false, tag.Enc))
+            MemoryStream stream = new MemoryStream();
+            using (tag.sw = new StreamWriter(stream, enc))
                 DownloadDORDANOR(tag);
             tag.Client.Close();
+            return stream.ToArray();
         }
 
         /// <summary>Opens the connection to the tag's device, within sendTimeOut milliseconds.</summary>

@@ -248,13 +248,59 @@ namespace DORDANORLib
         /// <summary>The cloud data kept on this computer: pictures, the public PLU catalogue, the AI library.</summary>
         public static CloudServerDataSet cloudServerDataSet = new CloudServerDataSet();
 
-        public static void CloudServer_Picture_Update() { throw new NotImplementedException("issue 17"); }
-        public static CloudServerDataSet.PictureRow CloudServer_Picture_FindRow(string localName) { throw new NotImplementedException("issue 17"); }
-        public static void CloudServer_ServerPLU_Get() { throw new NotImplementedException("issue 17"); }
-        public static void CloudServer_ServerPLU_Update() { throw new NotImplementedException("issue 17"); }
-        public static void CloudServer_AIPLU_Get() { throw new NotImplementedException("issue 17"); }
-        public static void CloudServer_AIPLU_Update() { throw new NotImplementedException("issue 17"); }
-        /// <summary>Puts a file into the cloud's object storage under a key; null when it went well, else the error.</summary>
-        public static Exception OSS_Upload(string key, string data) { throw new NotImplementedException("issue 17"); }
+        /// <summary>The file beside the program that keeps the cloud data.</summary>
+        static string CloudServer_File => System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "CloudServer.xml");
+
+        /// <summary>Reads one table of the cloud data from its file.</summary>
+        static void CloudServer_Get(DataTable table)
+        {
+            table.Clear();
+            CloudServerDataSet kept = new CloudServerDataSet();
+            if (System.IO.File.Exists(CloudServer_File))
+                kept.ReadXml(CloudServer_File);
+            table.Merge(kept.Tables[table.TableName]);
+            table.AcceptChanges();
+        }
+
+        /// <summary>Writes one table of the cloud data into its file, the others as the file has them.</summary>
+        static void CloudServer_Update(DataTable table)
+        {
+            CloudServerDataSet kept = new CloudServerDataSet();
+            if (System.IO.File.Exists(CloudServer_File))
+                kept.ReadXml(CloudServer_File);
+            table.AcceptChanges();
+            kept.Tables[table.TableName].Clear();
+            kept.Tables[table.TableName].Merge(table);
+            kept.WriteXml(CloudServer_File);
+        }
+
+        public static void CloudServer_Picture_Get() => CloudServer_Get(cloudServerDataSet.Picture);
+        public static void CloudServer_Picture_Update() => CloudServer_Update(cloudServerDataSet.Picture);
+        public static CloudServerDataSet.PictureRow CloudServer_Picture_FindRow(string localName) => cloudServerDataSet.Picture.FindBylocalName(localName);
+        public static void CloudServer_ServerPLU_Get() => CloudServer_Get(cloudServerDataSet.ServerPLU);
+        public static void CloudServer_ServerPLU_Update() => CloudServer_Update(cloudServerDataSet.ServerPLU);
+        public static void CloudServer_AIPLU_Get() => CloudServer_Get(cloudServerDataSet.AIPLU);
+        public static void CloudServer_AIPLU_Update() => CloudServer_Update(cloudServerDataSet.AIPLU);
+
+        /// <summary>
+        /// Puts a file into the cloud's object storage under a key (HTTP PUT below the cloud
+        /// server's address, "/oss/"); null when it went well, else the error.
+        /// </summary>
+        public static Exception OSS_Upload(string key, string data)
+        {
+            try
+            {
+                using (System.Net.WebClient client = new System.Net.WebClient { Encoding = Encoding.UTF8 })
+                    client.UploadString(OSS_Url(key), "PUT", data);
+                return null;
+            }
+            catch (System.Net.WebException ex)
+            {
+                return ex;
+            }
+        }
+
+        /// <summary>Where the object storage keeps a key.</summary>
+        public static string OSS_Url(string key) => DORDANOR.Properties.Settings.Default.CloudServer_Domain.TrimEnd('/') + "/oss/" + key;
     }
 }

@@ -54,11 +54,6 @@ namespace ScaleStandIn
 
         public void Stop() => listener.Stop();
 
-        /// <summary>
-        /// A section opens with "&lt;word&gt;\t&lt;SEC&gt;\t" and ends with "END\t&lt;SEC&gt;\t";
-        /// "CLR\t&lt;SEC&gt;\t" empties a section first. "UPL\tTIM\t" asks for the clock, in
-        /// two-digit fields from the year to the second; "UPL\tEND\t" closes the exchange.
-        /// </summary>
         void Serve(TcpClient client)
         {
             using (client)
@@ -66,45 +61,57 @@ namespace ScaleStandIn
             using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
             using (StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false)) { AutoFlush = true })
             {
-                string section = null, line;
-                while ((line = reader.ReadLine()) != null)
+                section = null;
+                for (string line; (line = reader.ReadLine()) != null;)
+                    Take(line, writer);
+            }
+        }
+
+        /// <summary>The section that the lines taken now belong to.</summary>
+        string section;
+
+        /// <summary>
+        /// Takes one line of the stream and writes what the scale answers. A section opens with
+        /// "&lt;word&gt;\t&lt;SEC&gt;\t" and ends with "END\t&lt;SEC&gt;\t"; "CLR\t&lt;SEC&gt;\t"
+        /// empties a section first. "UPL\tTIM\t" asks for the clock, in two-digit fields from the
+        /// year to the second; "UPL\tEND\t" closes the exchange.
+        /// </summary>
+        public void Take(string line, TextWriter writer)
+        {
+            string[] f = line.Split('\t');
+            if (f.Length < 2)
+                return;
+            lock (Records)
+            {
+                if (f[0] == "UPL" && f[1] == "TIM")
                 {
-                    string[] f = line.Split('\t');
-                    if (f.Length < 2)
-                        continue;
-                    lock (Records)
-                    {
-                        if (f[0] == "UPL" && f[1] == "TIM")
-                        {
-                            writer.WriteLine("TIM\t{0:yy}\t{0:MM}\t{0:dd}\t{0:HH}\t{0:mm}\t{0:ss}\t", Clock);
-                            writer.WriteLine("END\t");
-                        }
-                        else if (f[0] == "UPL" && f[1] == "INF")
-                            writer.WriteLine("INF\t{0}\t{1}\t\nEND\tINF\t", Name, Mac);
-                        else if (f[0] == "UPL" && f[1] != "END")
-                        {
-                            // A request for a section: its records, then its END.
-                            if (Records.TryGetValue(f[1], out List<string> held))
-                                foreach (string r in held)
-                                    writer.WriteLine(r);
-                            writer.WriteLine("END\t{0}\t", f[1]);
-                        }
-                        else if (f[0] == "UPL")
-                        {
-                        }
-                        else if (f[0] == "CLR")
-                        {
-                            if (f[1] != "END")
-                                Records.Remove(f[1]);
-                        }
-                        else if (f[0] == "END")
-                            section = null;
-                        else if (section == null)
-                            section = f[1];
-                        else
-                            Keep(section, line, f);
-                    }
+                    writer.WriteLine("TIM\t{0:yy}\t{0:MM}\t{0:dd}\t{0:HH}\t{0:mm}\t{0:ss}\t", Clock);
+                    writer.WriteLine("END\t");
                 }
+                else if (f[0] == "UPL" && f[1] == "INF")
+                    writer.WriteLine("INF\t{0}\t{1}\t\nEND\tINF\t", Name, Mac);
+                else if (f[0] == "UPL" && f[1] != "END")
+                {
+                    // A request for a section: its records, then its END.
+                    if (Records.TryGetValue(f[1], out List<string> held))
+                        foreach (string r in held)
+                            writer.WriteLine(r);
+                    writer.WriteLine("END\t{0}\t", f[1]);
+                }
+                else if (f[0] == "UPL")
+                {
+                }
+                else if (f[0] == "CLR")
+                {
+                    if (f[1] != "END")
+                        Records.Remove(f[1]);
+                }
+                else if (f[0] == "END")
+                    section = null;
+                else if (section == null)
+                    section = f[1];
+                else
+                    Keep(section, line, f);
             }
         }
 

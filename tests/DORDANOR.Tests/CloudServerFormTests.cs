@@ -1,9 +1,11 @@
 using System.ComponentModel;
+using System.IO;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DORDANOR;
+using DORDANOR.DORDANORDataSetTableAdapters;
 using DORDANOR.Properties;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -16,7 +18,11 @@ public class CloudServerFormTests
         CloudStandIn.Cloud cloud = new CloudStandIn.Cloud("127.0.0.1", port, JObject.Parse(@"{account: 'demo', password: 'demo', stores: [{id: 1, name: 'Main'}], devices: [
             {deviceMac: 'M1', deviceName: 'Scale 1', storeId: 1, onlineState: '1', balanceType: 0, encoding: 'UTF-8', version: '1'},
             {deviceMac: 'M2', deviceName: 'Scale 2', storeId: 1, onlineState: '0', balanceType: 0, encoding: 'UTF-8', version: '1'},
-            {deviceMac: 'T1', deviceName: 'Till', storeId: 1, onlineState: '1', balanceType: 1, encoding: '', version: '2'}]}"));
+            {deviceMac: 'T1', deviceName: 'Till', storeId: 1, onlineState: '1', balanceType: 1, encoding: '', version: '2'},
+            {deviceMac: 'M3', deviceName: 'Scale 3', storeId: 1, onlineState: '1', balanceType: 0, encoding: 'GBK', version: '1', fault: '02'}],
+            catalogue: [{pluNo: 'A1', pluName: 'Apple', en: 'Apple', langSimple: 'en', barCode: '', isUpper: 1, aiType: 1, aiInfo: {auditedCount: 3}, pluPicture: 'http://pictures/apple.jpg,x'},
+                {pluNo: 'B1', pluName: 'Bread', en: 'Bread', langSimple: 'en', barCode: '2001', isUpper: 0, aiType: 0, pluPicture: 'http://pictures/bread.jpg'}],
+            kinds: [{kindCode: 'K1', name: 'Fruit', children: [{kindCode: 'K11', name: 'Apples'}]}]}"));
         cloud.Start();
         return cloud;
     }
@@ -38,6 +44,37 @@ public class CloudServerFormTests
         f.Field<Button>("Login_Button").PerformClick();
         Wait(f);
         return f;
+    }
+
+    /// <summary>A new database with two PLUs (the first with a picture) and a barcode.</summary>
+    static void NewDatabase()
+    {
+        TestEnv.Init();
+        File.Delete(Database.FileName);
+        File.Delete(Path.Combine(Application.StartupPath, "CloudServer.xml"));
+        DORDANORDataSet ds = new DORDANORDataSet();
+        foreach (int id in new[] { 1, 2 })
+        {
+            DORDANORDataSet.PLURow p = ds.PLU.NewPLURow();
+            (p.PLUID, p.Name, p.Valid, p.Price, p.Picture) = (id, "P" + id, true, id * 1.5m, id == 1 ? "AAEC" : "");
+            ds.PLU.AddPLURow(p);
+        }
+        DORDANORDataSet.BarcodeRow b = ds.Barcode.NewBarcodeRow();
+        (b.Name, b.TChar) = ("EAN", "1ABCD");
+        ds.Barcode.AddBarcodeRow(b);
+        new PLUTableAdapter().Update(ds.PLU);
+        new BarcodeTableAdapter().Update(ds.Barcode);
+    }
+
+    /// <summary>Runs the data page's Execute on the row given: "send" to devices / the account, else receive.</summary>
+    static void Execute(CloudServerForm f, string row, bool send, params string[] items)
+    {
+        Row(f, row).Selected = true;
+        foreach (string item in items)
+            f.Field<CheckBox>(item).Checked = true;
+        f.Field<RadioButton>(send ? "saveButton" : "openButton").Checked = true;
+        f.Call("exeButton_Click", null, null);
+        Wait(f);
     }
 
     static void Wait(CloudServerForm f)
@@ -64,7 +101,7 @@ public class CloudServerFormTests
         f.Field<Button>("Login_Button").PerformClick();
         Wait(f);
         Assert.False(f.Field<SplitContainer>("Login_SplitContainer").Panel2Collapsed);
-        Assert.Equal(new[] { "", "M1", "M2", "T1" }, f.Field<ListView>("listView").Items.Cast<ListViewItem>().Select(i => i.Text));
+        Assert.Equal(new[] { "", "M1", "M2", "T1", "M3" }, f.Field<ListView>("listView").Items.Cast<ListViewItem>().Select(i => i.Text));
         Assert.Equal(new[] { Program.GetLang("pw_Online"), Program.GetLang("pw_Offline") }, new[] { "M1", "M2" }.Select(m => Row(f, m).SubItems[3].Text));
         Assert.Equal("Main", Row(f, "T1").SubItems[4].Text);
         Assert.Equal(2, f.Field<ToolStripComboBox>("Store_ToolStripComboBox").ComboBox.Items.Count);
@@ -82,7 +119,7 @@ public class CloudServerFormTests
         f.Call("refreshToolStripMenuItem_Click", null, null);
         Wait(f);
         Assert.Equal(2, cloud.Logins);
-        Assert.Equal(3, f.Field<ListView>("listView").Items.Count);
+        Assert.Equal(4, f.Field<ListView>("listView").Items.Count);
 
         cloud.ExpireTokens();
         cloud.Password = "changed";
@@ -153,6 +190,87 @@ public class CloudServerFormTests
         f.Call("linkTest_ToolStripButton_Click", null, null);
         Wait(f);
         Assert.Contains("not Open", f.Field<TextBox>("dordanorData_TextBox").Text);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void PLUsAndBarcodesReachTheCloudScalesAndTillsAndADataErrorFailsItsDeviceAlone()
+    {
+        NewDatabase();
+        CloudStandIn.Cloud cloud = Cloud(8706);
+        CloudServerForm f = Open(8706);
+        Row(f, "M1").Checked = Row(f, "T1").Checked = Row(f, "M3").Checked = true;
+        Execute(f, "M1", true, "pLUCheckBox", "barcodeCheckBox");
+        DORDANORDataSet.PLUDataTable plus = TestEnv.StoredPLU();
+        Assert.Equal(plus.Cast<DORDANORDataSet.PLURow>().Select(r => RDS.DataSet_GetPLUString(r, RDS.CheckPara.iScaleType_TM, true, false)), cloud.Held["M1"].Records["PLU"]);
+        Assert.StartsWith("BAR\t10\tEAN\t", Assert.Single(cloud.Held["M1"].Records["BAR"]));
+        Assert.Equal(2, cloud.Held["T1"].Records["PLU"].Count);
+        Assert.Equal((Program.GetLang("pw_OperationSuccess"), "Flag_green"), (Row(f, "T1").SubItems[3].Text, Row(f, "T1").ImageKey));
+        Assert.Equal((Program.GetLang("pw_DeviceDataError") + ":02", "Flag_red"), (Row(f, "M3").SubItems[3].Text, Row(f, "M3").ImageKey));
+        Assert.Empty(cloud.Held["M3"].Records);
+        cloud.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void ATillsAndAScalesRecordsAreReceivedIntoTheDatabase()
+    {
+        NewDatabase();
+        new PLUTableAdapter().DeleteQuery();
+        CloudStandIn.Cloud cloud = Cloud(8707);
+        cloud.Held["T1"].Hold(new[] { "PLU\t7\t1\tMelon\t" });
+        cloud.Held["M3"].Hold(new[] { "PLU\t8\t1\t\u74dc\t" });
+        cloud.Device("M3").Remove("fault");
+        CloudServerForm f = Open(8707);
+        Execute(f, "T1", false, "pLUCheckBox");
+        Execute(f, "M3", false);
+        Assert.Equal(new[] { "Melon", "\u74dc" }, TestEnv.StoredPLU().Cast<DORDANORDataSet.PLURow>().OrderBy(p => p.PLUID).Select(p => p.Name));
+        cloud.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void TheAccountsDataAndPicturesAreSentAndReceivedBack()
+    {
+        NewDatabase();
+        CloudStandIn.Cloud cloud = Cloud(8708);
+        CloudServerForm f = Open(8708);
+        Execute(f, "", true, "pLUCheckBox", "pLUPicture_CheckBox");
+        Assert.Equal("1.jpg", (string)Assert.Single(cloud.Pictures)["originalFilename"]);
+        CloudServerDataSet.PictureRow picture = RDS.CloudServer_Picture_FindRow("1.jpg");
+        Assert.Equal(((string)cloud.Pictures[0]["url"], 1), (picture.pluPicture, picture.fromUser));
+
+        new PLUTableAdapter().DeleteQuery();
+        Execute(f, "", false);
+        Assert.Equal(new[] { "P1", "P2" }, TestEnv.StoredPLU().Cast<DORDANORDataSet.PLURow>().Select(p => p.Name));
+        cloud.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void AuxiliaryDataBringsTheCatalogueAndReplacesAChangedPicture()
+    {
+        NewDatabase();
+        CloudStandIn.Cloud cloud = Cloud(8709);
+        CloudServerForm f = Open(8709);
+        f.Call("SynchronizeSend_ToolStripMenuItem_Click", null, null);
+        Wait(f);
+        int first = (int)Assert.Single(cloud.Pictures)["id"];
+        DORDANORDataSet ds = new DORDANORDataSet();
+        new PLUTableAdapter().Fill(ds.PLU);
+        ds.PLU[0].Picture = "AAED";
+        new PLUTableAdapter().Update(ds.PLU);
+        f.Call("SynchronizeSend_ToolStripMenuItem_Click", null, null);
+        Wait(f);
+        Assert.NotEqual(first, (int)Assert.Single(cloud.Pictures)["id"]);
+
+        f.Call("SynchronizeReceive_ToolStripMenuItem_Click", null, null);
+        Wait(f);
+        Assert.Equal(new[] { "A1", "B1" }, RDS.cloudServerDataSet.ServerPLU.Cast<CloudServerDataSet.ServerPLURow>().Select(p => p.pluNo).OrderBy(n => n));
+        Assert.Equal("http://pictures/apple.jpg", RDS.cloudServerDataSet.ServerPLU.FindBypluNo("A1").pluPicture);
+        Assert.Equal(3, Assert.Single(RDS.cloudServerDataSet.AIPLU.Cast<CloudServerDataSet.AIPLURow>()).imgCount);
+        Assert.Equal(2, f.Field<System.Collections.Generic.List<CloudServerForm.JC_KindTree_Get_Part>>("jc_KindTree_Get").Count);
+        cloud.Stop();
         Program.mf.Close();
     }
 }
