@@ -139,15 +139,14 @@ namespace DORDANOR
         }
 
         /// <summary>The stores and the devices of the account.</summary>
-        private bool CS_Lists_Get()
+        private void CS_Lists_Get()
         {
             JToken stores = CS_Request(new JC_Info_User { userId = jc_LoginRx.userId }, web_Store_Get);
             JToken devices = CS_Request(new JC_Info_Device { userId = jc_LoginRx.userId, balanceTypes = new List<int> { 0, 1 } }, web_Device_Get);
             if (stores == null || devices == null)
-                return false;
+                return;
             jc_GetStore = stores.ToObject<JC_Store_Get[]>() ?? new JC_Store_Get[0];
             jc_GetDevice = devices.ToObject<JC_Device_Get[]>() ?? new JC_Device_Get[0];
-            return true;
         }
 
         /// <summary>Opens the WebSocket that the server names for the account.</summary>
@@ -237,7 +236,7 @@ namespace DORDANOR
         /// </summary>
         private void BW_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            string[] parts = ((string)e.UserState).Split('|');
+            string[] parts = ((string)e.UserState).Split(new[] { '|' }, 2);
             if (e.ProgressPercentage == 100)
             {
                 BW_Done((CloudAction)Enum.Parse(typeof(CloudAction), parts[0]), parts[1]);
@@ -313,12 +312,12 @@ namespace DORDANOR
         private void Login_Button_Click(object sender, EventArgs e)
         {
             if (Settings.Default.CloudServer_Domain == "")
-                using (ParaEditForm f = new ParaEditForm(Program.GetLang("pw_CloudServer"), new List<ParaEditForm.PEpart> { new ParaEditForm.PEpart { des = Program.GetLang("pw_Address"), dv = "" } }, 100))
-                {
-                    if (f.ShowDialog(this) != DialogResult.OK || f.ctControl[0].Text.Trim() == "")
-                        return;
-                    Settings.Default.CloudServer_Domain = f.ctControl[0].Text.Trim();
-                }
+            {
+                Control[] c = ParaEditForm.Ask(this, 100, Program.GetLang("pw_CloudServer"), ParaEditForm.Part("pw_Address", ""));
+                if (c == null || c[0].Text.Trim() == "")
+                    return;
+                Settings.Default.CloudServer_Domain = c[0].Text.Trim();
+            }
             account = user_TextBox.Text.Trim();
             password = remembered_Password ? Settings.Default.CloudServer_RM_PWD : pass_TextBox.Text;
             Settings.Default.CloudServer_SavePassword = !remember_User_CheckBox.Checked ? 0 : !remember_Password_CheckBox.Checked ? 1 : automatic_Login_CheckBox.Checked ? 3 : 2;
@@ -357,18 +356,9 @@ namespace DORDANOR
 
         // ---- Stores and devices ----
 
-        private Control[] Ask(string title, params ParaEditForm.PEpart[] parts)
-        {
-            using (ParaEditForm f = new ParaEditForm(title, parts.ToList(), 100))
-                return f.ShowDialog(this) == DialogResult.OK ? f.ctControl : null;
-        }
-
-        private static ParaEditForm.PEpart Part(string lang, object value, ParaEditForm.PEtype type = ParaEditForm.PEtype.Text) =>
-            new ParaEditForm.PEpart { des = Program.GetLang(lang), dv = value, type = type };
-
         private void addStoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Control[] c = Ask(addStoreToolStripMenuItem.Text, Part("pw_Name", ""), Part("pw_Address", ""), Part("pw_Mobile", ""));
+            Control[] c = ParaEditForm.Ask(this, 100, addStoreToolStripMenuItem.Text, ParaEditForm.Part("pw_Name", ""), ParaEditForm.Part("pw_Address", ""), ParaEditForm.Part("pw_Mobile", ""));
             if (c == null || c[0].Text.Trim() == "")
                 return;
             JC_Store_Add tx = new JC_Store_Add { userId = jc_LoginRx.userId, name = c[0].Text.Trim(), address = c[1].Text, mobile = c[2].Text, adminId = "", storeSid = "" };
@@ -382,9 +372,9 @@ namespace DORDANOR
             JC_Device_Get device = (GetCurrentItem()?.Tag as CsTag)?.device;
             if (device == null)
                 return;
-            ParaEditForm.PEpart mac = Part("pw_Device", device.deviceMac);
+            ParaEditForm.PEpart mac = ParaEditForm.Part("pw_Device", device.deviceMac);
             mac.enable = false;
-            Control[] c = Ask(editDeviceToolStripMenuItem.Text, mac, Part("pw_Store", device.storeId, ParaEditForm.PEtype.Int));
+            Control[] c = ParaEditForm.Ask(this, 100, editDeviceToolStripMenuItem.Text, mac, ParaEditForm.Part("pw_Store", device.storeId, ParaEditForm.PEtype.Int));
             if (c == null)
                 return;
             JC_Device_Edit tx = new JC_Device_Edit { deviceMac = device.deviceMac, storeId = (int)((NumericUpDown)c[1]).Value, userId = jc_LoginRx.userId };

@@ -169,7 +169,7 @@ namespace DORDANOR
             if (item == null)
                 return;
             ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
-            Control[] c = AskDevice(Program.GetLang("pw_Edit"), Part("pw_Address", row.IP));
+            Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_Edit"), ParaEditForm.Part("pw_Address", row.IP));
             if (c == null || c[0].Text.Trim() == "" || reportDataSet.Device.FindByIP(c[0].Text.Trim()) != null)
                 return;
             SendSetting("NET", c[0].Text.Split(':')[0].Trim());
@@ -184,7 +184,7 @@ namespace DORDANOR
             if (item == null)
                 return;
             ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
-            Control[] c = AskDevice(Program.GetLang("pw_Edit"), Part("pw_Address", row.MAC));
+            Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_Edit"), ParaEditForm.Part("pw_Address", row.MAC));
             if (c == null)
                 return;
             SendSetting("MAC", c[0].Text.Trim());
@@ -207,7 +207,7 @@ namespace DORDANOR
         /// <summary>The minutes between the automatic collections of reports (0 stops them).</summary>
         private void taskToolStripButton_Click(object sender, EventArgs e)
         {
-            Control[] c = AskDevice(Program.GetLang("pw_Report"), Part("pw_Auto", reportTimer.Interval / 60000, ParaEditForm.PEtype.Int));
+            Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_Report"), ParaEditForm.Part("pw_Auto", reportTimer.Interval / 60000, ParaEditForm.PEtype.Int));
             if (c == null)
                 return;
             int minutes = (int)((NumericUpDown)c[0]).Value;

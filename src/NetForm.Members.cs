@@ -182,20 +182,10 @@ namespace DORDANOR
 
         private ListViewItem SelectedItem => listView.SelectedItems.Count == 1 ? listView.SelectedItems[0] : null;
 
-        /// <summary>Asks for values of a device; null when cancelled.</summary>
-        private Control[] AskDevice(string title, params ParaEditForm.PEpart[] parts)
-        {
-            using (ParaEditForm f = new ParaEditForm(title, parts.ToList(), 120))
-                return f.ShowDialog(this) == DialogResult.OK ? f.ctControl : null;
-        }
-
-        private static ParaEditForm.PEpart Part(string lang, object value, ParaEditForm.PEtype type = ParaEditForm.PEtype.Text) =>
-            new ParaEditForm.PEpart { des = Program.GetLang(lang), dv = value, type = type };
-
         /// <summary>Adds a device by its address ("address" or "address:port"), name and type (0 scale, 1 till).</summary>
         private void addToolStripButton_Click(object sender, EventArgs e)
         {
-            Control[] c = AskDevice(Program.GetLang("pw_AddNew"), Part("pw_Address", ""), Part("pw_Name", ""), Part("pw_Type", 0, ParaEditForm.PEtype.Int));
+            Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_AddNew"), ParaEditForm.Part("pw_Address", ""), ParaEditForm.Part("pw_Name", ""), ParaEditForm.Part("pw_Type", 0, ParaEditForm.PEtype.Int));
             if (c == null || c[0].Text.Trim() == "")
                 return;
             if (reportDataSet.Device.FindByIP(c[0].Text.Trim()) != null)
@@ -229,7 +219,7 @@ namespace DORDANOR
             if (item == null)
                 return;
             ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
-            Control[] c = AskDevice(Program.GetLang("pw_Edit"), Part("pw_ShopName", row.ShopName), Part("pw_Name", row.MachineName), Part("pw_Number", row.MachineNo, ParaEditForm.PEtype.Int));
+            Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_Edit"), ParaEditForm.Part("pw_ShopName", row.ShopName), ParaEditForm.Part("pw_Name", row.MachineName), ParaEditForm.Part("pw_Number", row.MachineNo, ParaEditForm.PEtype.Int));
             if (c == null)
                 return;
             row.ShopName = c[0].Text;
@@ -248,7 +238,7 @@ namespace DORDANOR
             if (item == null)
                 return;
             ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
-            Control[] c = AskDevice(Program.GetLang("pw_Edit"), Part("pw_Class", row.ClassFilter, ParaEditForm.PEtype.Int));
+            Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_Edit"), ParaEditForm.Part("pw_Class", row.ClassFilter, ParaEditForm.PEtype.Int));
             if (c == null)
                 return;
             row.ClassFilter = (int)((NumericUpDown)c[0]).Value;
