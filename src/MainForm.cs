@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
 using System.Reflection;
 using System.Drawing;
 using System.Linq;
@@ -57,6 +58,42 @@ namespace DORDANOR
                 }
             };
             FormClosed += (s, e) => trayIcon.Dispose();
+            MdiChildActivate += new EventHandler(MainForm_MdiChildActivate);
+        }
+
+        /// <summary>The window that was active last; it hears Leave when another one is activated or it closes.</summary>
+        Form activeChild;
+
+        /// <summary>
+        /// Mono raises no Leave on a window of the main window, where .NET does when the user
+        /// switches to another window or closes it: the windows save and tell the others then.
+        /// </summary>
+        private void MainForm_MdiChildActivate(object sender, EventArgs e)
+        {
+            if (activeChild != null && activeChild != ActiveMdiChild && !activeChild.IsDisposed)
+            {
+                RaiseLeave(activeChild);
+            }
+            activeChild = ActiveMdiChild;
+            if (activeChild != null)
+            {
+                activeChild.FormClosed -= new FormClosedEventHandler(Child_FormClosed);
+                activeChild.FormClosed += new FormClosedEventHandler(Child_FormClosed);
+            }
+        }
+
+        private void Child_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (sender == activeChild)
+            {
+                activeChild = null;
+                RaiseLeave((Form)sender);
+            }
+        }
+
+        private static void RaiseLeave(Form f)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { EventArgs.Empty });
         }
 
         /// <summary>Shows the windows' menu items that the settings make available and enable.</summary>
@@ -102,6 +139,11 @@ namespace DORDANOR
         {
             foreach (Control child in c.Controls)
                 FitBindings(child);
+            if (c is UpDownBase)
+            {
+                c.Leave += new EventHandler(UpDown_Leave);
+                c.Validating += new CancelEventHandler(UpDown_Leave);
+            }
             if (c is ComboBox box && box.DataSource is BindingSource list)
                 list.ListChanged += (s, e) =>
                 {
@@ -118,8 +160,27 @@ namespace DORDANOR
                     BindingManagerBase m = binding.BindingManagerBase;
                     object shown = pd.GetValue(c);
                     if (shown != null && m != null && m.Position >= 0 && m.Position < m.Count && m.Current is DataRowView row
-                        && AsText(shown) != AsText(row[binding.BindingMemberInfo.BindingField]))
-                        binding.WriteValue();
+                        && AsText(shown) != AsText(row[binding.BindingMemberInfo.BindingField]) && !Pushing())
+                    {
+                        // Mono writes nothing from a control that has no handle yet (one never
+                        // shown), and making the handle shows the row's value in it again: the
+                        // value is set once more, and that change writes it.
+                        if (!c.IsHandleCreated)
+                        {
+                            IntPtr handle = c.Handle;
+                            pd.SetValue(c, shown);
+                            return;
+                        }
+                        writing = binding;
+                        try
+                        {
+                            binding.WriteValue();
+                        }
+                        finally
+                        {
+                            writing = null;
+                        }
+                    }
                 });
             }
             if (!(c is Form f))
@@ -133,6 +194,77 @@ namespace DORDANOR
                         && bs[e.NewIndex] is DataRowView v && v.IsNew && bs.Position != e.NewIndex)
                         bs.Position = e.NewIndex;
                 };
+                DataView view = bs.List as DataView;
+                if (view != null)
+                {
+                    view.Table.ColumnChanged += new DataColumnChangeEventHandler(new CurrentRowShown(bs).Table_ColumnChanged);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Set while a binding shows its row's value: a control that cannot show it (a list
+        /// without that value) picks another under Mono, which must not be written back.
+        /// </summary>
+        private static bool Pushing()
+        {
+            foreach (StackFrame frame in new StackTrace().GetFrames())
+            {
+                MethodBase method = frame.GetMethod();
+                if (method != null && method.DeclaringType == typeof(Binding) && method.Name == "PushData")
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Mono leaves a number typed into a number box unentered on most ways out of it.</summary>
+        private static void UpDown_Leave(object sender, EventArgs e)
+        {
+            typeof(UpDownBase).GetMethod("ValidateEditText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sender, null);
+        }
+
+        /// <summary>The binding that writes its control's value into its row just now.</summary>
+        private static Binding writing;
+
+        /// <summary>
+        /// A value of a list's current row changed by the window's own code: Mono does not show
+        /// it in the bound controls, as .NET does, so each other control that shows another value
+        /// reads it again.
+        /// </summary>
+        private class CurrentRowShown
+        {
+            private BindingSource bs;
+
+            public CurrentRowShown(BindingSource bs)
+            {
+                this.bs = bs;
+            }
+
+            public void Table_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+            {
+                DataRowView row = bs.Current as DataRowView;
+                if (row == null || row.Row != e.Row)
+                {
+                    return;
+                }
+                foreach (Binding binding in bs.CurrencyManager.Bindings)
+                {
+                    PropertyDescriptor pd = TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName];
+                    if (binding != writing && string.Equals(binding.BindingMemberInfo.BindingField, e.Column.ColumnName, StringComparison.OrdinalIgnoreCase) && pd != null
+                        && AsText(pd.GetValue(binding.Control)) != AsText(row[e.Column.ColumnName]))
+                    {
+                        // A value that the control cannot take (out of its range) is refused by the window.
+                        try
+                        {
+                            binding.ReadValue();
+                        }
+                        catch (ArgumentException)
+                        {
+                        }
+                    }
+                }
             }
         }
 

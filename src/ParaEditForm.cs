@@ -63,7 +63,10 @@ namespace DORDANOR
         public static Control[] Ask(IWin32Window owner, int labelWidth, string title, params PEpart[] parts)
         {
             using (ParaEditForm f = new ParaEditForm(title, parts.ToList(), labelWidth))
+            {
+                MainForm.FitBindings(f);
                 return f.ShowDialog(owner) == DialogResult.OK ? f.ctControl : null;
+            }
         }
     }
 }

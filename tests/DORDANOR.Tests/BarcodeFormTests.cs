@@ -146,14 +146,30 @@ public class BarcodeFormTests
     }
 
     [Fact]
-    public void ChangesReachTheOtherOpenWindows()
+    public void ATypedNumberLeftWithTabIsKept()
     {
-        BarcodeForm f = OpenWith(20);
-        DORDANORDataSet ds = Stored();
-        ds.Barcode.FindByBarID(20).Name = "Changed elsewhere";
-        new BarcodeTableAdapter().Update(ds.Barcode);
-        Program.mf.DataSet_Update("Barcode", "PLUForm");
-        Assert.Equal("Changed elsewhere", f.Field<DORDANORDataSet>("dordaNorDataSet").Barcode.FindByBarID(20).Name);
+        BarcodeForm f = OpenWith(20, 30);
+        NumericUpDown constant = f.Field<NumericUpDown>("num1NumericUpDown");
+        constant.Focus();
+        constant.Text = "5";
+        f.Field<ComboBox>("formatComboBox").Focus();
+        f.Field<BindingSource>("barcodeBindingSource").Position = 1;
+        Assert.Equal(5, Stored().Barcode.FindByBarID(20).Num1);
+        Assert.Equal("0", constant.Text);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void ChangesReachTheOtherOpenWindowsWhenTheWindowCloses()
+    {
+        OpenWith(20);
+        PluForm plu = Program.mf.ShowChild<PluForm>();
+        BarcodeForm f = Program.mf.ShowChild<BarcodeForm>();
+        FormHelper.Pump();
+        f.Field<TextBox>("nameTextBox").Text = "Renamed";
+        f.Close();
+        FormHelper.Pump();
+        Assert.Equal("Renamed", plu.Field<DORDANORDataSet>("dordaNorDataSet").Barcode.FindByBarID(20).Name);
         Program.mf.Close();
     }
 

@@ -149,6 +149,8 @@ public class PluFormTests
         f.Field<CheckBox>("SaveAsWeight_CheckBox").Checked = true;
         f.Call("SaveAsWeight_CheckBox_Click", f, EventArgs.Empty);
         Assert.Equal(12m, f.Field<NumericUpDown>("Flag_NumericUpDown").Value);
+        f.Call("SaveData");
+        Assert.Equal(12, TestEnv.StoredPLU()[0].Flag);
         f.Field<NumericUpDown>("Flag_NumericUpDown").Value = 3;
         Assert.True(f.Field<CheckBox>("Measure_CheckBox").Checked && percent.Checked && !fixedWeight.Checked);
 
@@ -161,6 +163,29 @@ public class PluFormTests
         Assert.Equal(5m, f.Field<NumericUpDown>("AD2_Data_NumericUpDown").Value);
         f.Field<NumericUpDown>("AD2_VF_Low_NumericUpDown").Value = 9;
         Assert.Equal(9m, f.Field<NumericUpDown>("AD2_VF_High_NumericUpDown").Value);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void MovingBetweenRowsChangesNoRow()
+    {
+        PluForm f = Open(ds =>
+        {
+            for (int i = 1; i <= 2; i++)
+            {
+                DORDANORDataSet.LabelRow label = ds.Label.NewLabelRow();
+                (label.LabelID, label.Name) = (i, "L" + i);
+                ds.Label.AddLabelRow(label);
+            }
+            new LabelTableAdapter().Update(ds.Label);
+            Plu(ds, 1);
+            Plu(ds, 2);
+            ds.PLU[0].LabelID1 = 2;
+        });
+        Show(f, "labelPage");
+        f.Field<BindingSource>("pLUBindingSource").Position = 1;
+        f.Call("SaveData");
+        Assert.Equal(0, TestEnv.StoredPLU().FindByPLUID(2).LabelID1);
         Program.mf.Close();
     }
 

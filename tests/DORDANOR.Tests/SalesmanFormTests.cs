@@ -91,7 +91,12 @@ public class SalesmanFormTests
         ds.Salesman.FindBySalesmanID(3).SaleJobID = 1;
         ds.Salesman.FindBySalesmanID(4).SaleJobID = 1;
         f.Field<BindingSource>("salesmanBindingSource").Position = 0;
+        Right(f, 5).Checked = false;
+        f.Call("rightfbNumericUpDown_ValueChanged", Right(f, 5), System.EventArgs.Empty);
         f.Field<Button>("Flush_Button").PerformClick();
+        Assert.Equal(cashier, f.Field<TextBox>("rightfbs_TextBox").Text);
+        Assert.False(Right(f, 6).Checked);
+        f.Call("SaveData");
         Assert.Equal(cashier, Stored().FindBySalesmanID(3).RightFBS);
         Assert.Equal("", Stored().FindBySalesmanID(4).RightFBS);
         f.Field<ToolStripButton>("saleJob_Flush_ToolStripButton").PerformClick();
