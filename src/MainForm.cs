@@ -139,6 +139,19 @@ namespace DORDANOR
         {
             foreach (Control child in c.Controls)
                 FitBindings(child);
+            ToolStrip strip = c as ToolStrip;
+            if (strip != null)
+            {
+                // Mono sizes a tool strip's text box by its text alone: an empty one has no width.
+                foreach (ToolStripItem item in strip.Items)
+                {
+                    ToolStripTextBox textBox = item as ToolStripTextBox;
+                    if (textBox != null && !textBox.AutoSize)
+                    {
+                        textBox.Control.MinimumSize = new Size(textBox.Width, 0);
+                    }
+                }
+            }
             if (c is UpDownBase)
             {
                 c.Leave += new EventHandler(UpDown_Leave);

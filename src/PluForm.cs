@@ -134,10 +134,17 @@ namespace DORDANOR {
 		/// An empty filter must go through RemoveFilter rather than being set to "".
 		/// </summary>
 		private void FilterUpdate() {
+			SaveData();
+			DORDANORDataSet.PLURow current = GetCurrentRow();
+			// Mono keeps the position through the filter, past the end of a shorter list.
+			pLUBindingSource.Position = 0;
 			if (lastFilter == "")
 				pLUBindingSource.RemoveFilter();
 			else
 				pLUBindingSource.Filter = lastFilter;
+			// A filter that leaves the current row out shows the first row of its result.
+			int pos = current == null ? -1 : pLUBindingSource.Find("PLUID", current.PLUID);
+			pLUBindingSource.Position = pos < 0 ? 0 : pos;
 		}
 
 		private void ClassFilter_Update(object sender, EventArgs e) {

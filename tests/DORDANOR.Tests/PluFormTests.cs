@@ -123,7 +123,9 @@ public class PluFormTests
             }
         });
         BindingSource bs = f.Field<BindingSource>("pLUBindingSource");
+        Assert.Equal(60, f.Field<ToolStripTextBox>("bindingNavigatorID").Bounds.Width);
         f.Field<ToolStripMenuItem>("itemCodeToolStripMenuItem").PerformClick();
+        Assert.Equal(ToolStripItemDisplayStyle.Text, f.Field<ToolStripDropDownButton>("gotoType_ToolStripDropDownButton").DisplayStyle);
         f.Field<ToolStripTextBox>("bindingNavigatorID").Text = "102";
         f.Field<ToolStripButton>("bindingNavigatorGoto").PerformClick();
         Assert.Equal(1, bs.Position);
@@ -131,6 +133,21 @@ public class PluFormTests
         f.Field<ToolStripTextBox>("bindingNavigatorID").Text = "item d";
         f.Field<ToolStripButton>("bindingNavigatorGoto").PerformClick();
         Assert.Equal(2, bs.Position);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void AFilterThatLeavesTheCurrentRowOutKeepsItsEdit()
+    {
+        PluForm f = Open(ds => { Plu(ds, 1); Plu(ds, 2); Plu(ds, 3); });
+        BindingSource bs = f.Field<BindingSource>("pLUBindingSource");
+        bs.Position = 2;
+        f.Field<TextBox>("nameTextBox").Text = "Edited";
+        f.Call("FilterAdd", "[PLUID] = 1");
+        f.Call("FilterUpdate");
+        f.Call("timer_savetick_Tick", f, EventArgs.Empty);
+        Assert.Equal(1, ((DataRowView)bs.Current)["PLUID"]);
+        Assert.Equal("Edited", TestEnv.StoredPLU().FindByPLUID(3).Name);
         Program.mf.Close();
     }
 
