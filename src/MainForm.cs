@@ -30,6 +30,8 @@ namespace DORDANOR
         {
             Text = Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version;
             IsMdiContainer = true;
+            // Placed by the program: Mono's default place is offset, and the window would reach past the screen.
+            StartPosition = FormStartPosition.Manual;
             Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
@@ -368,6 +370,10 @@ namespace DORDANOR
                     Guider_Click_Ethernet();
                 if (Properties.Settings.Default.gen_DockingCloudServer && (m_cloudServerForm == null || m_cloudServerForm.IsDisposed || !m_cloudServerForm.mf_Docked))
                     Guider_Click_CloudServer();
+                if (Properties.Settings.Default.gen_DockingReport && (m_reportForm == null || m_reportForm.IsDisposed || !m_reportForm.mf_Docked))
+                {
+                    Guider_Click_Report();
+                }
             }
             else if (m_guiderForm != null && !m_guiderForm.IsDisposed)
             {

@@ -80,6 +80,7 @@ namespace DORDANOR
             Control client = Program.mf.Controls.OfType<MdiClient>().First();
             follow[f] = (s, e) => f.Bounds = new Rectangle(client.PointToClient(panel.PointToScreen(Point.Empty)), panel.Size);
             panel.SizeChanged += follow[f];
+            panel.LocationChanged += follow[f];
             f.Show();
             follow[f](f, EventArgs.Empty);
         }
@@ -88,7 +89,10 @@ namespace DORDANOR
         public static void Out(Form f, Panel panel)
         {
             if (follow.TryGetValue(f, out EventHandler h))
+            {
                 panel.SizeChanged -= h;
+                panel.LocationChanged -= h;
+            }
             follow.Remove(f);
             f.FormBorderStyle = FormBorderStyle.Sizable;
             f.Bounds = new Rectangle(Program.mf.Size.Width * 3 / 8, Program.mf.Size.Height / 8, Program.mf.Size.Width / 2, Program.mf.Size.Height / 2);

@@ -5,6 +5,19 @@ namespace DORDANOR.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        /// <summary>
+        /// Mono's first save, with no settings file yet, writes each setting that was not set
+        /// as empty: each is set to its value before.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("False")]
         public bool ADV_UseCategory { get => (bool)this["ADV_UseCategory"]; set => this["ADV_UseCategory"] = value; }
         /// <summary>The cloud server's address, as http://host:port (asked at the first login).</summary>

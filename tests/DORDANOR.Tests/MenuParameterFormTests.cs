@@ -53,6 +53,28 @@ public class MenuParameterFormTests : IDisposable
     }
 
     [Fact]
+    public void AlwaysDockReportDocksTheReportWindow()
+    {
+        Ok(f => f.Field<CheckBox>("dockingReport_CheckBox").Checked = true);
+        Assert.True(Program.mf.m_reportForm.mf_Docked);
+        Assert.True(Program.mf.m_reportForm.Visible);
+    }
+
+    [Fact]
+    public void UntouchedSettingsKeepTheirDefaultsThroughASave()
+    {
+        // The first save, with no settings file yet.
+        foreach (string file in System.IO.Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", System.IO.SearchOption.AllDirectories))
+            if (file.Contains("DORDANOR.Tests"))
+                System.IO.File.Delete(file);
+        Settings fresh = new Settings();
+        fresh.gen_OpenGuider = true;
+        fresh.Save();
+        Assert.Equal("Keys60", new Settings().defaultSCP);
+        Assert.Equal(999999, new Settings().maxUserPLUID);
+    }
+
+    [Fact]
     public void PaymentNamesPLUFieldsTrayAndLogCleanupAreSaved()
     {
         Ok(f =>
