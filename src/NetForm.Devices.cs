@@ -218,32 +218,53 @@ namespace DORDANOR
 
         // ---- Reports, logs and stock ----
 
+        /// <summary>The collections of several devices add to the one report table one after another.</summary>
+        private static readonly object reportLock = new object();
+
         /// <summary>
-        /// Collects records of the kinds given from the device into the report table, and drops
-        /// the records older than gen_RDRD days (0 keeps them all).
+        /// Collects records of the kinds given from the device into the report table, after the
+        /// records collected before, and drops the records older than gen_RDRD days (0 keeps them all).
         /// </summary>
         private void Collect(MyTag tag, params string[] kinds)
         {
-            ReportDataSet rs = new ReportDataSet();
-            ReportTableAdapter adapter = new ReportTableAdapter();
-            int n = 0;
+            List<string[]> records = new List<string[]>();
             foreach (string kind in kinds)
+            {
                 foreach (string[] r in Request(tag, kind))
                 {
-                    rs.Report.AddReportRow(tag.IPP, kind, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), string.Join("\t", r.Skip(1)).TrimEnd('\t'));
-                    n++;
+                    records.Add(new string[] { kind, string.Join("\t", r.Skip(1)).TrimEnd('\t') });
                 }
+            }
             End(tag);
-            adapter.Update(rs.Report);
-            if (Settings.Default.gen_RDRD > 0)
+            lock (reportLock)
             {
+                ReportDataSet rs = new ReportDataSet();
+                ReportTableAdapter adapter = new ReportTableAdapter();
                 adapter.Fill(rs.Report);
                 string oldest = DateTime.Now.AddDays(-Settings.Default.gen_RDRD).ToString("yyyy-MM-dd HH:mm:ss");
-                foreach (ReportDataSet.ReportRow old in rs.Report.Cast<ReportDataSet.ReportRow>().Where(r => string.CompareOrdinal(r.Time, oldest) < 0).ToList())
-                    old.Delete();
+                HashSet<string> kept = new HashSet<string>();
+                foreach (ReportDataSet.ReportRow old in rs.Report.Select())
+                {
+                    if (Settings.Default.gen_RDRD > 0 && string.CompareOrdinal(old.Time, oldest) < 0)
+                    {
+                        old.Delete();
+                    }
+                    else
+                    {
+                        kept.Add(old.IP + "\n" + old.Kind + "\n" + old.Record);
+                    }
+                }
+                // A record that the device hands over again is kept once.
+                foreach (string[] record in records)
+                {
+                    if (kept.Add(tag.IPP + "\n" + record[0] + "\n" + record[1]))
+                    {
+                        rs.Report.AddReportRow(tag.IPP, record[0], DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), record[1]);
+                    }
+                }
                 adapter.Update(rs.Report);
             }
-            Log_Info(ReportInfo_TextBox, string.Format("{0}: {1} ({2})", tag.IPP, n, string.Join(", ", kinds)));
+            Log_Info(ReportInfo_TextBox, string.Format("{0}: {1} ({2})", tag.IPP, records.Count, string.Join(", ", kinds)));
             Changed("Report");
         }
 

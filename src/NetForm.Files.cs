@@ -98,7 +98,7 @@ namespace DORDANOR
                     }
                     catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
                     {
-                        errors.Add(string.Format("{0} {1}: {2}", Program.GetLang("pw_PLUNo"), line, ex.Message));
+                        errors.Add(string.Format("{0} {1}: {2}", Program.GetLang("pw_Line"), line, ex.Message));
                         if (held)
                             row.RejectChanges();
                         continue;
@@ -288,12 +288,16 @@ namespace DORDANOR
             BrowseInto(txtfileTextBox);
         }
 
-        /// <summary>Imports a custom text file through the custom text file window's own import.</summary>
-        private void TxtImport(string file, string format, bool clear)
+        /// <summary>Imports a custom text file through the custom text file window's own import: the PLUs imported.</summary>
+        private int TxtImport(string file, string format, bool clear)
         {
+            int count;
             using (TXTForm f = new TXTForm())
-                f.OpenFromFile(file, format, clear);
+            {
+                count = f.OpenFromFile(file, format, clear);
+            }
             dordanorData_Log_Info(Program.GetLang("pw_CustomFile") + ": " + file);
+            return count;
         }
 
         private void txtExebutton_Click(object sender, EventArgs e)
@@ -302,16 +306,14 @@ namespace DORDANOR
             Settings.Default.txtfileFormat = typeTextBox.Text;
             Settings.Default.txtfileClear = txtPage_clear_checkbox.Checked;
             Settings.Default.Save();
-            TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_clear_checkbox.Checked);
-            Imported(1, new List<string>(), txtPage_update_checkbox.Checked);
+            Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_clear_checkbox.Checked), new List<string>(), txtPage_update_checkbox.Checked);
         }
 
         private void txtPage_auto_checkbox_CheckedChanged(object sender, EventArgs e)
         {
             Watch(txtPage_auto_checkbox, txtfileTextBox.Text, txtPage_MonitorDelay_NumericUpDown, () =>
             {
-                TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_autoclear_checkbox.Checked);
-                Imported(1, new List<string>(), txtPage_update_checkbox.Checked);
+                Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_autoclear_checkbox.Checked), new List<string>(), txtPage_update_checkbox.Checked);
             });
         }
 
@@ -357,9 +359,10 @@ namespace DORDANOR
         private void TxtPlusImport(bool clear)
         {
             string[] files = FolderFiles();
+            int count = 0;
             for (int i = 0; i < files.Length; i++)
-                TxtImport(files[i], typePlusTextBox.Text, clear && i == 0);
-            Imported(files.Length, new List<string>(), txtPagePlus_update_checkbox.Checked);
+                count += TxtImport(files[i], typePlusTextBox.Text, clear && i == 0);
+            Imported(count, new List<string>(), txtPagePlus_update_checkbox.Checked);
         }
 
         private void txtPlusExebutton_Click(object sender, EventArgs e)

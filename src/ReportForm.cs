@@ -83,6 +83,11 @@ namespace DORDANOR
             panel.LocationChanged += follow[f];
             f.Show();
             follow[f](f, EventArgs.Empty);
+            // Under Mono the start page can come over the windows docked before.
+            foreach (Form docked in follow.Keys)
+            {
+                docked.BringToFront();
+            }
         }
 
         /// <summary>Undocked, the window takes half the main window, 3/8 across and 1/8 down.</summary>

@@ -112,13 +112,20 @@ namespace DORDANOR
             Program.mf.DataSet_Update(Type, "SaveForm");
         }
 
-        /// <summary>This window's import, for another window: a file in a format, its tables cleared first if asked.</summary>
-        internal void OpenFromFile(string file, string format, bool clear)
+        /// <summary>The PLUs that the last import read from its file.</summary>
+        private int pluRead;
+
+        /// <summary>
+        /// This window's import, for another window: a file in a format, its tables cleared first
+        /// if asked. Returns the PLUs imported, 0 when the import failed.
+        /// </summary>
+        internal int OpenFromFile(string file, string format, bool clear)
         {
             filenameTextBox.Text = file;
             typeTextBox.Text = format;
             txtPage_clear_checkbox.Checked = clear;
             OpenFromFile();
+            return DialogResult == DialogResult.OK ? pluRead : 0;
         }
 
         private void OpenFromFile()
@@ -138,6 +145,7 @@ namespace DORDANOR
             // stands.
             dordanorOldSet.Clear();
             Exception error = Common.ArithmeticFile_Read(ref dordaNorDataSet, filename, type);
+            pluRead = dordaNorDataSet.PLU.Rows.Count;
             if (error == null)
             {
                 // A table whose count is zero after the read is left untouched in the database, so

@@ -16,7 +16,7 @@ namespace ScaleStandIn
     {
         readonly TcpListener listener;
         /// <summary>The records kept per section (PLU, BAR, SAL, ...), each a whole line; a record
-        /// with the number of one already kept (its second field) takes its place.</summary>
+        /// with the number of one already kept (its second field, a key's page and key) takes its place.</summary>
         public readonly Dictionary<string, List<string>> Records = new Dictionary<string, List<string>>();
         /// <summary>The scale's clock: the time it answers with, moved by a TIM section.</summary>
         public DateTime Clock => DateTime.Now + clockOffset;
@@ -120,7 +120,10 @@ namespace ScaleStandIn
             // The device settings: a TIM record sets the clock, OFF shuts the scale down, INF sets its
             // name, NET its address, MAC its MAC (an empty one gives back the first).
             if (f[0] == "TIM" && f.Length > 6)
+            {
                 clockOffset = new DateTime(2000 + int.Parse(f[1]), int.Parse(f[2]), int.Parse(f[3]), int.Parse(f[4]), int.Parse(f[5]), int.Parse(f[6])) - DateTime.Now;
+                return;
+            }
             if (f[0] == "OFF")
             {
                 Off = true;
@@ -138,7 +141,9 @@ namespace ScaleStandIn
             }
             if (!Records.TryGetValue(section, out List<string> list))
                 Records[section] = list = new List<string>();
-            int i = list.FindIndex(r => r.Split('\t')[0] == f[0] && r.Split('\t')[1] == f[1]);
+            // A record is numbered by its first field, a key of a layout (SCP) by its page and key.
+            int numbered = f[0] == "SCP" ? 3 : 2;
+            int i = list.FindIndex(r => r.Split('\t').Take(numbered).SequenceEqual(f.Take(numbered)));
             // Label items (LAS) and the end of a label (LAE) belong to the label before them.
             if (i >= 0 && f[0] != "LAS" && f[0] != "LAE")
                 list[i] = line;

@@ -299,6 +299,32 @@ public class NetFormTests
     }
 
     [Fact]
+    public void ReportsOfTwoDevicesCollectedTwiceAreKeptOnceEach()
+    {
+        ScaleStandIn.Scale one = new ScaleStandIn.Scale("127.0.0.11", 5709), two = new ScaleStandIn.Scale("127.0.0.12", 5709);
+        foreach (ScaleStandIn.Scale scale in new[] { one, two })
+        {
+            scale.Hold(new[] { "RPT\t1\t2.500\t3.75\t", "RPT\t2\t1.000\t2.00\t", "LOG\tpower on\t" });
+            scale.Start();
+        }
+        NetForm f = Open(new bool[18], "127.0.0.11:5709", "127.0.0.12:5709");
+        f.Field<TabControl>("MonitorDelay_E3_Label").SelectedTab = f.Field<TabPage>("reportTabPage");
+        FormHelper.Pump();
+        for (int i = 0; i < 2; i++)
+        {
+            f.Field<Button>("repButton").PerformClick();
+            Execute(f, false);
+        }
+        ReportDataSet rs = new ReportDataSet();
+        new ReportTableAdapter().Fill(rs.Report);
+        Assert.Equal(6, rs.Report.Count);
+        Assert.Equal("", f.Field<TextBox>("ReportError_TextBox").Text);
+        one.Stop();
+        two.Stop();
+        Program.mf.Close();
+    }
+
+    [Fact]
     public void RealTimeRequestsFollowTheSettings()
     {
         ScaleStandIn.Scale scale = new ScaleStandIn.Scale("127.0.0.10", 5708);
