@@ -130,7 +130,13 @@ namespace DORDANOR
         {
             try
             {
-                return Login() == null;
+                if (Login() != null)
+                {
+                    return false;
+                }
+                // The WebSocket's messages carry the new token too.
+                ws_Key = jc_LoginRx.token;
+                return true;
             }
             catch (Exception ex) when (ex is WebException || ex is JsonException)
             {
@@ -242,20 +248,39 @@ namespace DORDANOR
                 BW_Done((CloudAction)Enum.Parse(typeof(CloudAction), parts[0]), parts[1]);
                 return;
             }
-            string[] macs = parts[0].Split(',');
-            foreach (ListViewItem item in listView.Items)
-                if (macs.Contains(item.SubItems[0].Text) && item.SubItems[0].Text != "")
-                {
-                    item.SubItems[3].Text = parts.Length > 1 ? parts[1] : "";
-                    if (e.ProgressPercentage == 101 || e.ProgressPercentage == -1)
-                        item.ImageKey = e.ProgressPercentage == 101 ? "Flag_green" : "Flag_red";
-                }
+            ShowOnRows(parts[0], parts.Length > 1 ? parts[1] : "", e.ProgressPercentage);
             CS_Log_Tip((string)e.UserState);
+        }
+
+        /// <summary>
+        /// Shows a job's state on the rows of the devices named (the server row's name is ""):
+        /// progress 101 ends it well (green), -1 badly (red).
+        /// </summary>
+        private void ShowOnRows(string names, string text, int progress)
+        {
+            string[] macs = names.Split(',');
+            foreach (ListViewItem item in listView.Items)
+            {
+                if (macs.Contains(item.SubItems[0].Text))
+                {
+                    item.SubItems[3].Text = text;
+                    if (progress == 101 || progress == -1)
+                    {
+                        item.ImageKey = progress == 101 ? "Flag_green" : "Flag_red";
+                    }
+                }
+            }
         }
 
         private void BW_Done(CloudAction action, string refused)
         {
             cancelToolStripButton.Enabled = false;
+            // The jobs of the server row end on that row.
+            if (action == CloudAction.DataSynchronizeSend || action == CloudAction.DataSynchronizeReceive || action == CloudAction.CSD_Init
+                || action == CloudAction.AuxiliarySynchronizeSend || action == CloudAction.AuxiliarySynchronizeReceive)
+            {
+                ShowOnRows("", refused == "" ? Program.GetLang("pw_OperationSuccess") : refused, refused == "" ? 101 : -1);
+            }
             if (refused != "")
             {
                 if (action == CloudAction.Login)

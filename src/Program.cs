@@ -22,7 +22,7 @@ namespace DORDANOR
 
         /// <summary>The main window.</summary>
         public static MainForm mf;
-        /// <summary>The role of the user; nothing logs a user in, so the program runs as the ordinary user.</summary>
+        /// <summary>The role of the user: the start's argument, else the ordinary user (nothing logs a user in).</summary>
         public static Right right = Right.StandardUser;
         /// <summary>Feature switches of the language set ("Syrilia", "NoTare", "ClassFilter", ...); none by default.</summary>
         public static string LangSocket = "";
@@ -45,9 +45,14 @@ namespace DORDANOR
             return d;
         }
 
+        /// <summary>The role may be given as the one argument: Guest, User, StandardUser or SuperAdmin.</summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
+            if (args.Length > 0)
+            {
+                right = (Right)Enum.Parse(typeof(Right), args[0], true);
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             mf = new MainForm();

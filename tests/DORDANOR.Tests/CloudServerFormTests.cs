@@ -120,6 +120,10 @@ public class CloudServerFormTests
         Wait(f);
         Assert.Equal(2, cloud.Logins);
         Assert.Equal(4, f.Field<ListView>("listView").Items.Count);
+        Row(f, "T1").Checked = true;
+        f.Call("linkTest_ToolStripButton_Click", null, null);
+        Wait(f);
+        Assert.Equal(Program.GetLang("pw_Online"), Row(f, "T1").SubItems[3].Text);
 
         cloud.ExpireTokens();
         cloud.Password = "changed";
@@ -236,6 +240,7 @@ public class CloudServerFormTests
         CloudStandIn.Cloud cloud = Cloud(8708);
         CloudServerForm f = Open(8708);
         Execute(f, "", true, "pLUCheckBox", "pLUPicture_CheckBox");
+        Assert.Equal((Program.GetLang("pw_OperationSuccess"), "Flag_green"), (Row(f, "").SubItems[3].Text, Row(f, "").ImageKey));
         Assert.Equal("1.jpg", (string)Assert.Single(cloud.Pictures)["originalFilename"]);
         CloudServerDataSet.PictureRow picture = RDS.CloudServer_Picture_FindRow("1.jpg");
         Assert.Equal(((string)cloud.Pictures[0]["url"], 1), (picture.pluPicture, picture.fromUser));
