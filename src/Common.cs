@@ -90,6 +90,36 @@ namespace DORDANOR
         }
 
         /// <summary>
+        /// Merges the rows stored before into the rows read: a row of both takes the read values
+        /// of the columns that the format names and keeps its stored values of the others.
+        /// </summary>
+        public static void ArithmeticFile_Merge(DataTable read, DataTable stored, string format)
+        {
+            read.Merge(stored, true);
+            List<string> named = new List<string>();
+            foreach (Part part in Parse(new DORDANORDataSet(), format))
+            {
+                if (part.Table.TableName == read.TableName)
+                {
+                    named.AddRange(part.Columns);
+                }
+            }
+            foreach (DataRow row in read.Rows)
+            {
+                if (row.RowState == DataRowState.Modified)
+                {
+                    foreach (DataColumn column in read.Columns)
+                    {
+                        if (!named.Contains(column.ColumnName))
+                        {
+                            row[column] = row[column, DataRowVersion.Original];
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Reads the file into the data set, which then holds just the file's records (columns
         /// the format leaves out take their defaults); null on success, else the error with the
         /// line it was found on.
@@ -110,7 +140,19 @@ namespace DORDANOR
                     Part part = parts[0];
                     if (parts.Count > 1)
                     {
-                        part = parts.FirstOrDefault(p => p.Table.TableName == fields[0]) ?? throw new FormatException(fields[0]);
+                        // Each table's records start with its name and its own separator.
+                        part = null;
+                        foreach (Part candidate in parts)
+                        {
+                            if (line.StartsWith(candidate.Table.TableName + candidate.Separator))
+                            {
+                                part = candidate;
+                            }
+                        }
+                        if (part == null)
+                        {
+                            throw new FormatException(fields[0]);
+                        }
                         fields = Fields(line, part.Separator).Skip(1).ToList();
                     }
                     if (fields.Count != part.Columns.Length)

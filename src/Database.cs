@@ -85,9 +85,16 @@ namespace DORDANOR
         {
             if (ClearBeforeFill)
                 dataTable.Clear();
+            // Mono's adapter hands each row to the table's RowChanged handlers still unsaved, and a
+            // handler that writes the table would store it again: the rows come in already saved.
+            DataTable loaded = dataTable.Clone();
             using (SqliteConnection conn = Database.Open())
             using (SqliteDataAdapter da = new SqliteDataAdapter("SELECT * FROM [" + table + "]", conn))
-                return da.Fill(dataTable);
+            {
+                da.Fill(loaded);
+            }
+            dataTable.Merge(loaded);
+            return loaded.Rows.Count;
         }
 
         public int Update(T dataTable)

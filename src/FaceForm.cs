@@ -657,6 +657,7 @@ namespace DORDANOR
             layoutComboBox.SelectedIndexChanged += new EventHandler(layoutComboBox_SelectedIndexChanged);
             faceListComboBox.SelectedIndexChanged += new EventHandler(faceListComboBox_SelectedIndexChanged);
             dordaNorDataSet.FaceList.FaceListRowChanged += new DORDANORDataSet.FaceListRowChangeEventHandler(FaceList_FaceListRowChanged);
+            dordaNorDataSet.Face.FaceRowChanged += new DORDANORDataSet.FaceRowChangeEventHandler(Face_FaceRowChanged);
             // Loads the page image once explicitly, because no change handler fired while the
             // selections were being set.
             ChangeFace();
@@ -791,6 +792,7 @@ namespace DORDANOR
             {
                 _font = dlg.Font;
                 DORDANOR.Properties.Settings.Default.faceFont = _font;
+                DORDANOR.Properties.Settings.Default.Save();
                 myPanel.Invalidate();
             }
         }
@@ -894,6 +896,7 @@ namespace DORDANOR
         private void FaceForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             dordaNorDataSet.FaceList.FaceListRowChanged -= new DORDANORDataSet.FaceListRowChangeEventHandler(FaceList_FaceListRowChanged);
+            dordaNorDataSet.Face.FaceRowChanged -= new DORDANORDataSet.FaceRowChangeEventHandler(Face_FaceRowChanged);
             faceComboBox.SelectedIndexChanged -= new EventHandler(faceComboBox_SelectedIndexChanged);
             layoutComboBox.SelectedIndexChanged -= new EventHandler(layoutComboBox_SelectedIndexChanged);
             faceListComboBox.SelectedIndexChanged -= new EventHandler(faceListComboBox_SelectedIndexChanged);
@@ -1262,6 +1265,11 @@ namespace DORDANOR
                 {
                     try
                     {
+                        // A layout's keys go with it.
+                        foreach (DORDANORDataSet.FaceRow key in faceListRow.GetFaceRows())
+                        {
+                            key.Delete();
+                        }
                         faceListRow.Delete();
                     }
                     catch (Exception ex)

@@ -161,11 +161,11 @@ namespace DORDANOR
                     else
                     {
                         pLUTableAdapter.Fill(dordanorOldSet.PLU);
-                        // With preserveChanges true, rows sharing a primary key keep the file's
-                        // values as current and take the database values as original. Update then
+                        // Rows sharing a primary key keep the file's values of the format's
+                        // columns as current and take the database values as original. Update then
                         // issues UPDATEs for them instead of duplicate INSERTs, and keeps the
                         // database rows the file lacks.
-                        dordaNorDataSet.PLU.Merge(dordanorOldSet.PLU, true);
+                        Common.ArithmeticFile_Merge(dordaNorDataSet.PLU, dordanorOldSet.PLU, type);
                     }
                     pLUTableAdapter.Update(dordaNorDataSet.PLU);
                     DataSet_Update("PLU");
@@ -175,7 +175,7 @@ namespace DORDANOR
                     // Salesman and Face are always merged; the clear box applies only to PLU and
                     // Custom1 to Custom4.
                     salesmanTableAdapter.Fill(dordanorOldSet.Salesman);
-                    dordaNorDataSet.Salesman.Merge(dordanorOldSet.Salesman, true);
+                    Common.ArithmeticFile_Merge(dordaNorDataSet.Salesman, dordanorOldSet.Salesman, type);
                     salesmanTableAdapter.Update(dordaNorDataSet.Salesman);
                     DataSet_Update("Salesman");
                 }
@@ -184,8 +184,8 @@ namespace DORDANOR
                     // FaceList is merged and written only when Face has rows.
                     faceListTableAdapter.Fill(dordanorOldSet.FaceList);
                     faceTableAdapter.Fill(dordanorOldSet.Face);
-                    dordaNorDataSet.FaceList.Merge(dordanorOldSet.FaceList, true);
-                    dordaNorDataSet.Face.Merge(dordanorOldSet.Face, true);
+                    Common.ArithmeticFile_Merge(dordaNorDataSet.FaceList, dordanorOldSet.FaceList, type);
+                    Common.ArithmeticFile_Merge(dordaNorDataSet.Face, dordanorOldSet.Face, type);
                     faceListTableAdapter.Update(dordaNorDataSet.FaceList);
                     faceTableAdapter.Update(dordaNorDataSet.Face);
                     DataSet_Update("Face");
@@ -199,7 +199,7 @@ namespace DORDANOR
                     else
                     {
                         custom1TableAdapter.Fill(dordanorOldSet.Custom1);
-                        dordaNorDataSet.Custom1.Merge(dordanorOldSet.Custom1, true);
+                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom1, dordanorOldSet.Custom1, type);
                     }
                     custom1TableAdapter.Update(dordaNorDataSet.Custom1);
                     DataSet_Update("Custom1");
@@ -213,7 +213,7 @@ namespace DORDANOR
                     else
                     {
                         custom2TableAdapter.Fill(dordanorOldSet.Custom2);
-                        dordaNorDataSet.Custom2.Merge(dordanorOldSet.Custom2, true);
+                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom2, dordanorOldSet.Custom2, type);
                     }
                     custom2TableAdapter.Update(dordaNorDataSet.Custom2);
                     DataSet_Update("Custom2");
@@ -227,7 +227,7 @@ namespace DORDANOR
                     else
                     {
                         custom3TableAdapter.Fill(dordanorOldSet.Custom3);
-                        dordaNorDataSet.Custom3.Merge(dordanorOldSet.Custom3, true);
+                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom3, dordanorOldSet.Custom3, type);
                     }
                     custom3TableAdapter.Update(dordaNorDataSet.Custom3);
                     DataSet_Update("Custom3");
@@ -241,7 +241,7 @@ namespace DORDANOR
                     else
                     {
                         custom4TableAdapter.Fill(dordanorOldSet.Custom4);
-                        dordaNorDataSet.Custom4.Merge(dordanorOldSet.Custom4, true);
+                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom4, dordanorOldSet.Custom4, type);
                     }
                     custom4TableAdapter.Update(dordaNorDataSet.Custom4);
                     DataSet_Update("Custom4");

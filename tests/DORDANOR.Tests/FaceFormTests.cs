@@ -51,13 +51,30 @@ public class FaceFormTests
     {
         FaceForm f = Open();
         ClickKey(f, 1, 2, s => { s.Field<ListBox>("list").SelectedIndex = 1; ((Button)s.AcceptButton).PerformClick(); });
-        f.SaveData();
         DORDANORDataSet.FaceRow key = Keys().FindByScaleNumPageIDKeyID(1, 1, 21);
         Assert.Equal(2, key.PLUID);
 
         ClickKey(f, 1, 2, s => s.Controls[2].Controls.Cast<Button>().First(b => b.DialogResult == DialogResult.Ignore).PerformClick());
         f.SaveData();
         Assert.Equal(0, Keys().FindByScaleNumPageIDKeyID(1, 1, 21).PLUID);
+        Program.mf.Close();
+    }
+
+    [Fact]
+    public void KeysReloadedForAnotherWindowAreNotStoredAgain()
+    {
+        FaceForm f = Open();
+        ClickKey(f, 0, 0, s => { s.Field<ListBox>("list").SelectedIndex = 1; ((Button)s.AcceptButton).PerformClick(); });
+        bool refused = false;
+        using (Timer t = new Timer { Interval = 100 })
+        {
+            t.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name.Contains("MessageBox")).ToList()) { refused = true; box.Close(); } };
+            t.Start();
+            Program.mf.DataSet_Update("Face", "TXTForm");
+            FormHelper.Pump();
+        }
+        Assert.False(refused);
+        Assert.Single(Keys().Rows.Cast<DORDANORDataSet.FaceRow>(), k => k.PLUID != 0);
         Program.mf.Close();
     }
 
@@ -104,10 +121,13 @@ public class FaceFormTests
         new FaceListTableAdapter().Fill(ds.FaceList);
         Assert.Equal("Veg", ds.FaceList.FindByScaleNum(2).Name);
 
+        ClickKey(f, 0, 0, s => { s.Field<ListBox>("list").SelectedIndex = 1; ((Button)s.AcceptButton).PerformClick(); });
+        Assert.Contains(Keys().Rows.Cast<DORDANORDataSet.FaceRow>(), k => k.ScaleNum == 2);
         MessageBoxes.AnswerYes(() => f.Call("delButton_Click", null, EventArgs.Empty));
         f.SaveData();
         new FaceListTableAdapter().Fill(ds.FaceList);
         Assert.Null(ds.FaceList.FindByScaleNum(2));
+        Assert.DoesNotContain(Keys().Rows.Cast<DORDANORDataSet.FaceRow>(), k => k.ScaleNum == 2);
         Program.mf.Close();
     }
 

@@ -21,6 +21,7 @@ public class TXTFormTests
             r.PLUID = i + 1;
             r.Name = names[i];
             r.Price = i + 1.5m;
+            r.Remark = 1001;
             ds.PLU.AddPLURow(r);
         }
         new PLUTableAdapter().Update(ds.PLU);
@@ -58,7 +59,23 @@ public class TXTFormTests
         Run(export: false);
         Assert.Equal(9.99m, Stored().FindByPLUID(2).Price);
         Assert.Equal("Pear, green", Stored().FindByPLUID(2).Name);
+        Assert.Equal(1001, Stored().FindByPLUID(2).Remark);
         Assert.Equal(3, Stored().Count);
+    }
+
+    [Fact]
+    public void AFileOfTablesWithTheirOwnSeparatorsIsReadBack()
+    {
+        DORDANORDataSet ds = new DORDANORDataSet();
+        DORDANORDataSet.PLURow plu = ds.PLU.NewPLURow();
+        plu.PLUID = 1;
+        ds.PLU.AddPLURow(plu);
+        ds.Custom1.AddCustom1Row(3, "Three");
+        string format = "PLU;,;PLUID,Name\nCustom1;TAB;ID,Text1";
+        Assert.Null(Common.ArithmeticFile_Write(ref ds, FileName, format));
+        Assert.Null(Common.ArithmeticFile_Read(ref ds, FileName, format));
+        Assert.Equal("Three", ds.Custom1.FindByID(3).Text1);
+        Assert.Single(ds.PLU);
     }
 
     [Fact]
