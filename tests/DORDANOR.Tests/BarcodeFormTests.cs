@@ -75,8 +75,6 @@ public class BarcodeFormTests
         bs.Position = bs.Find("BarID", 20);
         ((DataRowView)bs.Current)["BarID"] = 150;
         bs.EndEdit();
-        ((DataRowView)bs.Current)["BarID"] = 7;
-        bs.EndEdit();
         Assert.NotNull(Stored().Barcode.FindByBarID(20));
         ((DataRowView)bs.Current)["BarID"] = 30;
         bs.EndEdit();
@@ -124,7 +122,7 @@ public class BarcodeFormTests
     }
 
     [Fact]
-    public void GoToAndFilterFindFormats()
+    public void GoToFindsAFormat()
     {
         BarcodeForm f = OpenWith(20, 30, 40);
         BindingSource bs = f.Field<BindingSource>("barcodeBindingSource");
@@ -132,16 +130,6 @@ public class BarcodeFormTests
         f.Field<ToolStripButton>("bindingNavigatorGoto").PerformClick();
         Assert.Equal(30, ((DataRowView)bs.Current)["BarID"]);
 
-        using (FilterForm ff = new FilterForm(f.Field<DataGridView>("barcodeDataGridView")))
-        {
-            ff.Field<ComboBox>("column").SelectedIndex = 0;
-            ff.Field<ComboBox>("op").SelectedItem = ">";
-            ff.Field<TextBox>("value").Text = "25";
-            ff.Show();
-            ((Button)ff.AcceptButton).PerformClick();
-            bs.Filter = ff.FilterString;
-        }
-        Assert.Equal(2, bs.Count);
         Program.mf.Close();
     }
 

@@ -49,16 +49,9 @@ public class CloudServerFormTests
     /// <summary>A new database with two PLUs (the first with a picture) and a barcode.</summary>
     static void NewDatabase()
     {
-        TestEnv.Init();
-        File.Delete(Database.FileName);
+        DORDANORDataSet ds = TestEnv.StorePLUs("P1", "P2");
         File.Delete(Path.Combine(Application.StartupPath, "CloudServer.xml"));
-        DORDANORDataSet ds = new DORDANORDataSet();
-        foreach (int id in new[] { 1, 2 })
-        {
-            DORDANORDataSet.PLURow p = ds.PLU.NewPLURow();
-            (p.PLUID, p.Name, p.Valid, p.Price, p.Picture) = (id, "P" + id, true, id * 1.5m, id == 1 ? "AAEC" : "");
-            ds.PLU.AddPLURow(p);
-        }
+        ds.PLU[0].Picture = "AAEC";
         DORDANORDataSet.BarcodeRow b = ds.Barcode.NewBarcodeRow();
         (b.Name, b.TChar) = ("EAN", "1ABCD");
         ds.Barcode.AddBarcodeRow(b);

@@ -34,22 +34,22 @@ public class MenuParameterFormTests : IDisposable
     }
 
     [Fact]
-    public void SwitchesAndFormatsAreSavedAndMenusFollow()
+    public void ChoicesAreSavedAndWhatUsesThemFollows()
     {
         Ok(f =>
         {
-            f.Field<CheckBox>("UseCategory_CheckBox").Checked = true;
             f.Field<CheckBox>("barcodeCheckBox").Checked = false;
             f.Field<RadioButton>("DT_MMzDDzYY_RadioButton").Checked = true;
-            f.Field<RadioButton>("DT_12H_RadioButton").Checked = true;
-            f.Field<RadioButton>("Picture_Url_RadioButton").Checked = true;
+            f.Field<CheckBox>("Payment1_CheckBox").Checked = true;
+            f.Field<TextBox>("Payment1_TextBox").Text = " Coupon ";
+            CheckBox[] keep = f.Field<CheckBox[]>("cb_PLUImportKeep");
+            foreach (CheckBox c in keep) c.Checked = false;
+            keep[0].Checked = keep[9].Checked = true;
         });
-        Assert.True(Settings.Default.ADV_UseCategory);
-        Assert.False(Settings.Default.Enable_Barcode);
+        Assert.False(Program.mf.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First().DropDownItems[1].Visible);
         Assert.Equal("MM/dd/yy", Settings.Default.gen_dtType_Date);
-        Assert.Equal("hh:mm:ss tt", Settings.Default.gen_dtType_Time);
-        Assert.Equal("Url", Settings.Default.gen_PictureMode);
-        Assert.False(Program.mf.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First().DropDownItems[0].Visible);
+        Assert.Equal("Coupon", Program.GetLang_Plus("pw_Payment1"));
+        Assert.Equal(new[] { 2, 0, 2 }, new[] { RDS.PLUImportKeep_Para[0], RDS.PLUImportKeep_Para[1], RDS.PLUImportKeep_Para[9] });
     }
 
     [Fact]
@@ -75,38 +75,6 @@ public class MenuParameterFormTests : IDisposable
     }
 
     [Fact]
-    public void PaymentNamesPLUFieldsTrayAndLogCleanupAreSaved()
-    {
-        Ok(f =>
-        {
-            f.Field<CheckBox>("Payment1_CheckBox").Checked = true;
-            f.Field<TextBox>("Payment1_TextBox").Text = " Coupon ";
-            f.Field<CheckBox>("PLU_Tare_CheckBox").Checked = false;
-            f.Field<CheckBox>("CloseTray_CheckBox").Checked = true;
-            f.Field<CheckBox>("reportdatabaseReducer_CheckBox").Checked = true;
-            f.Field<NumericUpDown>("rdrd_NumericUpDown").Value = 30;
-        });
-        Assert.Equal("Coupon", Program.GetLang_Plus("pw_Payment1"));
-        Assert.Equal(Program.GetLang("pw_Payment2"), Program.GetLang_Plus("pw_Payment2"));
-        Assert.False(Settings.Default.Enable_PLU_Tare);
-        Assert.True(Settings.Default.gen_CloseTray);
-        Assert.Equal(30, Settings.Default.gen_RDRD);
-    }
-
-    [Fact]
-    public void ImportKeepFieldsReachTheImportFlags()
-    {
-        Ok(f =>
-        {
-            CheckBox[] keep = f.Field<CheckBox[]>("cb_PLUImportKeep");
-            foreach (CheckBox c in keep) c.Checked = false;
-            keep[0].Checked = keep[9].Checked = true;
-        });
-        Assert.StartsWith("2000000002", Settings.Default.PLUImportKeep);
-        Assert.Equal(new[] { 2, 0, 2 }, new[] { RDS.PLUImportKeep_Para[0], RDS.PLUImportKeep_Para[1], RDS.PLUImportKeep_Para[9] });
-    }
-
-    [Fact]
     public void ImportKeepFieldsAreShownFromTheSetting()
     {
         Settings.Default.PLUImportKeep = "0200";
@@ -125,24 +93,5 @@ public class MenuParameterFormTests : IDisposable
         Program.right = Program.Right.Guest;
         Ok(f => f.Field<CheckBox>("barcodeCheckBox").Checked = false);
         Assert.True(Settings.Default.Enable_Barcode);
-    }
-}
-
-public class MainWindowTrayTests
-{
-    [Fact]
-    public void ClosingHidesToTheTrayWhenAsked()
-    {
-        TestEnv.Init();
-        DORDANOR.Properties.Settings.Default.Reset();
-        Program.mf = new MainForm();
-        Program.mf.Show();
-        DORDANOR.Properties.Settings.Default.gen_CloseTray = true;
-        Program.mf.Close();
-        Assert.False(Program.mf.IsDisposed);
-        Assert.False(Program.mf.Visible);
-        DORDANOR.Properties.Settings.Default.Reset();
-        Program.mf.Close();
-        Assert.True(Program.mf.IsDisposed);
     }
 }

@@ -20,22 +20,13 @@ public class NetFormTests
     /// <summary>A new database with two PLUs, a barcode and a salesman, the devices given, and the Ethernet window opened from another window.</summary>
     static NetForm Open(bool[] flags, params string[] devices)
     {
-        TestEnv.Init();
-        File.Delete(Database.FileName);
-        DORDANORDataSet ds = new DORDANORDataSet();
-        foreach (int id in new[] { 1, 2 })
-        {
-            DORDANORDataSet.PLURow p = ds.PLU.NewPLURow();
-            (p.PLUID, p.Name, p.Valid, p.Price) = (id, "P" + id, true, id * 1.5m);
-            ds.PLU.AddPLURow(p);
-        }
+        DORDANORDataSet ds = TestEnv.StorePLUs("P1", "P2");
         DORDANORDataSet.BarcodeRow b = ds.Barcode.NewBarcodeRow();
         (b.Name, b.TChar) = ("EAN", "1ABCD");
         ds.Barcode.AddBarcodeRow(b);
         DORDANORDataSet.SalesmanRow s = ds.Salesman.NewSalesmanRow();
         (s.Name, s.RightFBS) = ("Ann", "2&3");
         ds.Salesman.AddSalesmanRow(s);
-        new PLUTableAdapter().Update(ds.PLU);
         new BarcodeTableAdapter().Update(ds.Barcode);
         new SalesmanTableAdapter().Update(ds.Salesman);
         ReportDataSet rs = new ReportDataSet();

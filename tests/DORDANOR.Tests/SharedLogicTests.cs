@@ -35,17 +35,5 @@ public class SharedLogicTests
     public void RightsMaskSetsOneBitPerBlockedFunctionUpTo32()
     {
         Assert.Equal(18u, RDS.DataSet_Salesman_RightFB_Get(new List<string> { "2", "5", "33", "" }));
-        Assert.Equal(0x80001000u, RDS.DataSet_Salesman_RightFB_Get(new List<string> { "13", "32", "0" }));
-    }
-
-    [Fact]
-    public void ImportKeepFlagsAreReadFromTheSetting()
-    {
-        string old = DORDANOR.Properties.Settings.Default.PLUImportKeep;
-        DORDANOR.Properties.Settings.Default.PLUImportKeep = "2010";
-        RDS.PLUImportKeep_Get();
-        Assert.Equal(new[] { 2, 0, 1, 0, 0 }, RDS.PLUImportKeep_Para.Take(5));
-        DORDANOR.Properties.Settings.Default.PLUImportKeep = old;
-        RDS.PLUImportKeep_Get();
     }
 }

@@ -12,18 +12,9 @@ public class TXTFormTests
 
     static void StorePLUs(params string[] names)
     {
-        TestEnv.Init();
-        File.Delete(Database.FileName);
-        DORDANORDataSet ds = new DORDANORDataSet();
-        for (int i = 0; i < names.Length; i++)
-        {
-            DORDANORDataSet.PLURow r = ds.PLU.NewPLURow();
-            r.PLUID = i + 1;
-            r.Name = names[i];
-            r.Price = i + 1.5m;
+        DORDANORDataSet ds = TestEnv.StorePLUs(names);
+        foreach (DORDANORDataSet.PLURow r in ds.PLU)
             r.Remark = 1001;
-            ds.PLU.AddPLURow(r);
-        }
         new PLUTableAdapter().Update(ds.PLU);
         Program.mf = new MainForm();
     }
@@ -54,8 +45,8 @@ public class TXTFormTests
         StorePLUs("Apple", "Pear, green", "Plum");
         Run(export: true);
         Assert.Equal(3, File.ReadAllLines(FileName).Length);
-        Assert.Contains("2,\"Pear, green\",2.5", File.ReadAllText(FileName));
-        File.WriteAllText(FileName, File.ReadAllText(FileName).Replace(",2.5", ",9.99"));
+        Assert.Contains("2,\"Pear, green\",3\n", File.ReadAllText(FileName));
+        File.WriteAllText(FileName, File.ReadAllText(FileName).Replace(",3\n", ",9.99\n"));
         Run(export: false);
         Assert.Equal(9.99m, Stored().FindByPLUID(2).Price);
         Assert.Equal("Pear, green", Stored().FindByPLUID(2).Name);

@@ -29,6 +29,22 @@ static class TestEnv
                 }
     }
 
+    /// <summary>A new database holding the valid PLUs 1, 2, ... of the names given, priced 1.5 a number; the data set they came from.</summary>
+    public static DORDANOR.DORDANORDataSet StorePLUs(params string[] names)
+    {
+        Init();
+        File.Delete(DORDANOR.Database.FileName);
+        DORDANOR.DORDANORDataSet ds = new DORDANOR.DORDANORDataSet();
+        for (int i = 0; i < names.Length; i++)
+        {
+            DORDANOR.DORDANORDataSet.PLURow r = ds.PLU.NewPLURow();
+            (r.PLUID, r.Name, r.Valid, r.Price) = (i + 1, names[i], true, (i + 1) * 1.5m);
+            ds.PLU.AddPLURow(r);
+        }
+        new DORDANOR.DORDANORDataSetTableAdapters.PLUTableAdapter().Update(ds.PLU);
+        return ds;
+    }
+
     /// <summary>The PLUs that the database holds.</summary>
     public static DORDANOR.DORDANORDataSet.PLUDataTable StoredPLU()
     {

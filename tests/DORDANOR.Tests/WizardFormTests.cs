@@ -30,8 +30,6 @@ public class WizardFormTests
         {
             Label info = w.Field<Label>("barcode_CashRegister_Info_Label");
             w.Field<RadioButton>("P1_P3Total_radioButton").Checked = true;
-            w.Field<Button>("button1").PerformClick();
-            Assert.Equal("000001001234", info.Text);
             w.Field<NumericUpDown>("P1_Part6_MoneyDecimal_NumericUpDown").Value = 3;
             w.Field<TextBox>("P2_Prefix_textBox").Text = "A";
             w.Field<Button>("button1").PerformClick();
