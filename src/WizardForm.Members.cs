@@ -127,6 +127,16 @@ namespace DORDANOR
             P1_Part6_xxxxDecimal_NumericUpDown_ValueChanged(sender, e);
         }
 
+        private void P5_Prepack_CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ctSC.Mode_Prepack = P5_Prepack_CheckBox.Checked;
+        }
+
+        private void P5_OneItemOnly_CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            ctSC.Mode_OneItemOnly = P5_OneItemOnly_CheckBox.Checked;
+        }
+
         private void P2_Text_Changed(object sender, EventArgs e)
         {
             ctSC.Barcode_CR_Prefix = P2_Prefix_textBox.Text;
