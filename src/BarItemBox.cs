@@ -61,7 +61,9 @@ namespace MyBarItemBox
                 UserControlBtnClicked?.Invoke(this, e);
         }
 
-        /// <summary>Takes this group's characters from the front of the text; a missing group reads as empty.</summary>
+        /// <summary>
+        /// Takes this group's characters from the front of the text; a missing group reads as empty.
+        /// </summary>
         public void BarInit(ref string charAll)
         {
             string g = charAll.Length >= GroupLength ? charAll.Substring(0, GroupLength) : "";
@@ -80,13 +82,17 @@ namespace MyBarItemBox
             return "" + (int)sort.Value + (int)length.Value + (int)shift.Value + Math.Max(0, overflow.SelectedIndex) + (char)('A' + Math.Max(0, source.SelectedIndex));
         }
 
-        /// <summary>The group's length: nonzero when it is in use.</summary>
+        /// <summary>
+        /// The group's length: nonzero when it is in use.
+        /// </summary>
         public int GetN1()
         {
             return (int)length.Value;
         }
 
-        /// <summary>Shifting a field is understood only by newer devices.</summary>
+        /// <summary>
+        /// Shifting a field is understood only by newer devices.
+        /// </summary>
         public bool NewVersionOnly()
         {
             return shift.Value != 0;

@@ -2,7 +2,9 @@ using System.Windows.Forms;
 
 namespace DORDANOR
 {
-    /// <summary>The control fields that the cloud server window's designer creates.</summary>
+    /// <summary>
+    /// The control fields that the cloud server window's designer creates.
+    /// </summary>
     public partial class CloudServerForm
     {
         private System.ComponentModel.IContainer components = null;

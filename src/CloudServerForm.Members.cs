@@ -36,7 +36,9 @@ namespace DORDANOR
 
         BackgroundWorker BW;
         readonly CHexTarget BW_cht = new CHexTarget();
-        /// <summary>The devices that a job still waits for.</summary>
+        /// <summary>
+        /// The devices that a job still waits for.
+        /// </summary>
         readonly List<string> BW_ws_MACs = new List<string>();
         Dictionary<int, string> CloudServerVIPState;
         int ctStoreID;
@@ -64,7 +66,9 @@ namespace DORDANOR
 
         // ---- REST ----
 
-        /// <summary>Posts a JSON body and gives the reply's text.</summary>
+        /// <summary>
+        /// Posts a JSON body and gives the reply's text.
+        /// </summary>
         private string Post(string url, string json, string header = null)
         {
             using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
@@ -112,7 +116,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>Logs in with the account and password (code "200"); the server's message when it refuses.</summary>
+        /// <summary>
+        /// Logs in with the account and password (code "200"); the server's message when it refuses.
+        /// </summary>
         private string Login()
         {
             JC_LoginTx tx = new JC_LoginTx { account = account, pwd = password, tick1 = DateTime.Now.Ticks };
@@ -125,7 +131,9 @@ namespace DORDANOR
             return rx.data?.msg ?? rx.msg ?? Program.GetLang("pw_Error_OperationFailed");
         }
 
-        /// <summary>A new login when the token has expired.</summary>
+        /// <summary>
+        /// A new login when the token has expired.
+        /// </summary>
         private bool ReLogin()
         {
             try
@@ -144,7 +152,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>The stores and the devices of the account.</summary>
+        /// <summary>
+        /// The stores and the devices of the account.
+        /// </summary>
         private void CS_Lists_Get()
         {
             JToken stores = CS_Request(new JC_Info_User { userId = jc_LoginRx.userId }, web_Store_Get);
@@ -155,7 +165,9 @@ namespace DORDANOR
             jc_GetDevice = devices.ToObject<JC_Device_Get[]>() ?? new JC_Device_Get[0];
         }
 
-        /// <summary>Opens the WebSocket that the server names for the account.</summary>
+        /// <summary>
+        /// Opens the WebSocket that the server names for the account.
+        /// </summary>
         private void WS_Open()
         {
             JC_WS_Get at = CS_Request(new JC_Info_User { userId = jc_LoginRx.userId }, web_WS_Get)?.ToObject<JC_WS_Get>();
@@ -228,7 +240,9 @@ namespace DORDANOR
             BW.ReportProgress(100, action + "|" + refused);
         }
 
-        /// <summary>Waits for the reply that clears the running task, ten seconds at most.</summary>
+        /// <summary>
+        /// Waits for the reply that clears the running task, ten seconds at most.
+        /// </summary>
         private void WS_Wait()
         {
             for (int i = 0; i < 100 && ws_RunningTask != "" && !BW.CancellationPending; i++)
@@ -316,7 +330,9 @@ namespace DORDANOR
 
         // ---- Login ----
 
-        /// <summary>Before the login: the login panel alone.</summary>
+        /// <summary>
+        /// Before the login: the login panel alone.
+        /// </summary>
         private void TC_NotLogin()
         {
             Login_SplitContainer.Panel1Collapsed = false;
@@ -372,7 +388,9 @@ namespace DORDANOR
             Run(CloudAction.ReFresh);
         }
 
-        /// <summary>The online check of the checked devices, or of the selected one.</summary>
+        /// <summary>
+        /// The online check of the checked devices, or of the selected one.
+        /// </summary>
         private void linkTest_ToolStripButton_Click(object sender, EventArgs e)
         {
             if (listView_GetMulti())
@@ -391,7 +409,9 @@ namespace DORDANOR
                 Run(CloudAction.ReFresh);
         }
 
-        /// <summary>Moves the selected device to a store (by its number).</summary>
+        /// <summary>
+        /// Moves the selected device to a store (by its number).
+        /// </summary>
         private void editDeviceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             JC_Device_Get device = (GetCurrentItem()?.Tag as CsTag)?.device;
@@ -409,7 +429,9 @@ namespace DORDANOR
 
         // ---- The data page ----
 
-        /// <summary>The data items that the settings show.</summary>
+        /// <summary>
+        /// The data items that the settings show.
+        /// </summary>
         private void Menu_VE()
         {
             Settings set = Settings.Default;
@@ -450,10 +472,14 @@ namespace DORDANOR
 
         // ---- Sending to and receiving from the devices and the account ----
 
-        /// <summary>The options of the job that runs, and the streams it sends: "0"/"1" (scale/till) and the encoding, "sv" to the account.</summary>
+        /// <summary>
+        /// The options of the job that runs, and the streams it sends: "0"/"1" (scale/till) and the encoding, "sv" to the account.
+        /// </summary>
         RDS.CheckPara BW_cp;
         readonly Dictionary<string, byte[]> BW_streams = new Dictionary<string, byte[]>();
-        /// <summary>The bytes of one frame to a scale.</summary>
+        /// <summary>
+        /// The bytes of one frame to a scale.
+        /// </summary>
         const int WS_PacketSize = 1024;
 
         private RDS.CheckPara CheckParaFromPage()
@@ -525,7 +551,9 @@ namespace DORDANOR
             Run(server ? CloudAction.DataSynchronizeSend : CloudAction.Download);
         }
 
-        /// <summary>The stream to the scales in frames, to the tills in one message, a group per encoding.</summary>
+        /// <summary>
+        /// The stream to the scales in frames, to the tills in one message, a group per encoding.
+        /// </summary>
         private void WS_Download()
         {
             foreach (KeyValuePair<string, List<string>> group in BW_cht.macs_t0.ToList())
@@ -551,7 +579,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>Waits until each device took the message, ten seconds at most; one that did not is a link error.</summary>
+        /// <summary>
+        /// Waits until each device took the message, ten seconds at most; one that did not is a link error.
+        /// </summary>
         private void WS_Wait_MACs()
         {
             for (int i = 0; i < 100 && BW_ws_MACs.Count > 0 && !BW.CancellationPending; i++)
@@ -571,7 +601,9 @@ namespace DORDANOR
                 BW.ReportProgress(101, string.Join(",", macs) + "|" + Program.GetLang("pw_OperationSuccess"));
         }
 
-        /// <summary>The chosen sections of the selected device into the database, a request each.</summary>
+        /// <summary>
+        /// The chosen sections of the selected device into the database, a request each.
+        /// </summary>
         private void WS_Upload()
         {
             KeyValuePair<string, List<string>> group = BW_cht.macs_t0.Concat(BW_cht.macs_t1).First(g => g.Value.Count > 0);
@@ -587,11 +619,15 @@ namespace DORDANOR
             BeginInvoke(new Action(() => Program.mf.DataSet_Update(table, "CloudServerForm")));
         };
 
-        /// <summary>The records of a section in a text of lines.</summary>
+        /// <summary>
+        /// The records of a section in a text of lines.
+        /// </summary>
         private static List<string[]> Records(string text, string sec) =>
             text.Split('\n').Select(line => line.TrimEnd('\r').Split('\t')).Where(f => f[0] == sec).ToList();
 
-        /// <summary>A till answers a request with the section's records in its reply's content.</summary>
+        /// <summary>
+        /// A till answers a request with the section's records in its reply's content.
+        /// </summary>
         private string WS_Request_Pos(string mac, string sec)
         {
             ws_PS_ON_SEND_Content = "";
@@ -603,7 +639,9 @@ namespace DORDANOR
             return ws_PS_ON_SEND_Content;
         }
 
-        /// <summary>A scale answers a request in data packets (code 50), the section's records up to its END.</summary>
+        /// <summary>
+        /// A scale answers a request in data packets (code 50), the section's records up to its END.
+        /// </summary>
         private string WS_Request_Hex(string mac, string sec, Encoding enc)
         {
             lock (ws_RxString)
@@ -647,7 +685,9 @@ namespace DORDANOR
                 throw new IOException("SV-BASICS-SYNC: " + Program.GetLang("pw_Error_OperationFailed"));
         }
 
-        /// <summary>The account's data file (SV-BASICS-VER gives where it is), its chosen sections into the database.</summary>
+        /// <summary>
+        /// The account's data file (SV-BASICS-VER gives where it is), its chosen sections into the database.
+        /// </summary>
         private void SV_Receive()
         {
             ws_SendServer_Result_Files.Clear();
@@ -695,7 +735,9 @@ namespace DORDANOR
             CS_UserPic_Upload();
         }
 
-        /// <summary>The account's pictures into the pictures kept here, then the public catalogue and the kind tree.</summary>
+        /// <summary>
+        /// The account's pictures into the pictures kept here, then the public catalogue and the kind tree.
+        /// </summary>
         private void Auxiliary_Receive()
         {
             RDS.CloudServer_Picture_Get();
@@ -721,7 +763,9 @@ namespace DORDANOR
             Run(CloudAction.AuxiliarySynchronizeReceive);
         }
 
-        /// <summary>The account's data on the cloud made from this computer's: every item and the pictures sent.</summary>
+        /// <summary>
+        /// The account's data on the cloud made from this computer's: every item and the pictures sent.
+        /// </summary>
         private void cSDInitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (BW.IsBusy)

@@ -66,7 +66,9 @@ namespace DORDANOR
             return fields;
         }
 
-        /// <summary>Writes the rows of the format's tables; null on success, else the error.</summary>
+        /// <summary>
+        /// Writes the rows of the format's tables; null on success, else the error.
+        /// </summary>
         public static Exception ArithmeticFile_Write(ref DORDANORDataSet ds, string fileName, string format)
         {
             try

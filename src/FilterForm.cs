@@ -39,7 +39,9 @@ namespace DORDANOR
             ok.Click += (s, e) => FilterString = Build();
         }
 
-        /// <summary>"[column] op value": text columns quoted, LIKE matching anywhere in the text.</summary>
+        /// <summary>
+        /// "[column] op value": text columns quoted, LIKE matching anywhere in the text.
+        /// </summary>
         string Build()
         {
             DataGridViewColumn c = grid.Columns.Cast<DataGridViewColumn>().Where(x => x.Visible && x.DataPropertyName != "").ElementAt(column.SelectedIndex);

@@ -19,7 +19,9 @@ namespace DORDANOR
         public NetForm m_netForm;
         public CloudServerForm m_cloudServerForm;
         public ReportForm m_reportForm;
-        /// <summary>Set while the program was started in autostart mode (none here).</summary>
+        /// <summary>
+        /// Set while the program was started in autostart mode (none here).
+        /// </summary>
         public string startup;
 
         MenuStrip menuStrip = new MenuStrip();
@@ -63,7 +65,9 @@ namespace DORDANOR
             MdiChildActivate += new EventHandler(MainForm_MdiChildActivate);
         }
 
-        /// <summary>The window that was active last; it hears Leave when another one is activated or it closes.</summary>
+        /// <summary>
+        /// The window that was active last; it hears Leave when another one is activated or it closes.
+        /// </summary>
         Form activeChild;
 
         /// <summary>
@@ -98,7 +102,9 @@ namespace DORDANOR
             typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Shows the windows' menu items that the settings make available and enable.</summary>
+        /// <summary>
+        /// Shows the windows' menu items that the settings make available and enable.
+        /// </summary>
         public void UpdateRight()
         {
             Properties.Settings set = Properties.Settings.Default;
@@ -109,7 +115,9 @@ namespace DORDANOR
             trayIcon.Visible = set.gen_AlwaysTray;
         }
 
-        /// <summary>Brings the open window of that kind to the front, or opens one.</summary>
+        /// <summary>
+        /// Brings the open window of that kind to the front, or opens one.
+        /// </summary>
         public T ShowChild<T>() where T : Form, new()
         {
             foreach (Form f in MdiChildren)
@@ -234,13 +242,17 @@ namespace DORDANOR
             return false;
         }
 
-        /// <summary>Mono leaves a number typed into a number box unentered on most ways out of it.</summary>
+        /// <summary>
+        /// Mono leaves a number typed into a number box unentered on most ways out of it.
+        /// </summary>
         private static void UpDown_Leave(object sender, EventArgs e)
         {
             typeof(UpDownBase).GetMethod("ValidateEditText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sender, null);
         }
 
-        /// <summary>The binding that writes its control's value into its row just now.</summary>
+        /// <summary>
+        /// The binding that writes its control's value into its row just now.
+        /// </summary>
         private static Binding writing;
 
         /// <summary>
@@ -297,7 +309,9 @@ namespace DORDANOR
                     f.GetType().GetMethod("DataSet_Refresh")?.Invoke(f, new object[] { table });
         }
 
-        /// <summary>The Ethernet window, made when there is none.</summary>
+        /// <summary>
+        /// The Ethernet window, made when there is none.
+        /// </summary>
         NetForm NetWindow()
         {
             if (m_netForm == null || m_netForm.IsDisposed)
@@ -308,7 +322,9 @@ namespace DORDANOR
             return m_netForm;
         }
 
-        /// <summary>Shows the Ethernet window as a window of its own inside the main window.</summary>
+        /// <summary>
+        /// Shows the Ethernet window as a window of its own inside the main window.
+        /// </summary>
         void ShowNetWindow(NetForm f)
         {
             f.MdiParent = this;
@@ -324,7 +340,9 @@ namespace DORDANOR
             OpenNetWindow().Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
         }
 
-        /// <summary>Opens or brings forward the Ethernet window; docked when the setting always docks it.</summary>
+        /// <summary>
+        /// Opens or brings forward the Ethernet window; docked when the setting always docks it.
+        /// </summary>
         NetForm OpenNetWindow()
         {
             NetForm f = NetWindow();
@@ -341,7 +359,9 @@ namespace DORDANOR
             return f;
         }
 
-        /// <summary>The TMS file dialog with the data items of the flags chosen (their order: NetForm.HoldItems).</summary>
+        /// <summary>
+        /// The TMS file dialog with the data items of the flags chosen (their order: NetForm.HoldItems).
+        /// </summary>
         public void ShowDialog_TMSfile_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
         {
             using (NetForm f = new NetForm { TMSFileDialog = true })
@@ -352,7 +372,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>Opens or closes the start page as the setting gen_OpenGuider says.</summary>
+        /// <summary>
+        /// Opens or closes the start page as the setting gen_OpenGuider says.
+        /// </summary>
         public void mf_Dock_Guider_Judge()
         {
             if (Properties.Settings.Default.gen_OpenGuider)
@@ -382,7 +404,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>The configuration wizard; its text is what the Ethernet window's wizard item sends.</summary>
+        /// <summary>
+        /// The configuration wizard; its text is what the Ethernet window's wizard item sends.
+        /// </summary>
         public void Guider_Click_Wizard()
         {
             using (WizardForm f = new WizardForm())
@@ -391,7 +415,9 @@ namespace DORDANOR
                 f.ShowDialog(this);
             }
         }
-        /// <summary>The start page's Ethernet tile: docks the window into its top-right panel, or undocks it.</summary>
+        /// <summary>
+        /// The start page's Ethernet tile: docks the window into its top-right panel, or undocks it.
+        /// </summary>
         public void Guider_Click_Ethernet()
         {
             NetForm f = NetWindow();
@@ -403,7 +429,9 @@ namespace DORDANOR
                 ShowNetWindow(f);
             m_guiderForm?.Ethernet_Docked(f.mf_Docked);
         }
-        /// <summary>The start page's cloud server tile: docks the window into its bottom-right panel, or undocks it.</summary>
+        /// <summary>
+        /// The start page's cloud server tile: docks the window into its bottom-right panel, or undocks it.
+        /// </summary>
         public void Guider_Click_CloudServer()
         {
             if (m_cloudServerForm == null || m_cloudServerForm.IsDisposed)
@@ -423,7 +451,9 @@ namespace DORDANOR
             }
             m_guiderForm?.CloudServer_Docked(f.mf_Docked);
         }
-        /// <summary>The start page's Report tile: docks the report window into its bottom-left panel, or undocks it.</summary>
+        /// <summary>
+        /// The start page's Report tile: docks the report window into its bottom-left panel, or undocks it.
+        /// </summary>
         public void Guider_Click_Report()
         {
             if (m_reportForm == null || m_reportForm.IsDisposed)
@@ -437,7 +467,9 @@ namespace DORDANOR
             m_guiderForm?.Report_Docked(m_reportForm.mf_Docked);
         }
 
-        /// <summary>Shows the report window with the records collected so far.</summary>
+        /// <summary>
+        /// Shows the report window with the records collected so far.
+        /// </summary>
         public void ShowReport()
         {
             if (m_reportForm == null || m_reportForm.IsDisposed)
@@ -466,7 +498,9 @@ namespace DORDANOR
         {
             ShowDialog_TMSfile_Hold(false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
         }
-        /// <summary>The start page's Excel/CSV tile: the Ethernet window at its Excel/CSV page.</summary>
+        /// <summary>
+        /// The start page's Excel/CSV tile: the Ethernet window at its Excel/CSV page.
+        /// </summary>
         public void Guider_Click_Excel()
         {
             OpenNetWindow().ShowExcelPage();

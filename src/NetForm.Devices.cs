@@ -18,7 +18,9 @@ namespace DORDANOR
     /// </summary>
     public partial class NetForm
     {
-        /// <summary>The records of one section that the device holds.</summary>
+        /// <summary>
+        /// The records of one section that the device holds.
+        /// </summary>
         private static List<string[]> Request(MyTag tag, string sec)
         {
             tag.sw.WriteLine("UPL\t{0}\t", sec);
@@ -47,7 +49,9 @@ namespace DORDANOR
             return records;
         }
 
-        /// <summary>A setting for the device, as a section of its own with one record.</summary>
+        /// <summary>
+        /// A setting for the device, as a section of its own with one record.
+        /// </summary>
         private static void Command(MyTag tag, string sec, params object[] fields)
         {
             tag.sw.WriteLine(Program.LangDWL + "\t{0}\t", sec);
@@ -62,7 +66,9 @@ namespace DORDANOR
             tag.sw.Flush();
         }
 
-        /// <summary>Tells the other windows that a table changed.</summary>
+        /// <summary>
+        /// Tells the other windows that a table changed.
+        /// </summary>
         private void Changed(string table)
         {
             BeginInvoke(new Action(() => Program.mf.DataSet_Update(table, "NetForm")));
@@ -70,7 +76,9 @@ namespace DORDANOR
 
         // ---- Receiving data into the database ----
 
-        /// <summary>Takes the chosen sections of the device into the database.</summary>
+        /// <summary>
+        /// Takes the chosen sections of the device into the database.
+        /// </summary>
         private void Receive(MyTag tag)
         {
             Receive((RDS.CheckPara)tag.Args[0], sec => tag.BW.CancellationPending ? null : Request(tag, sec), Received(tag));
@@ -122,7 +130,9 @@ namespace DORDANOR
 
         private IEnumerable<ListViewItem> Chosen() => listView.CheckedItems.Count > 0 ? listView.CheckedItems.Cast<ListViewItem>().ToList() : listView.SelectedItems.Cast<ListViewItem>().ToList();
 
-        /// <summary>Asks the listed devices who they are: name and MAC; those that answer are online.</summary>
+        /// <summary>
+        /// Asks the listed devices who they are: name and MAC; those that answer are online.
+        /// </summary>
         private void findToolStripButton_Click(object sender, EventArgs e)
         {
             RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), tag =>
@@ -140,7 +150,9 @@ namespace DORDANOR
             }, "pw_Online", dordanorData_TextBox);
         }
 
-        /// <summary>Sets the clocks of the devices to this computer's and reads them back.</summary>
+        /// <summary>
+        /// Sets the clocks of the devices to this computer's and reads them back.
+        /// </summary>
         private void timeToolStripButton_Click(object sender, EventArgs e)
         {
             RunOnDevices(Chosen(), tag =>
@@ -154,7 +166,9 @@ namespace DORDANOR
             }, "pw_Finish", dordanorData_TextBox);
         }
 
-        /// <summary>One setting sent to the device of the row, after the user gave its value.</summary>
+        /// <summary>
+        /// One setting sent to the device of the row, after the user gave its value.
+        /// </summary>
         private void SendSetting(string sec, params object[] fields)
         {
             ListViewItem item = SelectedItem;
@@ -162,7 +176,9 @@ namespace DORDANOR
                 RunOnDevices(new[] { item }, tag => { Command(tag, sec, fields); End(tag); }, "pw_Finish", dordanorData_TextBox);
         }
 
-        /// <summary>Gives the selected device a new address, and keeps it in the list.</summary>
+        /// <summary>
+        /// Gives the selected device a new address, and keeps it in the list.
+        /// </summary>
         private void ipToolStripButton_Click(object sender, EventArgs e)
         {
             ListViewItem item = SelectedItem;
@@ -193,7 +209,9 @@ namespace DORDANOR
             ShowRow(item);
         }
 
-        /// <summary>An empty MAC gives the device back the one it came with.</summary>
+        /// <summary>
+        /// An empty MAC gives the device back the one it came with.
+        /// </summary>
         private void MACr_ToolStripButton_Click(object sender, EventArgs e)
         {
             SendSetting("MAC", "");
@@ -204,7 +222,9 @@ namespace DORDANOR
             RunOnDevices(Chosen(), tag => { Command(tag, "OFF", 1); End(tag); }, "pw_Finish", dordanorData_TextBox);
         }
 
-        /// <summary>The minutes between the automatic collections of reports (0 stops them).</summary>
+        /// <summary>
+        /// The minutes between the automatic collections of reports (0 stops them).
+        /// </summary>
         private void taskToolStripButton_Click(object sender, EventArgs e)
         {
             Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_Report"), ParaEditForm.Part("pw_Auto", reportTimer.Interval / 60000, ParaEditForm.PEtype.Int));
@@ -218,7 +238,9 @@ namespace DORDANOR
 
         // ---- Reports, logs and stock ----
 
-        /// <summary>The collections of several devices add to the one report table one after another.</summary>
+        /// <summary>
+        /// The collections of several devices add to the one report table one after another.
+        /// </summary>
         private static readonly object reportLock = new object();
 
         /// <summary>
@@ -278,7 +300,9 @@ namespace DORDANOR
             RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), tag => Collect(tag, "RPT", "LOG"), "pw_Finish", ReportError_TextBox);
         }
 
-        /// <summary>Stock taking: the stock records of the devices; renumbered, the earlier ones go first.</summary>
+        /// <summary>
+        /// Stock taking: the stock records of the devices; renumbered, the earlier ones go first.
+        /// </summary>
         private void TabledAuto_Button_Click(object sender, EventArgs e)
         {
             if (TabledAutoReNumber_CheckBox.Checked)
@@ -292,7 +316,9 @@ namespace DORDANOR
             RunOnDevices(Chosen(), tag => Collect(tag, "STK"), "pw_Finish", ReportError_TextBox);
         }
 
-        /// <summary>The stock taken so far: records and devices.</summary>
+        /// <summary>
+        /// The stock taken so far: records and devices.
+        /// </summary>
         private void ExistStock_Button_Click(object sender, EventArgs e)
         {
             ReportDataSet rs = new ReportDataSet();
@@ -302,13 +328,17 @@ namespace DORDANOR
             nTabledInfo_Label.Text = stock.Select(r => r.IP).Distinct().Count().ToString();
         }
 
-        /// <summary>Shows the collected records in the report window.</summary>
+        /// <summary>
+        /// Shows the collected records in the report window.
+        /// </summary>
         private void showButton_Click(object sender, EventArgs e)
         {
             Program.mf.ShowReport();
         }
 
-        /// <summary>The real-time requests follow the settings: reports, logs and PLUs at the timer.</summary>
+        /// <summary>
+        /// The real-time requests follow the settings: reports, logs and PLUs at the timer.
+        /// </summary>
         public void UpdateAskAll()
         {
             reportTimer.Enabled = reCheckBox.Checked || Settings.Default.gen_Ask || Settings.Default.gen_AskLogs || Settings.Default.gen_AskPLU;

@@ -2,7 +2,9 @@ using System.Windows.Forms;
 
 namespace DORDANOR
 {
-    /// <summary>The control fields that the Ethernet window's designer creates.</summary>
+    /// <summary>
+    /// The control fields that the Ethernet window's designer creates.
+    /// </summary>
     public partial class NetForm
     {
         private SplitContainer splitContainer;

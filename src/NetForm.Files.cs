@@ -22,7 +22,9 @@ namespace DORDANOR
     {
         readonly Dictionary<CheckBox, FileSystemWatcher> watchers = new Dictionary<CheckBox, FileSystemWatcher>();
 
-        /// <summary>Shows the Excel/CSV page, expanded when docked.</summary>
+        /// <summary>
+        /// Shows the Excel/CSV page, expanded when docked.
+        /// </summary>
         public void ShowExcelPage()
         {
             MonitorDelay_E3_Label.SelectedTab = excelPage;
@@ -148,7 +150,9 @@ namespace DORDANOR
             ExcelImport(excelPage_clear_checkbox.Checked);
         }
 
-        /// <summary>Tells the import in the log and the other windows, and sends the PLUs to the checked devices if asked.</summary>
+        /// <summary>
+        /// Tells the import in the log and the other windows, and sends the PLUs to the checked devices if asked.
+        /// </summary>
         private void Imported(int count, List<string> errors, bool send)
         {
             foreach (string error in errors)
@@ -205,7 +209,9 @@ namespace DORDANOR
             Watch(excelPage_auto_checkbox, excelfileTextBox.Text, excelPage_MonitorDelay_NumericUpDown, () => ExcelImport(excelPage_autoclear_checkbox.Checked));
         }
 
-        /// <summary>Sending after an import goes to the checked devices: one at least.</summary>
+        /// <summary>
+        /// Sending after an import goes to the checked devices: one at least.
+        /// </summary>
         private void excelPage_update_checkbox_CheckedChanged(object sender, EventArgs e)
         {
             if (excelPage_update_checkbox.Checked && listView.CheckedItems.Count == 0)
@@ -224,20 +230,26 @@ namespace DORDANOR
                 txtSelAllbutton_Click(sender, e);
         }
 
-        /// <summary>Checks all devices, for the sending after an import.</summary>
+        /// <summary>
+        /// Checks all devices, for the sending after an import.
+        /// </summary>
         private void txtSelAllbutton_Click(object sender, EventArgs e)
         {
             foreach (ListViewItem item in listView.Items)
                 item.Checked = true;
         }
 
-        /// <summary>The program keeps running in the tray when its window is closed, so that it keeps watching.</summary>
+        /// <summary>
+        /// The program keeps running in the tray when its window is closed, so that it keeps watching.
+        /// </summary>
         private void Startup_Click(object sender, EventArgs e)
         {
             Program.mf.startup = ((Control)sender).Name;
         }
 
-        /// <summary>Hides the main window to the tray now; the watching goes on.</summary>
+        /// <summary>
+        /// Hides the main window to the tray now; the watching goes on.
+        /// </summary>
         private void Tray_Click(object sender, EventArgs e)
         {
             Program.mf.startup = Program.mf.startup ?? ((Control)sender).Name;
@@ -253,7 +265,9 @@ namespace DORDANOR
 
         // ---- Custom text files ----
 
-        /// <summary>The text-file page as the custom text file window left it (path, format, clear first).</summary>
+        /// <summary>
+        /// The text-file page as the custom text file window left it (path, format, clear first).
+        /// </summary>
         public void TXT_Update()
         {
             txtfileTextBox.Text = Settings.Default.txtfilePath;
@@ -263,7 +277,9 @@ namespace DORDANOR
                 formtypeComboBox.SelectedValue = Settings.Default.txtfileFormat;
         }
 
-        /// <summary>A format chosen from the list stands in the format box; the first one ("custom") leaves the box as it is.</summary>
+        /// <summary>
+        /// A format chosen from the list stands in the format box; the first one ("custom") leaves the box as it is.
+        /// </summary>
         private void formtypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (formtypeComboBox.SelectedValue is string format && format != "")
@@ -288,7 +304,9 @@ namespace DORDANOR
             BrowseInto(txtfileTextBox);
         }
 
-        /// <summary>Imports a custom text file through the custom text file window's own import: the PLUs imported.</summary>
+        /// <summary>
+        /// Imports a custom text file through the custom text file window's own import: the PLUs imported.
+        /// </summary>
         private int TxtImport(string file, string format, bool clear)
         {
             int count;
@@ -323,7 +341,9 @@ namespace DORDANOR
             FileName07_Label, FileName08_Label, FileName09_Label, FileName10_Label, FileName11_Label, FileName12_Label,
             FileName13_Label, FileName14_Label, FileName15_Label, FileName16_Label, FileName17_Label, FileName18_Label };
 
-        /// <summary>The files of the folder, the first 18 named on the page.</summary>
+        /// <summary>
+        /// The files of the folder, the first 18 named on the page.
+        /// </summary>
         private string[] FolderFiles() => Directory.Exists(txtPlusfileTextBox.Text)
             ? Directory.GetFiles(txtPlusfileTextBox.Text).Where(f => Path.GetFileName(f) != txtPlusMonitorfile_TextBox.Text).OrderBy(f => f).ToArray() : new string[0];
 
@@ -350,7 +370,9 @@ namespace DORDANOR
 
         private void typePlusTextBox_TextChanged(object sender, EventArgs e) { txtPlusfileTextBox_TextChanged(sender, e); }
 
-        /// <summary>Watched, the folder is imported when its trigger file changes.</summary>
+        /// <summary>
+        /// Watched, the folder is imported when its trigger file changes.
+        /// </summary>
         private void txtPlusMonitorfile_TextBox_TextChanged(object sender, EventArgs e)
         {
             txtPagePlus_auto_checkbox_CheckedChanged(sender, e);
@@ -378,7 +400,9 @@ namespace DORDANOR
 
         // ---- The database file ----
 
-        /// <summary>The file chosen: the database or the log, beside the program.</summary>
+        /// <summary>
+        /// The file chosen: the database or the log, beside the program.
+        /// </summary>
         private string TransferFile => Path.Combine(Path.GetDirectoryName(Database.FileName), fileComboBox.Text);
 
         private Uri TransferUri => new Uri(uriTextBox.Text.TrimEnd('/') + "/" + fileComboBox.Text);
@@ -419,7 +443,9 @@ namespace DORDANOR
             Transferred(e.Error, e.Cancelled, Program.GetLang("pw_Upload_ToSoftware_"));
         }
 
-        /// <summary>A file fetched whole takes the place of the one beside the program.</summary>
+        /// <summary>
+        /// A file fetched whole takes the place of the one beside the program.
+        /// </summary>
         private void webClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             if (e.Error == null && !e.Cancelled)
@@ -443,7 +469,9 @@ namespace DORDANOR
             progressBar.Value = Math.Min(100, Math.Max(0, e.ProgressPercentage));
         }
 
-        /// <summary>Saves a copy of the database file.</summary>
+        /// <summary>
+        /// Saves a copy of the database file.
+        /// </summary>
         private void MDBsave_Button_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog dialog = new SaveFileDialog { FileName = Path.GetFileName(Database.FileName) })
@@ -451,7 +479,9 @@ namespace DORDANOR
                     File.Copy(Database.FileName, dialog.FileName, true);
         }
 
-        /// <summary>The log file that the second choice sends is written while this is ticked.</summary>
+        /// <summary>
+        /// The log file that the second choice sends is written while this is ticked.
+        /// </summary>
         private void logCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             Settings.Default.FXP_Logs_DORDANOR = logCheckBox.Checked;

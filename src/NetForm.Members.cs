@@ -20,29 +20,41 @@ namespace DORDANOR
     /// </summary>
     public partial class NetForm : Form
     {
-        /// <summary>The port of a device whose address names none ("address:port" names one).</summary>
+        /// <summary>
+        /// The port of a device whose address names none ("address:port" names one).
+        /// </summary>
         public const int DevicePort = 5002;
 
-        /// <summary>One job with one device.</summary>
+        /// <summary>
+        /// One job with one device.
+        /// </summary>
         public class MyTag
         {
             public BackgroundWorker BW;
             public object[] Args;
             public TcpClient Client;
-            /// <summary>1 = till (POS), otherwise a label scale.</summary>
+            /// <summary>
+            /// 1 = till (POS), otherwise a label scale.
+            /// </summary>
             public int deviceType;
             public StreamWriter sw;
-            /// <summary>A UTF-8 writer for the texts that need it where sw is not UTF-8 (none here).</summary>
+            /// <summary>
+            /// A UTF-8 writer for the texts that need it where sw is not UTF-8 (none here).
+            /// </summary>
             public StreamWriter swutf;
             public int ClassFilter;
             public Encoding Enc = new UTF8Encoding(false);
             public string Mac = "", IPP = "";
             public ListViewItem Item;
-            /// <summary>Set when the stream goes into a TMS file: no device answers.</summary>
+            /// <summary>
+            /// Set when the stream goes into a TMS file: no device answers.
+            /// </summary>
             public bool ToFile;
             StreamReader sr;
 
-            /// <summary>One line from the device; an IOException when none came within the read timeout.</summary>
+            /// <summary>
+            /// One line from the device; an IOException when none came within the read timeout.
+            /// </summary>
             public string AsyReadLine()
             {
                 if (ToFile)
@@ -91,7 +103,9 @@ namespace DORDANOR
             new[] { salesmanCheckBox }, new[] { bmpCheckBox }, new[] { fontCheckBox }, new[] { vipCheckBox }, new[] { qchCheckBox },
             new[] { custom1CheckBox, custom2CheckBox, custom3CheckBox, custom4CheckBox }, new[] { wizardCheckBox }, new[] { clearCheckBox } };
 
-        /// <summary>Chooses "send to devices" with just the items whose flags are set.</summary>
+        /// <summary>
+        /// Chooses "send to devices" with just the items whose flags are set.
+        /// </summary>
         public void Hold(bool[] flags)
         {
             saveButton.Checked = true;
@@ -182,7 +196,9 @@ namespace DORDANOR
 
         private ListViewItem SelectedItem => listView.SelectedItems.Count == 1 ? listView.SelectedItems[0] : null;
 
-        /// <summary>Adds a device by its address ("address" or "address:port"), name and type (0 scale, 1 till).</summary>
+        /// <summary>
+        /// Adds a device by its address ("address" or "address:port"), name and type (0 scale, 1 till).
+        /// </summary>
         private void addToolStripButton_Click(object sender, EventArgs e)
         {
             Control[] c = ParaEditForm.Ask(this, 120, Program.GetLang("pw_AddNew"), ParaEditForm.Part("pw_Address", ""), ParaEditForm.Part("pw_Name", ""), ParaEditForm.Part("pw_Type", 0, ParaEditForm.PEtype.Int));
@@ -231,7 +247,9 @@ namespace DORDANOR
             SendSetting("INF", row.MachineName);
         }
 
-        /// <summary>The class whose PLUs alone go to this device (0 all).</summary>
+        /// <summary>
+        /// The class whose PLUs alone go to this device (0 all).
+        /// </summary>
         private void editClass_ToolStripButton_Click(object sender, EventArgs e)
         {
             ListViewItem item = SelectedItem;
@@ -246,7 +264,9 @@ namespace DORDANOR
             ShowRow(item);
         }
 
-        /// <summary>Checks all devices, or clears them all when all are checked.</summary>
+        /// <summary>
+        /// Checks all devices, or clears them all when all are checked.
+        /// </summary>
         private void selAllToolStripButton_Click(object sender, EventArgs e)
         {
             bool check = listView.Items.Cast<ListViewItem>().Any(i => !i.Checked);
@@ -254,7 +274,9 @@ namespace DORDANOR
                 item.Checked = check;
         }
 
-        /// <summary>Orders the devices by the clicked column; a second click turns the order round.</summary>
+        /// <summary>
+        /// Orders the devices by the clicked column; a second click turns the order round.
+        /// </summary>
         private class ColumnSorter : IComparer
         {
             public int Column;
@@ -276,7 +298,9 @@ namespace DORDANOR
             listView.Sort();
         }
 
-        /// <summary>The checked devices stay as they are while a job runs.</summary>
+        /// <summary>
+        /// The checked devices stay as they are while a job runs.
+        /// </summary>
         private void listView_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             if (running.Count > 0)
@@ -368,7 +392,9 @@ namespace DORDANOR
             ItemDefaultEnable_Change();
         }
 
-        /// <summary>The wizard's text can be sent only once the wizard has made one.</summary>
+        /// <summary>
+        /// The wizard's text can be sent only once the wizard has made one.
+        /// </summary>
         private void quicksetCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (wizardCheckBox.Checked && Program.sWizard == "")
@@ -398,7 +424,9 @@ namespace DORDANOR
         private void tMSbrowseButton_Click(object sender, EventArgs e) { BrowseInto(tMSFileBox); }
         private void upgradebrowseButton_Click(object sender, EventArgs e) { BrowseInto(upgradeFileBox); }
 
-        /// <summary>The download options chosen on the page.</summary>
+        /// <summary>
+        /// The download options chosen on the page.
+        /// </summary>
         private RDS.CheckPara CheckParaFromPage()
         {
             return new RDS.CheckPara
@@ -433,7 +461,9 @@ namespace DORDANOR
             };
         }
 
-        /// <summary>Reads the tables that a download sends.</summary>
+        /// <summary>
+        /// Reads the tables that a download sends.
+        /// </summary>
         private void LoadData()
         {
             specTableAdapter.Fill(dordanorDataSet.Spec);
@@ -535,7 +565,9 @@ namespace DORDANOR
             return stream.ToArray();
         }
 
-        /// <summary>Opens the connection to the tag's device, within sendTimeOut milliseconds.</summary>
+        /// <summary>
+        /// Opens the connection to the tag's device, within sendTimeOut milliseconds.
+        /// </summary>
         private static void Connect(MyTag tag)
         {
             string[] address = tag.IPP.Split(':');
@@ -575,13 +607,17 @@ namespace DORDANOR
                 tag.BW.CancelAsync();
         }
 
-        /// <summary>The progress of a job, shown in its device's status column.</summary>
+        /// <summary>
+        /// The progress of a job, shown in its device's status column.
+        /// </summary>
         private void ReportProgress(MyTag tag, string text)
         {
             tag.BW.ReportProgress(0, text);
         }
 
-        /// <summary>A line of the log box, with the time; also written to DORDANORData.txt when FXP_Logs_DORDANOR is set.</summary>
+        /// <summary>
+        /// A line of the log box, with the time; also written to DORDANORData.txt when FXP_Logs_DORDANOR is set.
+        /// </summary>
         private void dordanorData_Log_Info(string info)
         {
             Log_Info(dordanorData_TextBox, info);
@@ -600,7 +636,9 @@ namespace DORDANOR
                 Program.WriteFileLine("DORDANORData.txt", line);
         }
 
-        /// <summary>A log box keeps its last 4096 characters and shows its end.</summary>
+        /// <summary>
+        /// A log box keeps its last 4096 characters and shows its end.
+        /// </summary>
         private static void LogBox_TextChanged(TextBox box)
         {
             if (box.TextLength > 4096)
@@ -613,7 +651,9 @@ namespace DORDANOR
         private void ReportInfo_TextBox_TextChanged(object sender, EventArgs e) { LogBox_TextChanged(ReportInfo_TextBox); }
         private void ReportError_TextBox_TextChanged(object sender, EventArgs e) { LogBox_TextChanged(ReportError_TextBox); }
 
-        /// <summary>One custom table as its own section: "&lt;table&gt;\t{ID}\t{Text1}\t" a record.</summary>
+        /// <summary>
+        /// One custom table as its own section: "&lt;table&gt;\t{ID}\t{Text1}\t" a record.
+        /// </summary>
         private void SaveCustom(StreamWriter sw, UIDataSet.CustomRow row, MyTag tag, RDS.CheckPara cp)
         {
             if (row == null)
@@ -643,7 +683,9 @@ namespace DORDANOR
 
         // ---- Docking into the start page ----
 
-        /// <summary>Docks the window into a panel of the start page; it opens expanded when expanding is its position.</summary>
+        /// <summary>
+        /// Docks the window into a panel of the start page; it opens expanded when expanding is its position.
+        /// </summary>
         public void mf_Dock_Start(Panel pl, string expanding, string pos)
         {
             mf_Docked_Pos = pos;
@@ -678,7 +720,9 @@ namespace DORDANOR
             mf_Docked = false;
         }
 
-        /// <summary>Expanded, the docked window shows the data pages beside the device list.</summary>
+        /// <summary>
+        /// Expanded, the docked window shows the data pages beside the device list.
+        /// </summary>
         public void mf_Expand()
         {
             expand_toolStripButton.Visible = false;

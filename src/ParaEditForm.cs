@@ -55,11 +55,15 @@ namespace DORDANOR
             ClientSize = new Size(labelWidth + 280, y + 44);
         }
 
-        /// <summary>A part captioned by the text of a language key.</summary>
+        /// <summary>
+        /// A part captioned by the text of a language key.
+        /// </summary>
         public static PEpart Part(string lang, object value, PEtype type = PEtype.Text) =>
             new PEpart { des = Program.GetLang(lang), dv = value, type = type };
 
-        /// <summary>Asks for the parts' values over owner: their fields, or null when cancelled.</summary>
+        /// <summary>
+        /// Asks for the parts' values over owner: their fields, or null when cancelled.
+        /// </summary>
         public static Control[] Ask(IWin32Window owner, int labelWidth, string title, params PEpart[] parts)
         {
             using (ParaEditForm f = new ParaEditForm(title, parts.ToList(), labelWidth))

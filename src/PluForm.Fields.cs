@@ -3,7 +3,9 @@ using DORDANOR.DORDANORDataSetTableAdapters;
 
 namespace DORDANOR
 {
-    /// <summary>The control fields that the PLU window's designer parts create.</summary>
+    /// <summary>
+    /// The control fields that the PLU window's designer parts create.
+    /// </summary>
     public partial class PluForm : Form
     {
         protected override void Dispose(bool disposing)

@@ -11,7 +11,9 @@ using SimComboVD_No = DORDANOR.FaceForm.SimComboVD_No;
 
 namespace DORDANOR
 {
-    /// <summary>The PLU window's load, save and event handlers, and the rules they compute.</summary>
+    /// <summary>
+    /// The PLU window's load, save and event handlers, and the rules they compute.
+    /// </summary>
     public partial class PluForm : Form
     {
         private delegate void DataSet_RefreshCallback(string Type);
@@ -22,11 +24,17 @@ namespace DORDANOR
         private TextBox SumText_TextBox;
         private bool NoCTRowChanged;
         private bool DataSet_Changed;
-        /// <summary>The column that "go to" searches: PLUID, Remark (item code), Index or Name.</summary>
+        /// <summary>
+        /// The column that "go to" searches: PLUID, Remark (item code), Index or Name.
+        /// </summary>
         private string gotoColumn = "PLUID";
-        /// <summary>Set while a handler writes into the controls that it listens to.</summary>
+        /// <summary>
+        /// Set while a handler writes into the controls that it listens to.
+        /// </summary>
         private bool busy;
-        /// <summary>Set while a price level is shown, so that showing it does not rewrite LevelInfo.</summary>
+        /// <summary>
+        /// Set while a price level is shown, so that showing it does not rewrite LevelInfo.
+        /// </summary>
         private bool lvlShowing;
         private int lvlCurrent = 1;
 
@@ -104,7 +112,9 @@ namespace DORDANOR
             box.DisplayMember = "Display";
         }
 
-        /// <summary>Puts a control in the place that another one keeps for it, and hides that one.</summary>
+        /// <summary>
+        /// Puts a control in the place that another one keeps for it, and hides that one.
+        /// </summary>
         private static void MoveTo(Control c, Control place)
         {
             c.Parent = place.Parent;
@@ -153,7 +163,9 @@ namespace DORDANOR
 
         internal static bool PLUID_Allowed(int id) => id >= MinPLUID && id <= Settings.Default.maxUserPLUID;
 
-        /// <summary>The lowest free PLU number of the user's range, or -1 when the range is full.</summary>
+        /// <summary>
+        /// The lowest free PLU number of the user's range, or -1 when the range is full.
+        /// </summary>
         private int NewPLUID()
         {
             for (int id = MinPLUID; id <= Settings.Default.maxUserPLUID; id++)
@@ -332,7 +344,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>The filter asks for one condition; "add filter" narrows it with another one.</summary>
+        /// <summary>
+        /// The filter asks for one condition; "add filter" narrows it with another one.
+        /// </summary>
         private void bindingNavigatorFilter_CheckedChanged(object sender, EventArgs e)
         {
             FilterRemove();
@@ -367,7 +381,9 @@ namespace DORDANOR
             pLUBindingSource.EndEdit();
         }
 
-        /// <summary>Makes all listed PLUs valid, or all not valid, turn about.</summary>
+        /// <summary>
+        /// Makes all listed PLUs valid, or all not valid, turn about.
+        /// </summary>
         private void validToolStripButton_Click(object sender, EventArgs e)
         {
             validToolStripButton.Checked = !validToolStripButton.Checked;
@@ -403,32 +419,42 @@ namespace DORDANOR
         private void labelComboBox_Format(object sender, ListControlConvertEventArgs e) { IdName(e, "LabelID", "Name"); }
         private void unitIDComboBox_Format(object sender, ListControlConvertEventArgs e) { IdName(e, "UnitID", "Name"); }
 
-        /// <summary>The price label names the unit that the price is for.</summary>
+        /// <summary>
+        /// The price label names the unit that the price is for.
+        /// </summary>
         private void unitIDComboBox_SelectedValueChanged(object sender, EventArgs e)
         {
             priceLabel1.Text = Program.GetLang("pw_UPrice") + (unitIDComboBox.SelectedItem is DataRowView unit ? "/" + unit["Name"] : "") + ":";
         }
 
-        /// <summary>The tax rate matters only for a tax type other than 0 (no tax).</summary>
+        /// <summary>
+        /// The tax rate matters only for a tax type other than 0 (no tax).
+        /// </summary>
         private void taxTypeComboBox_SelectedValueChanged(object sender, EventArgs e)
         {
             taxTextBox.Enabled = Convert.ToInt32(taxTypeComboBox.SelectedValue ?? 0) != 0;
         }
 
-        /// <summary>The state applies to a PLU in a special mode only.</summary>
+        /// <summary>
+        /// The state applies to a PLU in a special mode only.
+        /// </summary>
         private void SType_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             State_ComboBox.Enabled = Convert.ToInt32(SType_ComboBox.SelectedValue ?? 0) != 0;
         }
 
-        /// <summary>With PLUImportAlphaAG the alpha code follows the name.</summary>
+        /// <summary>
+        /// With PLUImportAlphaAG the alpha code follows the name.
+        /// </summary>
         private void nameTextBox_TextChanged(object sender, EventArgs e)
         {
             if (Settings.Default.PLUImportAlphaAG)
                 Alpha_TextBox.Text = Alpha_Generate(nameTextBox.Text);
         }
 
-        /// <summary>The alpha code of a name: the first letter or digit of each word, upper case.</summary>
+        /// <summary>
+        /// The alpha code of a name: the first letter or digit of each word, upper case.
+        /// </summary>
         internal static string Alpha_Generate(string name)
         {
             return new string(name.Split(new char[] { ' ', '-', '_', '.', ',' }, StringSplitOptions.RemoveEmptyEntries)
@@ -473,7 +499,9 @@ namespace DORDANOR
             Flag_NumericUpDown_ValueChanged(Flag_NumericUpDown, EventArgs.Empty);
         }
 
-        /// <summary>Percent tare and fixed weight share Flag_Value: ticking one clears the other.</summary>
+        /// <summary>
+        /// Percent tare and fixed weight share Flag_Value: ticking one clears the other.
+        /// </summary>
         private void Flag_Changed(object sender, EventArgs e)
         {
             if (sender == TarePencent_CheckBox && TarePencent_CheckBox.Checked)
@@ -483,7 +511,9 @@ namespace DORDANOR
             Flag_Set();
         }
 
-        /// <summary>"Save as weight" is for PLUs sold by count: a weighed PLU clears it, and it clears the weighing.</summary>
+        /// <summary>
+        /// "Save as weight" is for PLUs sold by count: a weighed PLU clears it, and it clears the weighing.
+        /// </summary>
         private void Measure_CheckBox_Click(object sender, EventArgs e)
         {
             if (Measure_CheckBox.Checked)
@@ -510,7 +540,9 @@ namespace DORDANOR
             dF_DNNumericUpDown.Enabled = Convert.ToInt32(dF_DComboBox.SelectedValue ?? 0) != 0;
         }
 
-        /// <summary>An automatic discount is edited only when its sort is not 0 (none).</summary>
+        /// <summary>
+        /// An automatic discount is edited only when its sort is not 0 (none).
+        /// </summary>
         private void ADx_Sort_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox[] sorts = { AD1_Sort_ComboBox, AD2_Sort_ComboBox, AD3_Sort_ComboBox, AD4_Sort_ComboBox };
@@ -519,7 +551,9 @@ namespace DORDANOR
             panels[i].Enabled = Convert.ToInt32(sorts[i].SelectedValue ?? 0) != 0;
         }
 
-        /// <summary>The weekdays (bit 0 = Sunday) on which a discount applies, as one number.</summary>
+        /// <summary>
+        /// The weekdays (bit 0 = Sunday) on which a discount applies, as one number.
+        /// </summary>
         internal static int Day_Mask(bool[] days)
         {
             int mask = 0;
@@ -529,7 +563,9 @@ namespace DORDANOR
             return mask;
         }
 
-        /// <summary>Day boxes and the bound day number follow each other.</summary>
+        /// <summary>
+        /// Day boxes and the bound day number follow each other.
+        /// </summary>
         private void AD_Days(NumericUpDown number, CheckBox[] days, object sender)
         {
             if (busy) return;
@@ -562,7 +598,9 @@ namespace DORDANOR
 
         internal static decimal AD_Signed(decimal value, bool percent) => percent ? -Math.Abs(value) : Math.Abs(value);
 
-        /// <summary>The value range from low to high: the other end follows the one moved past it.</summary>
+        /// <summary>
+        /// The value range from low to high: the other end follows the one moved past it.
+        /// </summary>
         private static void AD_Range(NumericUpDown low, NumericUpDown high, object sender)
         {
             if (low.Value <= high.Value) return;
@@ -608,7 +646,9 @@ namespace DORDANOR
             Lvl_AD3_Sort_ComboBox, Lvl_AD3_Data_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD3_VF_High_NumericUpDown, Lvl_AD3_VF_Low_NumericUpDown,
             Lvl_AD4_Sort_ComboBox, Lvl_AD4_Data_NumericUpDown, Lvl_AD4_Day_NumericUpDown, Lvl_AD4_VF_High_NumericUpDown, Lvl_AD4_VF_Low_NumericUpDown };
 
-        /// <summary>The PLU's own fields in the order of LvlControls, copied into a level by its buttons.</summary>
+        /// <summary>
+        /// The PLU's own fields in the order of LvlControls, copied into a level by its buttons.
+        /// </summary>
         private Control[] BaseControls() => new Control[] { priceNumericUpDown, dF_UComboBox, dF_UNNumericUpDown, dF_DComboBox, dF_DNNumericUpDown,
             AD1_Sort_ComboBox, AD1_Data_NumericUpDown, AD1_Day_NumericUpDown, AD1_VF_High_NumericUpDown, AD1_VF_Low_NumericUpDown,
             AD2_Sort_ComboBox, AD2_Data_NumericUpDown, AD2_Day_NumericUpDown, AD2_VF_High_NumericUpDown, AD2_VF_Low_NumericUpDown,
@@ -634,7 +674,9 @@ namespace DORDANOR
             return values;
         }
 
-        /// <summary>The LevelInfo text with one level's values replaced.</summary>
+        /// <summary>
+        /// The LevelInfo text with one level's values replaced.
+        /// </summary>
         internal static string LevelInfo_Set(string info, int level, decimal[] values)
         {
             string[] levels = new string[LevelCount];
@@ -654,7 +696,9 @@ namespace DORDANOR
                 ((ComboBox)c).SelectedValue = (int)v;
         }
 
-        /// <summary>Shows the chosen level's values from LevelInfo.</summary>
+        /// <summary>
+        /// Shows the chosen level's values from LevelInfo.
+        /// </summary>
         private void Lvl_TextBox_TextChanged(object sender, EventArgs e)
         {
             if (busy) return;
@@ -676,7 +720,9 @@ namespace DORDANOR
             lvlShowing = false;
         }
 
-        /// <summary>Writes the shown values back into the chosen level of LevelInfo.</summary>
+        /// <summary>
+        /// Writes the shown values back into the chosen level of LevelInfo.
+        /// </summary>
         private void Lvl_TextBox_NeedChange(object sender, EventArgs e)
         {
             if (busy || lvlShowing) return;
@@ -701,7 +747,9 @@ namespace DORDANOR
         private void Lvl_7_RadioButton_CheckedChanged(object sender, EventArgs e) { Lvl_Choose(7, sender); }
         private void Lvl_8_RadioButton_CheckedChanged(object sender, EventArgs e) { Lvl_Choose(8, sender); }
 
-        /// <summary>Copies the PLU's own fields from first to first + count - 1 into the chosen level.</summary>
+        /// <summary>
+        /// Copies the PLU's own fields from first to first + count - 1 into the chosen level.
+        /// </summary>
         private void Lvl_CopyBase(int first, int count)
         {
             Control[] from = BaseControls(), to = LvlControls();
@@ -769,7 +817,9 @@ namespace DORDANOR
 
         // ---- POS picture and AI model ----
 
-        /// <summary>The POS picture is kept in the PLU as the image file's bytes in Base64.</summary>
+        /// <summary>
+        /// The POS picture is kept in the PLU as the image file's bytes in Base64.
+        /// </summary>
         private void Picture_PictureBox_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog { Filter = Program.GetLang("pw_JPEGFile___jpg____jpg_AllFile_________") })
@@ -814,7 +864,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>Names the PLU's models that the AIF table holds.</summary>
+        /// <summary>
+        /// Names the PLU's models that the AIF table holds.
+        /// </summary>
         private void AI_TextBox_TextChanged(object sender, EventArgs e)
         {
             List<string> models = new List<string>();

@@ -15,22 +15,38 @@ namespace DORDANOR
     /// </summary>
     public static class Program
     {
-        /// <summary>Roles of the user, lowest first.</summary>
+        /// <summary>
+        /// Roles of the user, lowest first.
+        /// </summary>
         public enum Right { Guest, User, StandardUser, SuperAdmin }
-        /// <summary>How FormatDecimal writes a number for a device.</summary>
+        /// <summary>
+        /// How FormatDecimal writes a number for a device.
+        /// </summary>
         public enum DecimalFormat { Price, Weight }
 
-        /// <summary>The main window.</summary>
+        /// <summary>
+        /// The main window.
+        /// </summary>
         public static MainForm mf;
-        /// <summary>The role of the user: the start's argument, else the ordinary user (nothing logs a user in).</summary>
+        /// <summary>
+        /// The role of the user: the start's argument, else the ordinary user (nothing logs a user in).
+        /// </summary>
         public static Right right = Right.StandardUser;
-        /// <summary>Feature switches of the language set ("Syrilia", "NoTare", "ClassFilter", ...); none by default.</summary>
+        /// <summary>
+        /// Feature switches of the language set ("Syrilia", "NoTare", "ClassFilter", ...); none by default.
+        /// </summary>
         public static string LangSocket = "";
-        /// <summary>Keyword that opens a section of the download stream.</summary>
+        /// <summary>
+        /// Keyword that opens a section of the download stream.
+        /// </summary>
         public static string LangDWL = "DWL";
-        /// <summary>The configuration text made by the wizard, sent to the device as it is.</summary>
+        /// <summary>
+        /// The configuration text made by the wizard, sent to the device as it is.
+        /// </summary>
         public static string sWizard = "";
-        /// <summary>Guards the database while a device job reads it.</summary>
+        /// <summary>
+        /// Guards the database while a device job reads it.
+        /// </summary>
         public static readonly ReaderWriterLock dordanorLock = new ReaderWriterLock();
 
         static readonly Dictionary<string, string> lang = LoadLang();
@@ -45,7 +61,9 @@ namespace DORDANOR
             return d;
         }
 
-        /// <summary>The role may be given as the one argument: Guest, User, StandardUser or SuperAdmin.</summary>
+        /// <summary>
+        /// The role may be given as the one argument: Guest, User, StandardUser or SuperAdmin.
+        /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
@@ -59,13 +77,17 @@ namespace DORDANOR
             Application.Run(mf);
         }
 
-        /// <summary>The text of a language key; an unknown key gives the key itself.</summary>
+        /// <summary>
+        /// The text of a language key; an unknown key gives the key itself.
+        /// </summary>
         public static string GetLang(string key)
         {
             return lang.TryGetValue(key, out string text) ? text : key;
         }
 
-        /// <summary>The text of a key that the user may rename: the payment names.</summary>
+        /// <summary>
+        /// The text of a key that the user may rename: the payment names.
+        /// </summary>
         public static string GetLang_Plus(string key)
         {
             string own = null;
@@ -80,7 +102,9 @@ namespace DORDANOR
             return int.TryParse(s, out int v) ? v : defaultValue;
         }
 
-        /// <summary>A free text made safe for one field of a tab-separated device record.</summary>
+        /// <summary>
+        /// A free text made safe for one field of a tab-separated device record.
+        /// </summary>
         public static string FormatString(string s)
         {
             if (s == null) return "";
@@ -99,7 +123,9 @@ namespace DORDANOR
             return v;
         }
 
-        /// <summary>The rightmost edge of the controls.</summary>
+        /// <summary>
+        /// The rightmost edge of the controls.
+        /// </summary>
         public static int LabelRight_CalXLocaltion(Control[] ctrls)
         {
             int x = 0;
@@ -123,7 +149,9 @@ namespace DORDANOR
                 c.Left += shift;
         }
 
-        /// <summary>Appends a line to a log file in the program's folder.</summary>
+        /// <summary>
+        /// Appends a line to a log file in the program's folder.
+        /// </summary>
         public static void WriteFileLine(string fileName, string line)
         {
             File.AppendAllText(Path.Combine(Application.StartupPath, fileName), line + Environment.NewLine);
@@ -141,7 +169,9 @@ namespace DORDANOR
             return true;
         }
 
-        /// <summary>A "value|text|value|text" list as a map from value to text.</summary>
+        /// <summary>
+        /// A "value|text|value|text" list as a map from value to text.
+        /// </summary>
         public static Dictionary<int, string> GetDictionaryINT(string valueDisplayList)
         {
             Dictionary<int, string> d = new Dictionary<int, string>();

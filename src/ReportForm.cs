@@ -7,7 +7,9 @@ using DORDANOR.ReportDataSetTableAdapters;
 
 namespace DORDANOR
 {
-    /// <summary>The report window: the sales reports, logs and stock records collected from the devices.</summary>
+    /// <summary>
+    /// The report window: the sales reports, logs and stock records collected from the devices.
+    /// </summary>
     public class ReportForm : Form
     {
         public bool mf_Docked;
@@ -24,7 +26,9 @@ namespace DORDANOR
             Load += (s, e) => DataSet_Refresh("Report");
         }
 
-        /// <summary>Reads the collected records again when the Ethernet window has collected some.</summary>
+        /// <summary>
+        /// Reads the collected records again when the Ethernet window has collected some.
+        /// </summary>
         public void DataSet_Refresh(string Type)
         {
             if (Type == "Report")
@@ -50,7 +54,9 @@ namespace DORDANOR
             mf_Expand();
         }
 
-        /// <summary>Expanded, all the columns; shrunk, the kind, time and record alone.</summary>
+        /// <summary>
+        /// Expanded, all the columns; shrunk, the kind, time and record alone.
+        /// </summary>
         public void mf_Expand()
         {
             foreach (DataGridViewColumn c in grid.Columns)
@@ -90,7 +96,9 @@ namespace DORDANOR
             }
         }
 
-        /// <summary>Undocked, the window takes half the main window, 3/8 across and 1/8 down.</summary>
+        /// <summary>
+        /// Undocked, the window takes half the main window, 3/8 across and 1/8 down.
+        /// </summary>
         public static void Out(Form f, Panel panel)
         {
             if (follow.TryGetValue(f, out EventHandler h))

@@ -62,10 +62,14 @@ namespace DORDANOR
             Load += (s, e) => Show(filter.Text);
         }
 
-        /// <summary>Functions 63 to 65 are the three payments, named as the user set them.</summary>
+        /// <summary>
+        /// Functions 63 to 65 are the three payments, named as the user set them.
+        /// </summary>
         static string Payment(int code, string text) => code >= 63 && code <= 65 ? string.Format(text, Program.GetLang_Plus("pw_Payment" + (code - 62))) : text;
 
-        /// <summary>Lists the items whose text contains the search text, the key's own selected.</summary>
+        /// <summary>
+        /// Lists the items whose text contains the search text, the key's own selected.
+        /// </summary>
         void Show(string text)
         {
             list.BeginUpdate();

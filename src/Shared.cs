@@ -3,10 +3,14 @@ using Mono.Data.Sqlite;
 
 namespace DORDANOR
 {
-    /// <summary>The shared data logic under the short name the windows use.</summary>
+    /// <summary>
+    /// The shared data logic under the short name the windows use.
+    /// </summary>
     internal class RDS : DORDANORLib.RightDataSet { }
 
-    /// <summary>Role names used by the advanced settings window.</summary>
+    /// <summary>
+    /// Role names used by the advanced settings window.
+    /// </summary>
     internal static class RS
     {
         public static class Right
@@ -15,7 +19,9 @@ namespace DORDANOR
         }
     }
 
-    /// <summary>Bitmaps of the database, without their picture data (the list the PLU window offers).</summary>
+    /// <summary>
+    /// Bitmaps of the database, without their picture data (the list the PLU window offers).
+    /// </summary>
     public static class BitmapFuc
     {
         public static void DataSet_Bitmap_Load_Sim(ref DORDANORDataSet ds)
@@ -30,7 +36,9 @@ namespace DORDANOR
 
 namespace DORDANORBaseLib
 {
-    /// <summary>The ordinary user, who sees and edits only numbers from the user ranges.</summary>
+    /// <summary>
+    /// The ordinary user, who sees and edits only numbers from the user ranges.
+    /// </summary>
     public static class UserLevel
     {
         public const DORDANOR.Program.Right Normal = DORDANOR.Program.Right.StandardUser;
@@ -41,12 +49,18 @@ namespace ZRLIB
 {
     public static class HexText
     {
-        /// <summary>Two upper-case hex digits (the low byte).</summary>
+        /// <summary>
+        /// Two upper-case hex digits (the low byte).
+        /// </summary>
         public static string ToX2(this int value) => (value & 0xFF).ToString("X2");
-        /// <summary>Four upper-case hex digits (the low 16 bits): 300 gives "012C".</summary>
+        /// <summary>
+        /// Four upper-case hex digits (the low 16 bits): 300 gives "012C".
+        /// </summary>
         public static string ToX4(this int value) => (value & 0xFFFF).ToString("X4");
     }
 }
 
-/// <summary>Imported by the PLU window; nothing of it is used there.</summary>
+/// <summary>
+/// Imported by the PLU window; nothing of it is used there.
+/// </summary>
 namespace DORDANOR.Classes { }

@@ -112,7 +112,9 @@ namespace DORDANOR
             Program.mf.DataSet_Update(Type, "SaveForm");
         }
 
-        /// <summary>The PLUs that the last import read from its file.</summary>
+        /// <summary>
+        /// The PLUs that the last import read from its file.
+        /// </summary>
         private int pluRead;
 
         /// <summary>

@@ -14,22 +14,32 @@ namespace DORDANOR
     /// </summary>
     public class ScaleConfig
     {
-        /// <summary>What the cash-register barcode carries: 0 the PLU and one value, 1 the PLU, amount and total.</summary>
+        /// <summary>
+        /// What the cash-register barcode carries: 0 the PLU and one value, 1 the PLU, amount and total.
+        /// </summary>
         public int Barcode_CR_Type;
-        /// <summary>With type 0: the amount (weight or pieces) when set, else the total.</summary>
+        /// <summary>
+        /// With type 0: the amount (weight or pieces) when set, else the total.
+        /// </summary>
         public bool Barcode_CR_Amount = true;
         public int Barcode_CR_Decimal_Money = 2, Barcode_CR_Decimal_Weight = 3, Barcode_CR_Decimal_Pcs;
         public bool Barcode_CR_Decimal_Money_Use, Barcode_CR_Decimal_Weight_Use = true, Barcode_CR_Decimal_Pcs_Use = true;
         public string Barcode_CR_Prefix = "", Barcode_CR_Suffix = "";
         public bool Barcode_CR_QR;
-        /// <summary>Bit 1: a single QR code; bit 2: no Enter after the last item.</summary>
+        /// <summary>
+        /// Bit 1: a single QR code; bit 2: no Enter after the last item.
+        /// </summary>
         public int Barcode_CR_QR_Para;
         public int Barcode_CR_QR_Version = 1;
-        /// <summary>Zero return mode 1 to 4; 0 keeps an unconfirmed item.</summary>
+        /// <summary>
+        /// Zero return mode 1 to 4; 0 keeps an unconfirmed item.
+        /// </summary>
         public int MG_ZeroBack;
         public bool Mode_Prepack, Mode_OneItemOnly;
 
-        /// <summary>The settings as a section of the download stream: one "WIZ\t&lt;name&gt;\t&lt;value&gt;\t" record each.</summary>
+        /// <summary>
+        /// The settings as a section of the download stream: one "WIZ\t&lt;name&gt;\t&lt;value&gt;\t" record each.
+        /// </summary>
         public string ToText()
         {
             StringBuilder sb = new StringBuilder(Program.LangDWL + "\tWIZ\t\n");
@@ -47,7 +57,9 @@ namespace DORDANOR
     {
         internal readonly ScaleConfig ctSC = new ScaleConfig();
         readonly FaceForm face = new FaceForm();
-        /// <summary>The item that the simulation codes: PLU 1, 0.255 kg, 1 piece, total 12.34.</summary>
+        /// <summary>
+        /// The item that the simulation codes: PLU 1, 0.255 kg, 1 piece, total 12.34.
+        /// </summary>
         internal const int SamplePLU = 1, SampleWeight = 255, SampleMoney = 1234;
 
         public WizardForm()
@@ -106,7 +118,9 @@ namespace DORDANOR
             face.Close();
         }
 
-        /// <summary>Finishing makes the wizard's text, which the Ethernet window's wizard item sends.</summary>
+        /// <summary>
+        /// Finishing makes the wizard's text, which the Ethernet window's wizard item sends.
+        /// </summary>
         private void finishButton_Click(object sender, EventArgs e)
         {
             Program.sWizard = ctSC.ToText();
@@ -116,7 +130,9 @@ namespace DORDANOR
 
         private DORDANORDataSet.LabelItemRow GetCurrentItemRow() => (labelItemBindingSource.Current as DataRowView)?.Row as DORDANORDataSet.LabelItemRow;
 
-        /// <summary>The barcode's kind and content: the second kind shows the part that carries both values, and uses all decimals.</summary>
+        /// <summary>
+        /// The barcode's kind and content: the second kind shows the part that carries both values, and uses all decimals.
+        /// </summary>
         private void P1_TypeX_radioButton_CheckedChanged(object sender, EventArgs e)
         {
             ctSC.Barcode_CR_Type = P1_Type1_radioButton.Checked ? 1 : 0;
@@ -144,7 +160,9 @@ namespace DORDANOR
             P1_Part6_xxxxDecimal_NumericUpDown_ValueChanged(sender, e);
         }
 
-        /// <summary>A value coded with its decimals, as many digits as given: 0.255 with 3 decimals in 5 digits is "00255".</summary>
+        /// <summary>
+        /// A value coded with its decimals, as many digits as given: 0.255 with 3 decimals in 5 digits is "00255".
+        /// </summary>
         internal static string Coded(int sample, int sampleDecimals, int decimals, int digits)
         {
             long v = (long)Math.Round(sample * Math.Pow(10, decimals - sampleDecimals));
@@ -166,12 +184,16 @@ namespace DORDANOR
             return sc.Barcode_CR_Prefix + SamplePLU.ToString("000000") + values + sc.Barcode_CR_Suffix;
         }
 
-        /// <summary>The QR code that sums a bill: each item's code followed by Enter, the last one without it when bit 2 is set.</summary>
+        /// <summary>
+        /// The QR code that sums a bill: each item's code followed by Enter, the last one without it when bit 2 is set.
+        /// </summary>
         private string GetBarcode_SumQR(char[] item) => SumQR(ctSC, new string(item));
 
         internal static string SumQR(ScaleConfig sc, string item) => item + ((sc.Barcode_CR_QR_Para & 2) != 0 ? "" : "\r");
 
-        /// <summary>The EAN-13 of a prepacked bill's total: "29", the total in 10 digits, the check digit.</summary>
+        /// <summary>
+        /// The EAN-13 of a prepacked bill's total: "29", the total in 10 digits, the check digit.
+        /// </summary>
         private string GetBarcode_SumEAN(char[] item) => SumEAN(ctSC);
 
         internal static string SumEAN(ScaleConfig sc)
@@ -181,7 +203,9 @@ namespace DORDANOR
             return code + ((10 - sum % 10) % 10);
         }
 
-        /// <summary>The simulated string is shown whole: Enter as "⏎", the label as large as its text.</summary>
+        /// <summary>
+        /// The simulated string is shown whole: Enter as "⏎", the label as large as its text.
+        /// </summary>
         private void InfoResize()
         {
             Label info = barcode_CashRegister_Info_Label;

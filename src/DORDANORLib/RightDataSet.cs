@@ -17,10 +17,14 @@ namespace DORDANORLib
     /// </summary>
     public class RightDataSet
     {
-        /// <summary>The options of one download job.</summary>
+        /// <summary>
+        /// The options of one download job.
+        /// </summary>
         public class CheckPara
         {
-            /// <summary>Device kinds, as flags: a label scale and a till.</summary>
+            /// <summary>
+            /// Device kinds, as flags: a label scale and a till.
+            /// </summary>
             public const int iScaleType_TM = 1;
             public const int iScaleType_POS = 2;
 
@@ -28,12 +32,18 @@ namespace DORDANORLib
             public bool bspec, bstring, bclear, bdept, bclass, bscg, bsgf, bprotect, bpLUPicture;
             public bool bAIF, bbarcode, blabel, bsalesman, bbitmap, bqch, bWizard;
             public bool bcustom1, bcustom2, bcustom3, bcustom4;
-            /// <summary>Shortcut-key layout to send (0 none); PLUs: 0 none, 1 all, 2 valid only; VIP: 0 none, 1 cards, 2 with points.</summary>
+            /// <summary>
+            /// Shortcut-key layout to send (0 none); PLUs: 0 none, 1 all, 2 valid only; VIP: 0 none, 1 cards, 2 with points.
+            /// </summary>
             public int sface, bpLU, ackPLU, bvip;
-            /// <summary>Font file, firmware file and TMS file to send ("" none).</summary>
+            /// <summary>
+            /// Font file, firmware file and TMS file to send ("" none).
+            /// </summary>
             public string sFont = "", sUpgrade = "", sTMSfile = "";
 
-            /// <summary>Readies the options for the device whose type was just set: no file name is left null.</summary>
+            /// <summary>
+            /// Readies the options for the device whose type was just set: no file name is left null.
+            /// </summary>
             public void Renew()
             {
                 sFont = sFont ?? "";
@@ -42,7 +52,9 @@ namespace DORDANORLib
             }
         }
 
-        /// <summary>Per PLU field, whether a PLU import keeps the value that the database has (order of the keep check boxes).</summary>
+        /// <summary>
+        /// Per PLU field, whether a PLU import keeps the value that the database has (order of the keep check boxes).
+        /// </summary>
         public static int[] PLUImportKeep_Para = new int[40];
 
         static RightDataSet()
@@ -50,7 +62,9 @@ namespace DORDANORLib
             PLUImportKeep_Get();
         }
 
-        /// <summary>Reads the keep-fields from the setting: one digit a field, above 0 kept.</summary>
+        /// <summary>
+        /// Reads the keep-fields from the setting: one digit a field, above 0 kept.
+        /// </summary>
         public static void PLUImportKeep_Get()
         {
             string s = DORDANOR.Properties.Settings.Default.PLUImportKeep ?? "";
@@ -58,7 +72,9 @@ namespace DORDANORLib
                 PLUImportKeep_Para[i] = i < s.Length && char.IsDigit(s[i]) ? s[i] - '0' : 0;
         }
 
-        /// <summary>Fields tab-separated behind the section tag, ending with a tab.</summary>
+        /// <summary>
+        /// Fields tab-separated behind the section tag, ending with a tab.
+        /// </summary>
         static string Line(string tag, params object[] fields)
         {
             StringBuilder sb = new StringBuilder(tag).Append('\t');
@@ -93,7 +109,9 @@ namespace DORDANORLib
             return Line("AIF", row.ModelID, row.Name, row.Info);
         }
 
-        /// <summary>Adds the AI model IDs that a PLU's AI info names (comma-separated) to the list.</summary>
+        /// <summary>
+        /// Adds the AI model IDs that a PLU's AI info names (comma-separated) to the list.
+        /// </summary>
         public static void AI_List(ref List<string> ls, string aiInfo)
         {
             foreach (string id in (aiInfo ?? "").Split(','))
@@ -101,14 +119,18 @@ namespace DORDANORLib
                     ls.Add(id.Trim());
         }
 
-        /// <summary>One salesman record; the blocked functions go as their mask.</summary>
+        /// <summary>
+        /// One salesman record; the blocked functions go as their mask.
+        /// </summary>
         public static string DataSet_GetSalesmanString(DORDANORDataSet.SalesmanRow row, int iScaleType)
         {
             uint mask = DataSet_Salesman_RightFB_Get(new List<string>(row.RightFBS.Split('&')));
             return Line("SAL", row.SalesmanID, row.Name, row.Password, row.Discount_Low, row.Discount_High, row.Code, mask, row.SaleJobID);
         }
 
-        /// <summary>The mask of blocked functions: bit n-1 for each number n from 1 to 32 in the list.</summary>
+        /// <summary>
+        /// The mask of blocked functions: bit n-1 for each number n from 1 to 32 in the list.
+        /// </summary>
         public static uint DataSet_Salesman_RightFB_Get(List<string> blocked)
         {
             uint mask = 0;
@@ -121,7 +143,9 @@ namespace DORDANORLib
             return mask;
         }
 
-        /// <summary>A label with its items, as the LAB/LAS/LAE lines that scales get, in Base64 for tills.</summary>
+        /// <summary>
+        /// A label with its items, as the LAB/LAS/LAE lines that scales get, in Base64 for tills.
+        /// </summary>
         public static string TMD_Label_GetBase64(DORDANORDataSet.LabelRow row)
         {
             StringBuilder sb = new StringBuilder();
@@ -133,7 +157,9 @@ namespace DORDANORLib
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(sb.ToString()));
         }
 
-        /// <summary>The barcode definition as its record line; "" without a row.</summary>
+        /// <summary>
+        /// The barcode definition as its record line; "" without a row.
+        /// </summary>
         public static string TMD_Barcode_GetFull(DORDANORDataSet.BarcodeRow row)
         {
             if (row == null)
@@ -148,7 +174,9 @@ namespace DORDANORLib
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(TMD_Barcode_GetFull(row)));
         }
 
-        /// <summary>The symbology and check settings in words, for checking a definition.</summary>
+        /// <summary>
+        /// The symbology and check settings in words, for checking a definition.
+        /// </summary>
         public static string TMD_Barcode_GetType(DORDANORDataSet.BarcodeRow row)
         {
             if (row == null)
@@ -180,7 +208,9 @@ namespace DORDANORLib
             ds.Class.AcceptChanges();
         }
 
-        /// <summary>The PLU columns that each keep-field protects, in the order of PLUImportKeep_Para.</summary>
+        /// <summary>
+        /// The PLU columns that each keep-field protects, in the order of PLUImportKeep_Para.
+        /// </summary>
         public static readonly string[][] PLUImportKeep_Columns = {
             new[] { "Name" }, new[] { "Remark" }, new[] { "Index", "IndexOther" }, new[] { "ClassID" }, new[] { "UnitID" }, new[] { "Tare" },
             new[] { "Flag", "Flag_Value" }, new[] { "Flag", "Flag_Value" }, new[] { "Flag" }, new[] { "Price" }, new[] { "Cost" }, new[] { "TaxType", "Tax" },
@@ -193,7 +223,9 @@ namespace DORDANORLib
                 "DA_Sort3", "DA_Day3", "DA_Up3", "DA_Dn3", "DA_Num3", "DA_Sort4", "DA_Day4", "DA_Up4", "DA_Dn4", "DA_Num4" },
             new[] { "Picture" }, new[] { "State" }, new[] { "AIInfo" }, new[] { "LevelInfo" } };
 
-        /// <summary>Whether an import leaves this column of a PLU that the database holds as it is.</summary>
+        /// <summary>
+        /// Whether an import leaves this column of a PLU that the database holds as it is.
+        /// </summary>
         public static bool PLUImportKeep_Is(string column)
         {
             for (int i = 0; i < PLUImportKeep_Columns.Length; i++)
@@ -202,7 +234,9 @@ namespace DORDANORLib
             return false;
         }
 
-        /// <summary>The columns of a device record of each section, in the record's order.</summary>
+        /// <summary>
+        /// The columns of a device record of each section, in the record's order.
+        /// </summary>
         public static string[] Record_Columns(DataTable table, string section)
         {
             switch (section)
@@ -245,13 +279,19 @@ namespace DORDANORLib
             return row;
         }
 
-        /// <summary>The cloud data kept on this computer: pictures, the public PLU catalogue, the AI library.</summary>
+        /// <summary>
+        /// The cloud data kept on this computer: pictures, the public PLU catalogue, the AI library.
+        /// </summary>
         public static CloudServerDataSet cloudServerDataSet = new CloudServerDataSet();
 
-        /// <summary>The file beside the program that keeps the cloud data.</summary>
+        /// <summary>
+        /// The file beside the program that keeps the cloud data.
+        /// </summary>
         static string CloudServer_File => System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "CloudServer.xml");
 
-        /// <summary>Reads one table of the cloud data from its file.</summary>
+        /// <summary>
+        /// Reads one table of the cloud data from its file.
+        /// </summary>
         static void CloudServer_Get(DataTable table)
         {
             table.Clear();
@@ -262,7 +302,9 @@ namespace DORDANORLib
             table.AcceptChanges();
         }
 
-        /// <summary>Writes one table of the cloud data into its file, the others as the file has them.</summary>
+        /// <summary>
+        /// Writes one table of the cloud data into its file, the others as the file has them.
+        /// </summary>
         static void CloudServer_Update(DataTable table)
         {
             CloudServerDataSet kept = new CloudServerDataSet();
@@ -300,7 +342,9 @@ namespace DORDANORLib
             }
         }
 
-        /// <summary>Where the object storage keeps a key.</summary>
+        /// <summary>
+        /// Where the object storage keeps a key.
+        /// </summary>
         public static string OSS_Url(string key) => DORDANOR.Properties.Settings.Default.CloudServer_Domain.TrimEnd('/') + "/oss/" + key;
     }
 }
