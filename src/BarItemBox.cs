@@ -38,14 +38,21 @@ namespace MyBarItemBox
             Controls.Add(flow);
             Height = 30;
             Width = 860;
-            foreach (NumericUpDown n in new[] { sort, length, shift })
-                n.ValueChanged += Changed;
-            overflow.SelectedIndexChanged += Changed;
-            source.SelectedIndexChanged += Changed;
+            foreach (NumericUpDown n in new NumericUpDown[] { sort, length, shift })
+                n.ValueChanged += new EventHandler(Changed);
+            overflow.SelectedIndexChanged += new EventHandler(Changed);
+            source.SelectedIndexChanged += new EventHandler(Changed);
         }
 
-        static NumericUpDown Digit() => new NumericUpDown { Maximum = 9, Width = 40 };
-        static Label Caption(string text) => new Label { Text = text, AutoSize = true, Margin = new Padding(6, 6, 0, 0) };
+        static NumericUpDown Digit()
+        {
+            return new NumericUpDown { Maximum = 9, Width = 40 };
+        }
+
+        static Label Caption(string text)
+        {
+            return new Label { Text = text, AutoSize = true, Margin = new Padding(6, 6, 0, 0) };
+        }
 
         static void List(ComboBox box, DataTable table, bool letters)
         {
@@ -57,8 +64,8 @@ namespace MyBarItemBox
 
         void Changed(object sender, EventArgs e)
         {
-            if (!loading)
-                UserControlBtnClicked?.Invoke(this, e);
+            if (!loading && UserControlBtnClicked != null)
+                UserControlBtnClicked(this, e);
         }
 
         /// <summary>

@@ -13,8 +13,14 @@ namespace DORDANOR
         {
             if (disposing)
             {
-                ws?.Close();
-                components?.Dispose();
+                if (ws != null)
+                {
+                    ws.Close();
+                }
+                if (components != null)
+                {
+                    components.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

@@ -26,13 +26,17 @@ namespace DORDANOR
         static List<Part> Parse(DORDANORDataSet ds, string format)
         {
             List<Part> parts = new List<Part>();
-            foreach (string line in format.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string line in format.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                string[] p = line.Split(new[] { ';' }, 3);
+                string[] p = line.Split(new char[] { ';' }, 3);
                 if (p.Length != 3 || !ds.Tables.Contains(p[0].Trim()))
                     throw new FormatException(line);
-                Part part = new Part { Table = ds.Tables[p[0].Trim()], Separator = p[1] == "TAB" ? '\t' : p[1].Length == 1 ? p[1][0] : throw new FormatException(line) };
-                part.Columns = p[2].Split(',').Select(c => c.Trim()).ToArray();
+                if (p[1] != "TAB" && p[1].Length != 1)
+                    throw new FormatException(line);
+                Part part = new Part { Table = ds.Tables[p[0].Trim()], Separator = p[1] == "TAB" ? '\t' : p[1][0] };
+                part.Columns = p[2].Split(',');
+                for (int i = 0; i < part.Columns.Length; i++)
+                    part.Columns[i] = part.Columns[i].Trim();
                 foreach (string c in part.Columns)
                     if (!part.Table.Columns.Contains(c))
                         throw new FormatException(line);
@@ -45,7 +49,7 @@ namespace DORDANOR
 
         static string Field(object value, char separator)
         {
-            string s = value is decimal d ? d.ToString(CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+            string s = value is decimal ? ((decimal)value).ToString(CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
             return s.IndexOf(separator) >= 0 || s.Contains("\"") ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
         }
 
@@ -78,9 +82,11 @@ namespace DORDANOR
                     foreach (Part part in parts)
                         foreach (DataRow row in part.Table.Rows)
                         {
-                            IEnumerable<string> fields = part.Columns.Select(c => Field(row[c], part.Separator));
+                            List<string> fields = new List<string>();
                             if (parts.Count > 1)
-                                fields = new[] { part.Table.TableName }.Concat(fields);
+                                fields.Add(part.Table.TableName);
+                            foreach (string c in part.Columns)
+                                fields.Add(Field(row[c], part.Separator));
                             sw.WriteLine(string.Join(part.Separator.ToString(), fields));
                         }
                 return null;

@@ -60,9 +60,18 @@ namespace DORDANOR
 
         static string CreateTable(DataTable t)
         {
-            IEnumerable<string> cols = t.Columns.Cast<DataColumn>().Select(c => "[" + c.ColumnName + "] " +
-                (c.DataType == typeof(int) ? "INTEGER" : c.DataType == typeof(decimal) ? "DECIMAL" : c.DataType == typeof(bool) ? "BOOLEAN" : "TEXT"));
-            string pk = string.Join(", ", t.PrimaryKey.Select(c => "[" + c.ColumnName + "]"));
+            List<string> cols = new List<string>();
+            foreach (DataColumn c in t.Columns)
+            {
+                cols.Add("[" + c.ColumnName + "] " +
+                    (c.DataType == typeof(int) ? "INTEGER" : c.DataType == typeof(decimal) ? "DECIMAL" : c.DataType == typeof(bool) ? "BOOLEAN" : "TEXT"));
+            }
+            List<string> keys = new List<string>();
+            foreach (DataColumn c in t.PrimaryKey)
+            {
+                keys.Add("[" + c.ColumnName + "]");
+            }
+            string pk = string.Join(", ", keys);
             return "CREATE TABLE [" + t.TableName + "] (" + string.Join(", ", cols) + (pk == "" ? "" : ", PRIMARY KEY (" + pk + ")") + ")";
         }
     }

@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DORDANOR
@@ -24,7 +24,7 @@ namespace DORDANOR
             FormBorderStyle = FormBorderStyle.FixedDialog;
             ShowInTaskbar = false;
             ClientSize = new System.Drawing.Size(440, 80);
-            foreach (DataGridViewColumn c in grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.DataPropertyName != ""))
+            foreach (DataGridViewColumn c in Columns())
                 column.Items.Add(c.HeaderText);
             if (column.Items.Count > 0) column.SelectedIndex = 0;
             op.Items.AddRange(new object[] { "=", "<>", ">", ">=", "<", "<=", "LIKE" });
@@ -36,7 +36,24 @@ namespace DORDANOR
             Controls.Add(flow);
             AcceptButton = ok;
             CancelButton = cancel;
-            ok.Click += (s, e) => FilterString = Build();
+            ok.Click += new EventHandler(ok_Click);
+        }
+
+        private void ok_Click(object sender, EventArgs e)
+        {
+            FilterString = Build();
+        }
+
+        /// <summary>
+        /// The grid's visible columns that show a field.
+        /// </summary>
+        List<DataGridViewColumn> Columns()
+        {
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in grid.Columns)
+                if (c.Visible && c.DataPropertyName != "")
+                    columns.Add(c);
+            return columns;
         }
 
         /// <summary>
@@ -44,10 +61,15 @@ namespace DORDANOR
         /// </summary>
         string Build()
         {
-            DataGridViewColumn c = grid.Columns.Cast<DataGridViewColumn>().Where(x => x.Visible && x.DataPropertyName != "").ElementAt(column.SelectedIndex);
+            DataGridViewColumn c = Columns()[column.SelectedIndex];
             Type t = c.ValueType;
-            if (t == null && grid.DataSource is BindingSource bs && bs.List is System.ComponentModel.ITypedList tl)
-                t = tl.GetItemProperties(null).Find(c.DataPropertyName, true)?.PropertyType;
+            BindingSource bs = grid.DataSource as BindingSource;
+            if (t == null && bs != null && bs.List is System.ComponentModel.ITypedList)
+            {
+                System.ComponentModel.PropertyDescriptor field = ((System.ComponentModel.ITypedList)bs.List).GetItemProperties(null).Find(c.DataPropertyName, true);
+                if (field != null)
+                    t = field.PropertyType;
+            }
             string v = value.Text.Replace("'", "''");
             if (op.Text == "LIKE")
                 return "[" + c.DataPropertyName + "] LIKE '*" + v + "*'";

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -37,7 +36,7 @@ namespace DORDANOR
                 PEpart p = parts[i];
                 Controls.Add(new Label { Text = p.des, Location = new Point(10, y + 3), Size = new Size(labelWidth, 20) });
                 Control c = p.type == PEtype.Int
-                    ? new NumericUpDown { Maximum = int.MaxValue, Minimum = int.MinValue, Value = System.Convert.ToDecimal(p.dv ?? 0) }
+                    ? new NumericUpDown { Maximum = int.MaxValue, Minimum = int.MinValue, Value = p.dv == null ? 0 : System.Convert.ToDecimal(p.dv) }
                     : (Control)new TextBox { Text = System.Convert.ToString(p.dv) };
                 c.Location = new Point(20 + labelWidth, y);
                 c.Width = 240;
@@ -58,15 +57,17 @@ namespace DORDANOR
         /// <summary>
         /// A part captioned by the text of a language key.
         /// </summary>
-        public static PEpart Part(string lang, object value, PEtype type = PEtype.Text) =>
-            new PEpart { des = Program.GetLang(lang), dv = value, type = type };
+        public static PEpart Part(string lang, object value, PEtype type = PEtype.Text)
+        {
+            return new PEpart { des = Program.GetLang(lang), dv = value, type = type };
+        }
 
         /// <summary>
         /// Asks for the parts' values over owner: their fields, or null when cancelled.
         /// </summary>
         public static Control[] Ask(IWin32Window owner, int labelWidth, string title, params PEpart[] parts)
         {
-            using (ParaEditForm f = new ParaEditForm(title, parts.ToList(), labelWidth))
+            using (ParaEditForm f = new ParaEditForm(title, new List<PEpart>(parts), labelWidth))
             {
                 MainForm.FitBindings(f);
                 return f.ShowDialog(owner) == DialogResult.OK ? f.ctControl : null;

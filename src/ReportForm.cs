@@ -23,7 +23,12 @@ namespace DORDANOR
             Text = Program.GetLang("pw_Report");
             grid.DataSource = reportDataSet.Report;
             Controls.Add(grid);
-            Load += (s, e) => DataSet_Refresh("Report");
+            Load += new EventHandler(ReportForm_Load);
+        }
+
+        private void ReportForm_Load(object sender, EventArgs e)
+        {
+            DataSet_Refresh("Report");
         }
 
         /// <summary>
@@ -77,18 +82,42 @@ namespace DORDANOR
     /// </summary>
     static class Docking
     {
-        static readonly Dictionary<Form, EventHandler> follow = new Dictionary<Form, EventHandler>();
+        static readonly Dictionary<Form, Follower> follow = new Dictionary<Form, Follower>();
+
+        /// <summary>
+        /// Lays a docked window over its panel whenever the panel moves or changes its size.
+        /// </summary>
+        class Follower
+        {
+            public Form f;
+            public Panel panel;
+            public Control client;
+
+            public void Panel_Changed(object sender, EventArgs e)
+            {
+                f.Bounds = new Rectangle(client.PointToClient(panel.PointToScreen(Point.Empty)), panel.Size);
+            }
+        }
 
         public static void In(Form f, Panel panel)
         {
             f.MdiParent = Program.mf;
             f.FormBorderStyle = FormBorderStyle.None;
-            Control client = Program.mf.Controls.OfType<MdiClient>().First();
-            follow[f] = (s, e) => f.Bounds = new Rectangle(client.PointToClient(panel.PointToScreen(Point.Empty)), panel.Size);
-            panel.SizeChanged += follow[f];
-            panel.LocationChanged += follow[f];
+            Follower follower = new Follower();
+            follower.f = f;
+            follower.panel = panel;
+            foreach (Control c in Program.mf.Controls)
+            {
+                if (c is MdiClient)
+                {
+                    follower.client = c;
+                }
+            }
+            follow[f] = follower;
+            panel.SizeChanged += new EventHandler(follower.Panel_Changed);
+            panel.LocationChanged += new EventHandler(follower.Panel_Changed);
             f.Show();
-            follow[f](f, EventArgs.Empty);
+            follower.Panel_Changed(f, EventArgs.Empty);
             // Under Mono the start page can come over the windows docked before.
             foreach (Form docked in follow.Keys)
             {
@@ -101,10 +130,11 @@ namespace DORDANOR
         /// </summary>
         public static void Out(Form f, Panel panel)
         {
-            if (follow.TryGetValue(f, out EventHandler h))
+            Follower follower;
+            if (follow.TryGetValue(f, out follower))
             {
-                panel.SizeChanged -= h;
-                panel.LocationChanged -= h;
+                panel.SizeChanged -= new EventHandler(follower.Panel_Changed);
+                panel.LocationChanged -= new EventHandler(follower.Panel_Changed);
             }
             follow.Remove(f);
             f.FormBorderStyle = FormBorderStyle.Sizable;

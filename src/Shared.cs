@@ -52,11 +52,18 @@ namespace ZRLIB
         /// <summary>
         /// Two upper-case hex digits (the low byte).
         /// </summary>
-        public static string ToX2(this int value) => (value & 0xFF).ToString("X2");
+        public static string ToX2(this int value)
+        {
+            return (value & 0xFF).ToString("X2");
+        }
+
         /// <summary>
         /// Four upper-case hex digits (the low 16 bits): 300 gives "012C".
         /// </summary>
-        public static string ToX4(this int value) => (value & 0xFFFF).ToString("X4");
+        public static string ToX4(this int value)
+        {
+            return (value & 0xFFFF).ToString("X4");
+        }
     }
 }
 

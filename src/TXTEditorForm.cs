@@ -27,7 +27,12 @@ namespace DORDANOR
             Controls.Add(text);
             Controls.Add(buttons);
             CancelButton = cancel;
-            ok.Click += (s, e) => SG_String = text.Text;
+            ok.Click += new EventHandler(ok_Click);
+        }
+
+        private void ok_Click(object sender, EventArgs e)
+        {
+            SG_String = text.Text;
         }
     }
 }
