@@ -4,7 +4,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Reflection;
 using System.Drawing;
-using System.Linq;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DORDANOR
@@ -37,32 +37,74 @@ namespace DORDANOR
             Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             ToolStripMenuItem data = new ToolStripMenuItem(Program.GetLang("pw_Data"));
-            pLUItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_PLU"), null, (s, e) => ShowChild<PluForm>());
-            barcodeItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, (s, e) => ShowChild<BarcodeForm>());
-            salesmanItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, (s, e) => ShowChild<SalesmanForm>());
-            faceItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_ShortcutKey"), null, (s, e) => ShowChild<FaceForm>());
+            pLUItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_PLU"), null, new EventHandler(pLUItem_Click));
+            barcodeItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Barcode"), null, new EventHandler(barcodeItem_Click));
+            salesmanItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_Salesman"), null, new EventHandler(salesmanItem_Click));
+            faceItem = (ToolStripMenuItem)data.DropDownItems.Add(Program.GetLang("pw_ShortcutKey"), null, new EventHandler(faceItem_Click));
             menuStrip.Items.Add(data);
             UpdateRight();
             MainMenuStrip = menuStrip;
             Controls.Add(menuStrip);
-            Load += (s, e) => mf_Dock_Guider_Judge();
+            Load += new EventHandler(MainForm_Load);
             trayIcon.Text = Text;
-            trayIcon.DoubleClick += (s, e) => { Show(); trayIcon.Visible = Properties.Settings.Default.gen_AlwaysTray; };
-            FormClosing += (s, e) =>
-            {
-                // Closing hides the window to the tray when the setting asks for it, and always
-                // while the program was started in autostart mode.
-                if (e.CloseReason == CloseReason.UserClosing && (Properties.Settings.Default.gen_CloseTray || startup != null))
-                {
-                    e.Cancel = true;
-                    Hide();
-                    trayIcon.Visible = true;
-                    if (Properties.Settings.Default.gen_TipOfTray)
-                        trayIcon.ShowBalloonTip(3000, Text, Program.GetLang("pw_HideToSystemTrayWhenClose"), ToolTipIcon.Info);
-                }
-            };
-            FormClosed += (s, e) => trayIcon.Dispose();
+            trayIcon.DoubleClick += new EventHandler(trayIcon_DoubleClick);
+            FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
+            FormClosed += new FormClosedEventHandler(MainForm_FormClosed);
             MdiChildActivate += new EventHandler(MainForm_MdiChildActivate);
+        }
+
+        private void pLUItem_Click(object sender, EventArgs e)
+        {
+            ShowChild<PluForm>();
+        }
+
+        private void barcodeItem_Click(object sender, EventArgs e)
+        {
+            ShowChild<BarcodeForm>();
+        }
+
+        private void salesmanItem_Click(object sender, EventArgs e)
+        {
+            ShowChild<SalesmanForm>();
+        }
+
+        private void faceItem_Click(object sender, EventArgs e)
+        {
+            ShowChild<FaceForm>();
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            mf_Dock_Guider_Judge();
+        }
+
+        private void trayIcon_DoubleClick(object sender, EventArgs e)
+        {
+            Show();
+            trayIcon.Visible = Properties.Settings.Default.gen_AlwaysTray;
+        }
+
+        /// <summary>
+        /// Closing hides the window to the tray when the setting asks for it, and always while
+        /// the program was started in autostart mode.
+        /// </summary>
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing && (Properties.Settings.Default.gen_CloseTray || startup != null))
+            {
+                e.Cancel = true;
+                Hide();
+                trayIcon.Visible = true;
+                if (Properties.Settings.Default.gen_TipOfTray)
+                {
+                    trayIcon.ShowBalloonTip(3000, Text, Program.GetLang("pw_HideToSystemTrayWhenClose"), ToolTipIcon.Info);
+                }
+            }
+        }
+
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            trayIcon.Dispose();
         }
 
         /// <summary>
@@ -121,11 +163,14 @@ namespace DORDANOR
         public T ShowChild<T>() where T : Form, new()
         {
             foreach (Form f in MdiChildren)
-                if (f is T open)
+            {
+                T open = f as T;
+                if (open != null)
                 {
                     open.Activate();
                     return open;
                 }
+            }
             T child = new T();
             FitBindings(child);
             child.MdiParent = this;
@@ -167,61 +212,124 @@ namespace DORDANOR
                 c.Leave += new EventHandler(UpDown_Leave);
                 c.Validating += new CancelEventHandler(UpDown_Leave);
             }
-            if (c is ComboBox box && box.DataSource is BindingSource list)
-                list.ListChanged += (s, e) =>
-                {
-                    if (box.SelectedIndex == -1 && list.Position >= 0 && list.Position < box.Items.Count)
-                        box.SelectedIndex = list.Position;
-                };
-            foreach (Binding b in c.DataBindings)
+            ComboBox box = c as ComboBox;
+            if (box != null && box.DataSource is BindingSource)
             {
-                Binding binding = b;
+                ((BindingSource)box.DataSource).ListChanged += new ListChangedEventHandler(new ComboShowsCurrent(box).List_ListChanged);
+            }
+            foreach (Binding binding in c.DataBindings)
+            {
                 binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 PropertyDescriptor pd = TypeDescriptor.GetProperties(c)[binding.PropertyName];
-                pd?.AddValueChanged(c, (s, e) =>
+                if (pd != null)
                 {
-                    BindingManagerBase m = binding.BindingManagerBase;
-                    object shown = pd.GetValue(c);
-                    if (shown != null && m != null && m.Position >= 0 && m.Position < m.Count && m.Current is DataRowView row
-                        && AsText(shown) != AsText(row[binding.BindingMemberInfo.BindingField]) && !Pushing())
-                    {
-                        // Mono writes nothing from a control that has no handle yet (one never
-                        // shown), and making the handle shows the row's value in it again: the
-                        // value is set once more, and that change writes it.
-                        if (!c.IsHandleCreated)
-                        {
-                            IntPtr handle = c.Handle;
-                            pd.SetValue(c, shown);
-                            return;
-                        }
-                        writing = binding;
-                        try
-                        {
-                            binding.WriteValue();
-                        }
-                        finally
-                        {
-                            writing = null;
-                        }
-                    }
-                });
+                    pd.AddValueChanged(c, new EventHandler(new BoundControl(binding, pd, c).Control_ValueChanged));
+                }
             }
-            if (!(c is Form f))
-                return;
-            foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(BindingSource)))
+            Form f = c as Form;
+            if (f == null)
             {
-                BindingSource bs = (BindingSource)fi.GetValue(f);
-                bs.ListChanged += (s, e) =>
+                return;
+            }
+            foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                if (fi.FieldType != typeof(BindingSource))
                 {
-                    if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex >= 0 && e.NewIndex < bs.Count
-                        && bs[e.NewIndex] is DataRowView v && v.IsNew && bs.Position != e.NewIndex)
-                        bs.Position = e.NewIndex;
-                };
+                    continue;
+                }
+                BindingSource bs = (BindingSource)fi.GetValue(f);
+                bs.ListChanged += new ListChangedEventHandler(BindingSource_ListChanged);
                 DataView view = bs.List as DataView;
                 if (view != null)
                 {
                     view.Table.ColumnChanged += new DataColumnChangeEventHandler(new CurrentRowShown(bs).Table_ColumnChanged);
                 }
+            }
+        }
+
+        /// <summary>
+        /// A combo box listing a BindingSource takes up the list's current row once it is filled.
+        /// </summary>
+        private class ComboShowsCurrent
+        {
+            private ComboBox box;
+
+            public ComboShowsCurrent(ComboBox box)
+            {
+                this.box = box;
+            }
+
+            public void List_ListChanged(object sender, ListChangedEventArgs e)
+            {
+                BindingSource list = (BindingSource)sender;
+                if (box.SelectedIndex == -1 && list.Position >= 0 && list.Position < box.Items.Count)
+                {
+                    box.SelectedIndex = list.Position;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A bound control writes its value into the row as soon as it differs from the row's, and
+        /// only then.
+        /// </summary>
+        private class BoundControl
+        {
+            private Binding binding;
+            private PropertyDescriptor pd;
+            private Control c;
+
+            public BoundControl(Binding binding, PropertyDescriptor pd, Control c)
+            {
+                this.binding = binding;
+                this.pd = pd;
+                this.c = c;
+            }
+
+            public void Control_ValueChanged(object sender, EventArgs e)
+            {
+                BindingManagerBase m = binding.BindingManagerBase;
+                object shown = pd.GetValue(c);
+                if (shown == null || m == null || m.Position < 0 || m.Position >= m.Count || !(m.Current is DataRowView))
+                {
+                    return;
+                }
+                DataRowView row = (DataRowView)m.Current;
+                if (AsText(shown) == AsText(row[binding.BindingMemberInfo.BindingField]) || Pushing())
+                {
+                    return;
+                }
+                // Mono writes nothing from a control that has no handle yet (one never shown),
+                // and making the handle shows the row's value in it again: the value is set once
+                // more, and that change writes it.
+                if (!c.IsHandleCreated)
+                {
+                    IntPtr handle = c.Handle;
+                    pd.SetValue(c, shown);
+                    return;
+                }
+                writing = binding;
+                try
+                {
+                    binding.WriteValue();
+                }
+                finally
+                {
+                    writing = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// BindingSource.AddNew leaves the position where it was: the list moves to the row just added.
+        /// </summary>
+        private static void BindingSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            BindingSource bs = (BindingSource)sender;
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex >= 0 && e.NewIndex < bs.Count
+                && bs[e.NewIndex] is DataRowView && ((DataRowView)bs[e.NewIndex]).IsNew && bs.Position != e.NewIndex)
+            {
+                bs.Position = e.NewIndex;
             }
         }
 
@@ -295,8 +403,11 @@ namespace DORDANOR
             }
         }
 
-        static string AsText(object value) => value is decimal d ? d.ToString("G29", System.Globalization.CultureInfo.InvariantCulture)
-            : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        static string AsText(object value)
+        {
+            return value is decimal ? ((decimal)value).ToString("G29", System.Globalization.CultureInfo.InvariantCulture)
+                : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
 
         /// <summary>
         /// A window changed a table: every other open window reloads what it shows of it
@@ -304,9 +415,26 @@ namespace DORDANOR
         /// </summary>
         public void DataSet_Update(string table, string senderForm)
         {
-            foreach (Form f in MdiChildren.Concat(new Form[] { m_netForm, m_cloudServerForm, m_reportForm }).Where(f => f != null && !f.IsDisposed).Distinct())
-                if (!string.Equals(f.GetType().Name, senderForm, StringComparison.OrdinalIgnoreCase))
-                    f.GetType().GetMethod("DataSet_Refresh")?.Invoke(f, new object[] { table });
+            List<Form> windows = new List<Form>(MdiChildren);
+            foreach (Form docked in new Form[] { m_netForm, m_cloudServerForm, m_reportForm })
+            {
+                if (!windows.Contains(docked))
+                {
+                    windows.Add(docked);
+                }
+            }
+            foreach (Form f in windows)
+            {
+                if (f == null || f.IsDisposed || string.Equals(f.GetType().Name, senderForm, StringComparison.OrdinalIgnoreCase))
+                {
+                    continue;
+                }
+                MethodInfo refresh = f.GetType().GetMethod("DataSet_Refresh");
+                if (refresh != null)
+                {
+                    refresh.Invoke(f, new object[] { table });
+                }
+            }
         }
 
         /// <summary>
@@ -337,7 +465,7 @@ namespace DORDANOR
         /// </summary>
         public void PopMdiChild_Ethernet_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
         {
-            OpenNetWindow().Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
+            OpenNetWindow().Hold(new bool[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
         }
 
         /// <summary>
@@ -367,8 +495,28 @@ namespace DORDANOR
             using (NetForm f = new NetForm { TMSFileDialog = true })
             {
                 FitBindings(f);
-                f.Load += (s, e) => f.Hold(new[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
+                f.Load += new EventHandler(new HoldOnLoad(f, new bool[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 }).Form_Load);
                 f.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Chooses the data items of an Ethernet window once it has loaded.
+        /// </summary>
+        private class HoldOnLoad
+        {
+            private NetForm f;
+            private bool[] flags;
+
+            public HoldOnLoad(NetForm f, bool[] flags)
+            {
+                this.f = f;
+                this.flags = flags;
+            }
+
+            public void Form_Load(object sender, EventArgs e)
+            {
+                f.Hold(flags);
             }
         }
 
@@ -427,7 +575,10 @@ namespace DORDANOR
                 f.mf_Dock_Start(m_guiderForm.ur_Panel, m_guiderForm.expanding, "ur");
             else
                 ShowNetWindow(f);
-            m_guiderForm?.Ethernet_Docked(f.mf_Docked);
+            if (m_guiderForm != null)
+            {
+                m_guiderForm.Ethernet_Docked(f.mf_Docked);
+            }
         }
         /// <summary>
         /// The start page's cloud server tile: docks the window into its bottom-right panel, or undocks it.
@@ -449,7 +600,10 @@ namespace DORDANOR
                 f.MdiParent = this;
                 f.Show();
             }
-            m_guiderForm?.CloudServer_Docked(f.mf_Docked);
+            if (m_guiderForm != null)
+            {
+                m_guiderForm.CloudServer_Docked(f.mf_Docked);
+            }
         }
         /// <summary>
         /// The start page's Report tile: docks the report window into its bottom-left panel, or undocks it.
@@ -464,7 +618,10 @@ namespace DORDANOR
                 m_reportForm.mf_Dock_Start(m_guiderForm.dl_Panel, m_guiderForm.expanding, "dl");
             else
                 ShowReport();
-            m_guiderForm?.Report_Docked(m_reportForm.mf_Docked);
+            if (m_guiderForm != null)
+            {
+                m_guiderForm.Report_Docked(m_reportForm.mf_Docked);
+            }
         }
 
         /// <summary>

@@ -67,19 +67,100 @@ namespace DORDANOR
             InitializeComponent();
         }
 
-        private ComboBox faceListComboBox => face.faceListComboBox;
-        private DORDANORDataSet dordaNorDataSet => face.dordaNorDataSet;
-        private UIDataSet uIDataSet => face.uiDataSet;
-        private string _page => face._page;
-        private MyPanel myPanel => face.myPanel;
-        private Button delButton => face.delButton;
-        private DORDANORDataSetTableAdapters.PLUTableAdapter pluTableAdapter => face.pluTableAdapter;
-        private DORDANORDataSetTableAdapters.ClassTableAdapter classTableAdapter => face.classTableAdapter;
-        private DORDANORDataSetTableAdapters.FaceTableAdapter faceTableAdapter => face.faceTableAdapter;
-        private DORDANORDataSetTableAdapters.FaceListTableAdapter faceListTableAdapter => face.faceListTableAdapter;
-        private Bitmap DrawFace_bmp() => face.DrawFace_bmp();
-        private void faceListComboBox_SelectedIndexChanged(object sender, EventArgs e) => face.faceListComboBox_SelectedIndexChanged(sender, e);
-        private static void SaveJPGWithCompressionSetting(Bitmap image, string fileName, long quality) => FaceForm.SaveJPGWithCompressionSetting(image, fileName, quality);
+        private ComboBox faceListComboBox
+        {
+            get
+            {
+                return face.faceListComboBox;
+            }
+        }
+
+        private DORDANORDataSet dordaNorDataSet
+        {
+            get
+            {
+                return face.dordaNorDataSet;
+            }
+        }
+
+        private UIDataSet uIDataSet
+        {
+            get
+            {
+                return face.uiDataSet;
+            }
+        }
+
+        private string _page
+        {
+            get
+            {
+                return face._page;
+            }
+        }
+
+        private MyPanel myPanel
+        {
+            get
+            {
+                return face.myPanel;
+            }
+        }
+
+        private Button delButton
+        {
+            get
+            {
+                return face.delButton;
+            }
+        }
+
+        private DORDANORDataSetTableAdapters.PLUTableAdapter pluTableAdapter
+        {
+            get
+            {
+                return face.pluTableAdapter;
+            }
+        }
+
+        private DORDANORDataSetTableAdapters.ClassTableAdapter classTableAdapter
+        {
+            get
+            {
+                return face.classTableAdapter;
+            }
+        }
+
+        private DORDANORDataSetTableAdapters.FaceTableAdapter faceTableAdapter
+        {
+            get
+            {
+                return face.faceTableAdapter;
+            }
+        }
+
+        private DORDANORDataSetTableAdapters.FaceListTableAdapter faceListTableAdapter
+        {
+            get
+            {
+                return face.faceListTableAdapter;
+            }
+        }
+
+        private Bitmap DrawFace_bmp()
+        {
+            return face.DrawFace_bmp();
+        }
+
+        private void faceListComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            face.faceListComboBox_SelectedIndexChanged(sender, e);
+        }
+
+        private static void SaveJPGWithCompressionSetting(Bitmap image, string fileName, long quality)
+        {
+            FaceForm.SaveJPGWithCompressionSetting(image, fileName, quality);
+        }
 
         private void WizardForm_Load(object sender, EventArgs e)
         {
@@ -90,8 +171,8 @@ namespace DORDANOR
             facePage.Controls.Add(face);
             MainForm.FitBindings(face);
             face.Show();
-            face.idCheckBox.CheckedChanged += idCheckBox_CheckedChanged;
-            face.faceListBindingSource.BindingComplete += faceListBindingSource_BindingComplete;
+            face.idCheckBox.CheckedChanged += new EventHandler(idCheckBox_CheckedChanged);
+            face.faceListBindingSource.BindingComplete += new BindingCompleteEventHandler(faceListBindingSource_BindingComplete);
 
             labelTableAdapter.Fill(dordaNorDataSet.Label);
             labelItemTableAdapter.Fill(dordaNorDataSet.LabelItem);
@@ -103,7 +184,8 @@ namespace DORDANOR
             labelComboBox.DisplayMember = "Name";
             labelComboBox.ValueMember = "LabelID";
             labelItemDataGridView.DataSource = labelItemBindingSource;
-            fontComboBox.Items.AddRange(Enumerable.Range(0, 8).Select(i => (object)(Program.GetLang("pw_Font") + " " + i)).ToArray());
+            for (int i = 0; i < 8; i++)
+                fontComboBox.Items.Add(Program.GetLang("pw_Font") + " " + i);
             fontComboBox.DataBindings.Add("SelectedIndex", labelItemBindingSource, "Font", true, DataSourceUpdateMode.OnPropertyChanged);
             toolStripButton1.Enabled = cloneToolStripButton.Enabled = dordaNorDataSet.Label.Count > 0;
 
@@ -128,7 +210,11 @@ namespace DORDANOR
             Close();
         }
 
-        private DORDANORDataSet.LabelItemRow GetCurrentItemRow() => (labelItemBindingSource.Current as DataRowView)?.Row as DORDANORDataSet.LabelItemRow;
+        private DORDANORDataSet.LabelItemRow GetCurrentItemRow()
+        {
+            DataRowView current = labelItemBindingSource.Current as DataRowView;
+            return current == null ? null : current.Row as DORDANORDataSet.LabelItemRow;
+        }
 
         /// <summary>
         /// The barcode's kind and content: the second kind shows the part that carries both values, and uses all decimals.
@@ -174,7 +260,10 @@ namespace DORDANOR
         /// (5 digits: the weight, or the pieces when the weight is not used) and/or the total
         /// (6 digits) as the settings choose, with their decimals, then the suffix.
         /// </summary>
-        private char[] GetBarcode_Single() => Barcode_Single(ctSC).ToCharArray();
+        private char[] GetBarcode_Single()
+        {
+            return Barcode_Single(ctSC).ToCharArray();
+        }
 
         internal static string Barcode_Single(ScaleConfig sc)
         {
@@ -187,19 +276,30 @@ namespace DORDANOR
         /// <summary>
         /// The QR code that sums a bill: each item's code followed by Enter, the last one without it when bit 2 is set.
         /// </summary>
-        private string GetBarcode_SumQR(char[] item) => SumQR(ctSC, new string(item));
+        private string GetBarcode_SumQR(char[] item)
+        {
+            return SumQR(ctSC, new string(item));
+        }
 
-        internal static string SumQR(ScaleConfig sc, string item) => item + ((sc.Barcode_CR_QR_Para & 2) != 0 ? "" : "\r");
+        internal static string SumQR(ScaleConfig sc, string item)
+        {
+            return item + ((sc.Barcode_CR_QR_Para & 2) != 0 ? "" : "\r");
+        }
 
         /// <summary>
         /// The EAN-13 of a prepacked bill's total: "29", the total in 10 digits, the check digit.
         /// </summary>
-        private string GetBarcode_SumEAN(char[] item) => SumEAN(ctSC);
+        private string GetBarcode_SumEAN(char[] item)
+        {
+            return SumEAN(ctSC);
+        }
 
         internal static string SumEAN(ScaleConfig sc)
         {
             string code = "29" + Coded(SampleMoney, 2, sc.Barcode_CR_Decimal_Money, 10);
-            int sum = code.Select((c, i) => (c - '0') * (i % 2 == 0 ? 1 : 3)).Sum();
+            int sum = 0;
+            for (int i = 0; i < code.Length; i++)
+                sum += (code[i] - '0') * (i % 2 == 0 ? 1 : 3);
             return code + ((10 - sum % 10) % 10);
         }
 

@@ -46,9 +46,12 @@ namespace DORDANORLib
             /// </summary>
             public void Renew()
             {
-                sFont = sFont ?? "";
-                sUpgrade = sUpgrade ?? "";
-                sTMSfile = sTMSfile ?? "";
+                if (sFont == null)
+                    sFont = "";
+                if (sUpgrade == null)
+                    sUpgrade = "";
+                if (sTMSfile == null)
+                    sTMSfile = "";
             }
         }
 
@@ -67,7 +70,9 @@ namespace DORDANORLib
         /// </summary>
         public static void PLUImportKeep_Get()
         {
-            string s = DORDANOR.Properties.Settings.Default.PLUImportKeep ?? "";
+            string s = DORDANOR.Properties.Settings.Default.PLUImportKeep;
+            if (s == null)
+                s = "";
             for (int i = 0; i < PLUImportKeep_Para.Length; i++)
                 PLUImportKeep_Para[i] = i < s.Length && char.IsDigit(s[i]) ? s[i] - '0' : 0;
         }
@@ -114,7 +119,9 @@ namespace DORDANORLib
         /// </summary>
         public static void AI_List(ref List<string> ls, string aiInfo)
         {
-            foreach (string id in (aiInfo ?? "").Split(','))
+            if (aiInfo == null)
+                return;
+            foreach (string id in aiInfo.Split(','))
                 if (id.Trim() != "" && !ls.Contains(id.Trim()))
                     ls.Add(id.Trim());
         }
@@ -149,8 +156,10 @@ namespace DORDANORLib
         public static string TMD_Label_GetBase64(DORDANORDataSet.LabelRow row)
         {
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine(Line("LAB", new object[] { row.LabelID, row.Name, row.Sort, row.Width / 8, row.Height / 8, row.Version }
-                .Concat(Enumerable.Range(1, 32).Select(i => (object)row["Text" + i])).ToArray()));
+            List<object> fields = new List<object> { row.LabelID, row.Name, row.Sort, row.Width / 8, row.Height / 8, row.Version };
+            for (int i = 1; i <= 32; i++)
+                fields.Add(row["Text" + i]);
+            sb.AppendLine(Line("LAB", fields.ToArray()));
             foreach (DORDANORDataSet.LabelItemRow ml in row.GetLabelItemRows())
                 sb.AppendLine(Line("LAS", ml.SubID, ml.Flag1, ml.Flag2, ml.Flag3, ml.Print, ml.Angle, ml.Align, ml.Font & 255, ml.Left, ml.Top, ml.Width, ml.Height));
             sb.AppendLine("LAE\t");
@@ -212,16 +221,16 @@ namespace DORDANORLib
         /// The PLU columns that each keep-field protects, in the order of PLUImportKeep_Para.
         /// </summary>
         public static readonly string[][] PLUImportKeep_Columns = {
-            new[] { "Name" }, new[] { "Remark" }, new[] { "Index", "IndexOther" }, new[] { "ClassID" }, new[] { "UnitID" }, new[] { "Tare" },
-            new[] { "Flag", "Flag_Value" }, new[] { "Flag", "Flag_Value" }, new[] { "Flag" }, new[] { "Price" }, new[] { "Cost" }, new[] { "TaxType", "Tax" },
-            new[] { "SspValue1" }, new[] { "SspValue2" }, new[] { "SspValue3" }, new[] { "SspValue4" }, new[] { "SType" },
-            new[] { "LabelID1" }, new[] { "BarT1", "BarF1" }, new[] { "LabelID2" }, new[] { "BarT2", "BarF2" }, new[] { "Bitmap" },
-            new[] { "Text1" }, new[] { "Text2" }, new[] { "Text3" }, new[] { "Text4" }, new[] { "Text5" }, new[] { "Text6" }, new[] { "Text7" },
-            new[] { "PS_SD", "PC_SD" }, new[] { "PS_ST", "PC_ST" }, new[] { "PS_PD", "PC_PD" }, new[] { "PS_PT", "PC_PT" }, new[] { "PS_UD", "PC_UD" },
-            new[] { "DF_U", "DF_UN", "DF_D", "DF_DN" },
-            new[] { "DA_Sort1", "DA_Day1", "DA_Up1", "DA_Dn1", "DA_Num1", "DA_Sort2", "DA_Day2", "DA_Up2", "DA_Dn2", "DA_Num2",
+            new string[] { "Name" }, new string[] { "Remark" }, new string[] { "Index", "IndexOther" }, new string[] { "ClassID" }, new string[] { "UnitID" }, new string[] { "Tare" },
+            new string[] { "Flag", "Flag_Value" }, new string[] { "Flag", "Flag_Value" }, new string[] { "Flag" }, new string[] { "Price" }, new string[] { "Cost" }, new string[] { "TaxType", "Tax" },
+            new string[] { "SspValue1" }, new string[] { "SspValue2" }, new string[] { "SspValue3" }, new string[] { "SspValue4" }, new string[] { "SType" },
+            new string[] { "LabelID1" }, new string[] { "BarT1", "BarF1" }, new string[] { "LabelID2" }, new string[] { "BarT2", "BarF2" }, new string[] { "Bitmap" },
+            new string[] { "Text1" }, new string[] { "Text2" }, new string[] { "Text3" }, new string[] { "Text4" }, new string[] { "Text5" }, new string[] { "Text6" }, new string[] { "Text7" },
+            new string[] { "PS_SD", "PC_SD" }, new string[] { "PS_ST", "PC_ST" }, new string[] { "PS_PD", "PC_PD" }, new string[] { "PS_PT", "PC_PT" }, new string[] { "PS_UD", "PC_UD" },
+            new string[] { "DF_U", "DF_UN", "DF_D", "DF_DN" },
+            new string[] { "DA_Sort1", "DA_Day1", "DA_Up1", "DA_Dn1", "DA_Num1", "DA_Sort2", "DA_Day2", "DA_Up2", "DA_Dn2", "DA_Num2",
                 "DA_Sort3", "DA_Day3", "DA_Up3", "DA_Dn3", "DA_Num3", "DA_Sort4", "DA_Day4", "DA_Up4", "DA_Dn4", "DA_Num4" },
-            new[] { "Picture" }, new[] { "State" }, new[] { "AIInfo" }, new[] { "LevelInfo" } };
+            new string[] { "Picture" }, new string[] { "State" }, new string[] { "AIInfo" }, new string[] { "LevelInfo" } };
 
         /// <summary>
         /// Whether an import leaves this column of a PLU that the database holds as it is.
@@ -229,7 +238,7 @@ namespace DORDANORLib
         public static bool PLUImportKeep_Is(string column)
         {
             for (int i = 0; i < PLUImportKeep_Columns.Length; i++)
-                if (PLUImportKeep_Para[i] > 0 && PLUImportKeep_Columns[i].Contains(column))
+                if (PLUImportKeep_Para[i] > 0 && Array.IndexOf(PLUImportKeep_Columns[i], column) >= 0)
                     return true;
             return false;
         }
@@ -241,9 +250,13 @@ namespace DORDANORLib
         {
             switch (section)
             {
-                case "BAR": return new[] { "BarID", "Name", "Format", "Check", "Num1", "Num2", "TChar" };
-                case "SAL": return new[] { "SalesmanID", "Name", "Password", "Discount_Low", "Discount_High", "Code", "RightFBS", "SaleJobID" };
-                default: return table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+                case "BAR": return new string[] { "BarID", "Name", "Format", "Check", "Num1", "Num2", "TChar" };
+                case "SAL": return new string[] { "SalesmanID", "Name", "Password", "Discount_Low", "Discount_High", "Code", "RightFBS", "SaleJobID" };
+                default:
+                    string[] columns = new string[table.Columns.Count];
+                    for (int i = 0; i < columns.Length; i++)
+                        columns[i] = table.Columns[i].ColumnName;
+                    return columns;
             }
         }
 
@@ -266,7 +279,16 @@ namespace DORDANORLib
                     continue;
                 string v = record[i + 1];
                 if (col.ColumnName == "RightFBS" && section == "SAL")
-                    row[col] = string.Join("&", Enumerable.Range(1, 32).Where(n => ((uint.TryParse(v, out uint m) ? m : 0) & (1u << (n - 1))) != 0));
+                {
+                    uint mask;
+                    if (!uint.TryParse(v, out mask))
+                        mask = 0;
+                    List<string> blocked = new List<string>();
+                    for (int n = 1; n <= 32; n++)
+                        if ((mask & (1u << (n - 1))) != 0)
+                            blocked.Add(n.ToString());
+                    row[col] = string.Join("&", blocked);
+                }
                 else if (col.DataType == typeof(bool))
                     row[col] = v == "1" || v.Equals("true", StringComparison.OrdinalIgnoreCase);
                 else if (col.DataType == typeof(string))
@@ -287,7 +309,13 @@ namespace DORDANORLib
         /// <summary>
         /// The file beside the program that keeps the cloud data.
         /// </summary>
-        static string CloudServer_File => System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "CloudServer.xml");
+        static string CloudServer_File
+        {
+            get
+            {
+                return System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "CloudServer.xml");
+            }
+        }
 
         /// <summary>
         /// Reads one table of the cloud data from its file.
@@ -316,13 +344,40 @@ namespace DORDANORLib
             kept.WriteXml(CloudServer_File);
         }
 
-        public static void CloudServer_Picture_Get() => CloudServer_Get(cloudServerDataSet.Picture);
-        public static void CloudServer_Picture_Update() => CloudServer_Update(cloudServerDataSet.Picture);
-        public static CloudServerDataSet.PictureRow CloudServer_Picture_FindRow(string localName) => cloudServerDataSet.Picture.FindBylocalName(localName);
-        public static void CloudServer_ServerPLU_Get() => CloudServer_Get(cloudServerDataSet.ServerPLU);
-        public static void CloudServer_ServerPLU_Update() => CloudServer_Update(cloudServerDataSet.ServerPLU);
-        public static void CloudServer_AIPLU_Get() => CloudServer_Get(cloudServerDataSet.AIPLU);
-        public static void CloudServer_AIPLU_Update() => CloudServer_Update(cloudServerDataSet.AIPLU);
+        public static void CloudServer_Picture_Get()
+        {
+            CloudServer_Get(cloudServerDataSet.Picture);
+        }
+
+        public static void CloudServer_Picture_Update()
+        {
+            CloudServer_Update(cloudServerDataSet.Picture);
+        }
+
+        public static CloudServerDataSet.PictureRow CloudServer_Picture_FindRow(string localName)
+        {
+            return cloudServerDataSet.Picture.FindBylocalName(localName);
+        }
+
+        public static void CloudServer_ServerPLU_Get()
+        {
+            CloudServer_Get(cloudServerDataSet.ServerPLU);
+        }
+
+        public static void CloudServer_ServerPLU_Update()
+        {
+            CloudServer_Update(cloudServerDataSet.ServerPLU);
+        }
+
+        public static void CloudServer_AIPLU_Get()
+        {
+            CloudServer_Get(cloudServerDataSet.AIPLU);
+        }
+
+        public static void CloudServer_AIPLU_Update()
+        {
+            CloudServer_Update(cloudServerDataSet.AIPLU);
+        }
 
         /// <summary>
         /// Puts a file into the cloud's object storage under a key (HTTP PUT below the cloud
@@ -345,6 +400,9 @@ namespace DORDANORLib
         /// <summary>
         /// Where the object storage keeps a key.
         /// </summary>
-        public static string OSS_Url(string key) => DORDANOR.Properties.Settings.Default.CloudServer_Domain.TrimEnd('/') + "/oss/" + key;
+        public static string OSS_Url(string key)
+        {
+            return DORDANOR.Properties.Settings.Default.CloudServer_Domain.TrimEnd('/') + "/oss/" + key;
+        }
     }
 }
