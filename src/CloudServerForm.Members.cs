@@ -513,7 +513,10 @@ namespace DORDANOR
             };
         }
 
-        private static Encoding DeviceEncoding(string name) => name == "" || name.ToLower() == "utf-8" ? new UTF8Encoding(false) : Encoding.GetEncoding(name);
+        private static Encoding DeviceEncoding(string name)
+        {
+            return name == "" || name.ToLower() == "utf-8" ? new UTF8Encoding(false) : Encoding.GetEncoding(name);
+        }
 
         /// <summary>
         /// The server row: the account's data sent or received; a device row: the chosen data sent

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DORDANOR.DORDANORDataSetTableAdapters;
 using DORDANOR.Properties;
@@ -55,7 +56,10 @@ namespace DORDANOR
         private static void Command(MyTag tag, string sec, params object[] fields)
         {
             tag.sw.WriteLine(Program.LangDWL + "\t{0}\t", sec);
-            tag.sw.WriteLine(sec + "\t" + string.Concat(fields.Select(f => Program.FormatString(Convert.ToString(f)) + "\t")));
+            StringBuilder record = new StringBuilder(sec + "\t");
+            foreach (object f in fields)
+                record.Append(Program.FormatString(Convert.ToString(f)) + "\t");
+            tag.sw.WriteLine(record.ToString());
             tag.sw.WriteLine("END\t{0}\t", sec);
             tag.sw.Flush();
         }
@@ -71,7 +75,10 @@ namespace DORDANOR
         /// </summary>
         private void Changed(string table)
         {
-            BeginInvoke(new Action(() => Program.mf.DataSet_Update(table, "NetForm")));
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                Program.mf.DataSet_Update(table, "NetForm");
+            }));
         }
 
         // ---- Receiving data into the database ----
@@ -81,15 +88,21 @@ namespace DORDANOR
         /// </summary>
         private void Receive(MyTag tag)
         {
-            Receive((RDS.CheckPara)tag.Args[0], sec => tag.BW.CancellationPending ? null : Request(tag, sec), Received(tag));
+            Receive((RDS.CheckPara)tag.Args[0], delegate (string sec)
+            {
+                return tag.BW.CancellationPending ? null : Request(tag, sec);
+            }, Received(tag));
             End(tag);
         }
 
-        private Action<string, int> Received(MyTag tag) => (table, count) =>
+        private Action<string, int> Received(MyTag tag)
         {
-            ReportProgress(tag, string.Format("{0} {1}", table, count));
-            Changed(table);
-        };
+            return delegate (string table, int count)
+            {
+                ReportProgress(tag, string.Format("{0} {1}", table, count));
+                Changed(table);
+            };
+        }
 
         /// <summary>
         /// Takes the chosen sections, each asked from a device by request (null when the job
@@ -128,22 +141,26 @@ namespace DORDANOR
 
         // ---- Device settings ----
 
-        private IEnumerable<ListViewItem> Chosen() => listView.CheckedItems.Count > 0 ? listView.CheckedItems.Cast<ListViewItem>().ToList() : listView.SelectedItems.Cast<ListViewItem>().ToList();
+        private IEnumerable<ListViewItem> Chosen()
+        {
+            return listView.CheckedItems.Count > 0 ? listView.CheckedItems.Cast<ListViewItem>().ToList() : listView.SelectedItems.Cast<ListViewItem>().ToList();
+        }
 
         /// <summary>
         /// Asks the listed devices who they are: name and MAC; those that answer are online.
         /// </summary>
         private void findToolStripButton_Click(object sender, EventArgs e)
         {
-            RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), tag =>
+            RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), delegate (MyTag tag)
             {
                 string[] inf = Request(tag, "INF").FirstOrDefault();
                 End(tag);
                 if (inf != null && inf.Length > 2)
-                    BeginInvoke(new Action(() =>
+                    BeginInvoke(new MethodInvoker(delegate
                     {
                         ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)tag.Item.Tag;
-                        (row.MachineName, row.MAC) = (inf[1], inf[2]);
+                        row.MachineName = inf[1];
+                        row.MAC = inf[2];
                         SaveDevices();
                         ShowRow(tag.Item);
                     }));
@@ -155,7 +172,7 @@ namespace DORDANOR
         /// </summary>
         private void timeToolStripButton_Click(object sender, EventArgs e)
         {
-            RunOnDevices(Chosen(), tag =>
+            RunOnDevices(Chosen(), delegate (MyTag tag)
             {
                 DateTime now = DateTime.Now;
                 Command(tag, "TIM", now.Year % 100, now.Month, now.Day, now.Hour, now.Minute, now.Second);
@@ -173,7 +190,11 @@ namespace DORDANOR
         {
             ListViewItem item = SelectedItem;
             if (item != null)
-                RunOnDevices(new[] { item }, tag => { Command(tag, sec, fields); End(tag); }, "pw_Finish", dordanorData_TextBox);
+                RunOnDevices(new ListViewItem[] { item }, delegate (MyTag tag)
+                {
+                    Command(tag, sec, fields);
+                    End(tag);
+                }, "pw_Finish", dordanorData_TextBox);
         }
 
         /// <summary>
@@ -219,7 +240,11 @@ namespace DORDANOR
 
         private void shutToolStripButton_Click(object sender, EventArgs e)
         {
-            RunOnDevices(Chosen(), tag => { Command(tag, "OFF", 1); End(tag); }, "pw_Finish", dordanorData_TextBox);
+            RunOnDevices(Chosen(), delegate (MyTag tag)
+            {
+                Command(tag, "OFF", 1);
+                End(tag);
+            }, "pw_Finish", dordanorData_TextBox);
         }
 
         /// <summary>
@@ -292,12 +317,18 @@ namespace DORDANOR
 
         private void repButton_Click(object sender, EventArgs e)
         {
-            RunOnDevices(Chosen(), tag => Collect(tag, "RPT", "LOG"), "pw_Finish", ReportError_TextBox);
+            RunOnDevices(Chosen(), delegate (MyTag tag)
+            {
+                Collect(tag, "RPT", "LOG");
+            }, "pw_Finish", ReportError_TextBox);
         }
 
         private void repAllButton_Click(object sender, EventArgs e)
         {
-            RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), tag => Collect(tag, "RPT", "LOG"), "pw_Finish", ReportError_TextBox);
+            RunOnDevices(listView.Items.Cast<ListViewItem>().ToList(), delegate (MyTag tag)
+            {
+                Collect(tag, "RPT", "LOG");
+            }, "pw_Finish", ReportError_TextBox);
         }
 
         /// <summary>
@@ -309,11 +340,14 @@ namespace DORDANOR
             {
                 ReportDataSet rs = new ReportDataSet();
                 new ReportTableAdapter().Fill(rs.Report);
-                foreach (ReportDataSet.ReportRow r in rs.Report.Cast<ReportDataSet.ReportRow>().Where(r => r.Kind == "STK").ToList())
+                foreach (ReportDataSet.ReportRow r in rs.Report.Select("[Kind] = 'STK'"))
                     r.Delete();
                 new ReportTableAdapter().Update(rs.Report);
             }
-            RunOnDevices(Chosen(), tag => Collect(tag, "STK"), "pw_Finish", ReportError_TextBox);
+            RunOnDevices(Chosen(), delegate (MyTag tag)
+            {
+                Collect(tag, "STK");
+            }, "pw_Finish", ReportError_TextBox);
         }
 
         /// <summary>
@@ -323,9 +357,13 @@ namespace DORDANOR
         {
             ReportDataSet rs = new ReportDataSet();
             new ReportTableAdapter().Fill(rs.Report);
-            ReportDataSet.ReportRow[] stock = rs.Report.Cast<ReportDataSet.ReportRow>().Where(r => r.Kind == "STK").ToArray();
+            DataRow[] stock = rs.Report.Select("[Kind] = 'STK'");
+            List<string> devices = new List<string>();
+            foreach (ReportDataSet.ReportRow r in stock)
+                if (!devices.Contains(r.IP))
+                    devices.Add(r.IP);
             nTabledNumber_Label.Text = stock.Length.ToString();
-            nTabledInfo_Label.Text = stock.Select(r => r.IP).Distinct().Count().ToString();
+            nTabledInfo_Label.Text = devices.Count.ToString();
         }
 
         /// <summary>
@@ -354,10 +392,15 @@ namespace DORDANOR
                 kinds.Add("RPT");
             if (set.gen_AskLogs)
                 kinds.Add("LOG");
-            RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), tag =>
+            RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), delegate (MyTag tag)
             {
                 if (set.gen_AskPLU)
-                    Receive(true, "PLU", new DORDANORDataSet().PLU, new PLUTableAdapter(), sec => Request(tag, sec), Received(tag));
+                {
+                    Receive(true, "PLU", new DORDANORDataSet().PLU, new PLUTableAdapter(), delegate (string sec)
+                    {
+                        return Request(tag, sec);
+                    }, Received(tag));
+                }
                 Collect(tag, kinds.ToArray());
             }, "pw_Finish", ReportError_TextBox);
         }

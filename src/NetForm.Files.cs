@@ -57,7 +57,10 @@ namespace DORDANOR
         /// </summary>
         internal static int Excel_Import(string path, DORDANORDataSet.ExcelDataTable map, DORDANORDataSet.ExcelDefaultDataTable defaults, bool clear, List<string> errors)
         {
-            DORDANORDataSet.ExcelRow number = map.Cast<DORDANORDataSet.ExcelRow>().FirstOrDefault(m => m.Field == "PLUID");
+            DORDANORDataSet.ExcelRow number = null;
+            foreach (DORDANORDataSet.ExcelRow m in map)
+                if (number == null && m.Field == "PLUID")
+                    number = m;
             if (number == null)
             {
                 errors.Add("PLUID");
@@ -74,8 +77,8 @@ namespace DORDANOR
                 while (reader.Read())
                 {
                     line++;
-                    string Cell(int column) => column >= 1 && column <= reader.FieldCount ? Convert.ToString(reader.GetValue(column - 1), CultureInfo.InvariantCulture)?.Trim() ?? "" : "";
-                    if (!int.TryParse(Cell(number.ID), out int id))
+                    int id;
+                    if (!int.TryParse(Cell(reader, number.ID), out id))
                         continue;
                     DORDANORDataSet.PLURow row = ds.PLU.FindByPLUID(id);
                     bool held = row != null;
@@ -85,21 +88,25 @@ namespace DORDANOR
                             values[d.Field] = d.Default;
                     foreach (DORDANORDataSet.ExcelRow m in map)
                         if (m.Field != "")
-                            values[m.Field] = Cell(m.ID);
+                            values[m.Field] = Cell(reader, m.ID);
                     if (!held)
                         row = ds.PLU.NewPLURow();
                     try
                     {
-                        foreach (KeyValuePair<string, string> v in values.Where(v => !(held && RDS.PLUImportKeep_Is(v.Key))))
+                        foreach (KeyValuePair<string, string> v in values)
                         {
+                            if (held && RDS.PLUImportKeep_Is(v.Key))
+                                continue;
                             DataColumn col = ds.PLU.Columns[v.Key];
                             row[col] = col.DataType == typeof(string) ? v.Value
                                 : col.DataType == typeof(bool) ? (object)(v.Value == "1" || v.Value.Equals("true", StringComparison.OrdinalIgnoreCase))
                                 : Convert.ChangeType(v.Value == "" ? "0" : v.Value, col.DataType, CultureInfo.InvariantCulture);
                         }
                     }
-                    catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
+                    catch (Exception ex)
                     {
+                        if (!(ex is FormatException || ex is OverflowException || ex is InvalidCastException))
+                            throw;
                         errors.Add(string.Format("{0} {1}: {2}", Program.GetLang("pw_Line"), line, ex.Message));
                         if (held)
                             row.RejectChanges();
@@ -115,6 +122,17 @@ namespace DORDANOR
             return count;
         }
 
+        /// <summary>
+        /// The text of a column of the row read (1 the first), "" for a column that the row lacks.
+        /// </summary>
+        private static string Cell(IExcelDataReader reader, int column)
+        {
+            if (column < 1 || column > reader.FieldCount)
+                return "";
+            string text = Convert.ToString(reader.GetValue(column - 1), CultureInfo.InvariantCulture);
+            return text == null ? "" : text.Trim();
+        }
+
         private void excelbrowseButton_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Excel/CSV|*.xls;*.xlsx;*.csv|*.*|*.*" })
@@ -127,9 +145,15 @@ namespace DORDANOR
             excelBindingSource.EndEdit();
             excelDefaultBindingSource.EndEdit();
             // Mono's grid writes the shown name of a chosen field, not the field: it is put right.
-            foreach (DataRow m in dordanorDataSet.Excel.Rows.Cast<DataRow>().Concat(dordanorDataSet.ExcelDefault.Rows.Cast<DataRow>()))
-                if (m.RowState != DataRowState.Deleted && uiDataSet.PLU_Col.Select("[Display] = '" + Convert.ToString(m["Field"]).Replace("'", "''") + "'").FirstOrDefault() is UIDataSet.PLU_ColRow col)
-                    m["Field"] = col.Field;
+            foreach (DataTable mapping in new DataTable[] { dordanorDataSet.Excel, dordanorDataSet.ExcelDefault })
+                foreach (DataRow m in mapping.Rows)
+                {
+                    if (m.RowState == DataRowState.Deleted)
+                        continue;
+                    DataRow[] col = uiDataSet.PLU_Col.Select("[Display] = '" + Convert.ToString(m["Field"]).Replace("'", "''") + "'");
+                    if (col.Length > 0)
+                        m["Field"] = ((UIDataSet.PLU_ColRow)col[0]).Field;
+                }
             excelTableAdapter.Update(dordanorDataSet.Excel);
             excelDefaultTableAdapter.Update(dordanorDataSet.ExcelDefault);
             List<string> errors = new List<string>();
@@ -138,8 +162,10 @@ namespace DORDANOR
             {
                 n = Excel_Import(excelfileTextBox.Text, dordanorDataSet.Excel, dordanorDataSet.ExcelDefault, clear, errors);
             }
-            catch (Exception ex) when (ex is IOException || ex is ArgumentException || ex is ExcelDataReader.Exceptions.HeaderException)
+            catch (Exception ex)
             {
+                if (!(ex is IOException || ex is ArgumentException || ex is ExcelDataReader.Exceptions.HeaderException))
+                    throw;
                 errors.Add(excelfileTextBox.Text + ": " + ex.Message);
             }
             Imported(n, errors, excelPage_update_checkbox.Checked);
@@ -162,7 +188,7 @@ namespace DORDANOR
             if (send && count > 0)
             {
                 LoadData();
-                RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), tag =>
+                RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), delegate (MyTag tag)
                 {
                     tag.Args[0] = new RDS.CheckPara { bpLU = 1, bAIF = true };
                     DownloadDORDANOR(tag);
@@ -176,7 +202,8 @@ namespace DORDANOR
         /// </summary>
         private void Watch(CheckBox auto, string path, NumericUpDown delay, Action import)
         {
-            if (watchers.TryGetValue(auto, out FileSystemWatcher old))
+            FileSystemWatcher old;
+            if (watchers.TryGetValue(auto, out old))
             {
                 old.Dispose();
                 watchers.Remove(auto);
@@ -184,29 +211,29 @@ namespace DORDANOR
             if (!auto.Checked || path == "" || !Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(path))))
                 return;
             Timer wait = new Timer { Interval = Math.Max(1, (int)delay.Value) * 1000 };
-            wait.Tick += (s, e) =>
+            wait.Tick += delegate (object s, EventArgs e)
             {
                 wait.Stop();
                 import();
             };
             FileSystemWatcher w = new FileSystemWatcher(Path.GetDirectoryName(Path.GetFullPath(path)), Path.GetFileName(path)) { SynchronizingObject = this };
-            w.Changed += (s, e) =>
+            FileSystemEventHandler changed = delegate (object s, FileSystemEventArgs e)
             {
                 wait.Stop();
                 wait.Start();
             };
-            w.Created += (s, e) =>
-            {
-                wait.Stop();
-                wait.Start();
-            };
+            w.Changed += changed;
+            w.Created += changed;
             w.EnableRaisingEvents = true;
             watchers[auto] = w;
         }
 
         private void excelPage_auto_checkbox_CheckedChanged(object sender, EventArgs e)
         {
-            Watch(excelPage_auto_checkbox, excelfileTextBox.Text, excelPage_MonitorDelay_NumericUpDown, () => ExcelImport(excelPage_autoclear_checkbox.Checked));
+            Watch(excelPage_auto_checkbox, excelfileTextBox.Text, excelPage_MonitorDelay_NumericUpDown, delegate
+            {
+                ExcelImport(excelPage_autoclear_checkbox.Checked);
+            });
         }
 
         /// <summary>
@@ -252,7 +279,8 @@ namespace DORDANOR
         /// </summary>
         private void Tray_Click(object sender, EventArgs e)
         {
-            Program.mf.startup = Program.mf.startup ?? ((Control)sender).Name;
+            if (Program.mf.startup == null)
+                Program.mf.startup = ((Control)sender).Name;
             Program.mf.Close();
         }
 
@@ -329,7 +357,7 @@ namespace DORDANOR
 
         private void txtPage_auto_checkbox_CheckedChanged(object sender, EventArgs e)
         {
-            Watch(txtPage_auto_checkbox, txtfileTextBox.Text, txtPage_MonitorDelay_NumericUpDown, () =>
+            Watch(txtPage_auto_checkbox, txtfileTextBox.Text, txtPage_MonitorDelay_NumericUpDown, delegate
             {
                 Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_autoclear_checkbox.Checked), new List<string>(), txtPage_update_checkbox.Checked);
             });
@@ -337,15 +365,26 @@ namespace DORDANOR
 
         // ---- A folder of custom text files ----
 
-        private Label[] FileNameLabels() => new[] { FileName01_Label, FileName02_Label, FileName03_Label, FileName04_Label, FileName05_Label, FileName06_Label,
-            FileName07_Label, FileName08_Label, FileName09_Label, FileName10_Label, FileName11_Label, FileName12_Label,
-            FileName13_Label, FileName14_Label, FileName15_Label, FileName16_Label, FileName17_Label, FileName18_Label };
+        private Label[] FileNameLabels()
+        {
+            return new Label[] { FileName01_Label, FileName02_Label, FileName03_Label, FileName04_Label, FileName05_Label, FileName06_Label,
+                FileName07_Label, FileName08_Label, FileName09_Label, FileName10_Label, FileName11_Label, FileName12_Label,
+                FileName13_Label, FileName14_Label, FileName15_Label, FileName16_Label, FileName17_Label, FileName18_Label };
+        }
 
         /// <summary>
         /// The files of the folder, the first 18 named on the page.
         /// </summary>
-        private string[] FolderFiles() => Directory.Exists(txtPlusfileTextBox.Text)
-            ? Directory.GetFiles(txtPlusfileTextBox.Text).Where(f => Path.GetFileName(f) != txtPlusMonitorfile_TextBox.Text).OrderBy(f => f).ToArray() : new string[0];
+        private string[] FolderFiles()
+        {
+            List<string> files = new List<string>();
+            if (Directory.Exists(txtPlusfileTextBox.Text))
+                foreach (string f in Directory.GetFiles(txtPlusfileTextBox.Text))
+                    if (Path.GetFileName(f) != txtPlusMonitorfile_TextBox.Text)
+                        files.Add(f);
+            files.Sort();
+            return files.ToArray();
+        }
 
         private void txtFileExistFlush_button_Click(object sender, EventArgs e)
         {
@@ -395,7 +434,10 @@ namespace DORDANOR
         private void txtPagePlus_auto_checkbox_CheckedChanged(object sender, EventArgs e)
         {
             Watch(txtPagePlus_auto_checkbox, Path.Combine(txtPlusfileTextBox.Text, txtPlusMonitorfile_TextBox.Text), txtPagePlus_MonitorDelay_NumericUpDown,
-                () => TxtPlusImport(txtPagePlus_autoclear_checkbox.Checked));
+                delegate
+                {
+                    TxtPlusImport(txtPagePlus_autoclear_checkbox.Checked);
+                });
         }
 
         // ---- The database file ----
@@ -403,9 +445,21 @@ namespace DORDANOR
         /// <summary>
         /// The file chosen: the database or the log, beside the program.
         /// </summary>
-        private string TransferFile => Path.Combine(Path.GetDirectoryName(Database.FileName), fileComboBox.Text);
+        private string TransferFile
+        {
+            get
+            {
+                return Path.Combine(Path.GetDirectoryName(Database.FileName), fileComboBox.Text);
+            }
+        }
 
-        private Uri TransferUri => new Uri(uriTextBox.Text.TrimEnd('/') + "/" + fileComboBox.Text);
+        private Uri TransferUri
+        {
+            get
+            {
+                return new Uri(uriTextBox.Text.TrimEnd('/') + "/" + fileComboBox.Text);
+            }
+        }
 
         private void Transfer(bool running)
         {
@@ -453,7 +507,7 @@ namespace DORDANOR
                 File.Copy(TransferFile + ".new", TransferFile, true);
                 File.Delete(TransferFile + ".new");
                 if (fileComboBox.SelectedIndex == 0)
-                    foreach (string table in new[] { "PLU", "Barcode", "Salesman", "Face", "Class" })
+                    foreach (string table in new string[] { "PLU", "Barcode", "Salesman", "Face", "Class" })
                         Program.mf.DataSet_Update(table, "NetForm");
             }
             Transferred(e.Error, e.Cancelled, Program.GetLang("pw_DownloadToDevice"));

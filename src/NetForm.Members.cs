@@ -97,11 +97,15 @@ namespace DORDANOR
         /// 8 classes, 9 units, 10 salesmen, 11 bitmaps, 12 font, 13 VIP, 14 QCH, 15 custom tables,
         /// 16 wizard, 17 clear first.
         /// </summary>
-        private CheckBox[][] HoldItems() => new CheckBox[][] {
-            new[] { specCheckBox }, new[] { stringCheckBox }, new[] { pLUCheckBox }, new[] { barcodeCheckBox }, new[] { labelCheckBox },
-            new[] { faceCheckBox }, new[] { scPageDisplay_CheckBox }, new[] { deptCheckBox }, new[] { classCheckBox }, new[] { unitCheckBox },
-            new[] { salesmanCheckBox }, new[] { bmpCheckBox }, new[] { fontCheckBox }, new[] { vipCheckBox }, new[] { qchCheckBox },
-            new[] { custom1CheckBox, custom2CheckBox, custom3CheckBox, custom4CheckBox }, new[] { wizardCheckBox }, new[] { clearCheckBox } };
+        private CheckBox[][] HoldItems()
+        {
+            return new CheckBox[][] {
+                new CheckBox[] { specCheckBox }, new CheckBox[] { stringCheckBox }, new CheckBox[] { pLUCheckBox }, new CheckBox[] { barcodeCheckBox },
+                new CheckBox[] { labelCheckBox }, new CheckBox[] { faceCheckBox }, new CheckBox[] { scPageDisplay_CheckBox }, new CheckBox[] { deptCheckBox },
+                new CheckBox[] { classCheckBox }, new CheckBox[] { unitCheckBox }, new CheckBox[] { salesmanCheckBox }, new CheckBox[] { bmpCheckBox },
+                new CheckBox[] { fontCheckBox }, new CheckBox[] { vipCheckBox }, new CheckBox[] { qchCheckBox },
+                new CheckBox[] { custom1CheckBox, custom2CheckBox, custom3CheckBox, custom4CheckBox }, new CheckBox[] { wizardCheckBox }, new CheckBox[] { clearCheckBox } };
+        }
 
         /// <summary>
         /// Chooses "send to devices" with just the items whose flags are set.
@@ -129,7 +133,7 @@ namespace DORDANOR
             foreach (ReportDataSet.DeviceRow row in reportDataSet.Device)
                 AddItem(row);
             listView.ListViewItemSorter = new ColumnSorter();
-            reCheckBox.CheckedChanged += (s, a) => UpdateAskAll();
+            reCheckBox.CheckedChanged += new EventHandler(reCheckBox_CheckedChanged);
             UpdateAskAll();
             FilePages_Load();
             if (!saveButton.Checked && !openButton.Checked)
@@ -139,8 +143,9 @@ namespace DORDANOR
                 Text = Program.GetLang("pw_TMSFile");
                 splitContainer.Panel1Collapsed = true;
                 toolStrip.Visible = openButton.Visible = saveButton.Visible = false;
-                foreach (TabPage page in MonitorDelay_E3_Label.TabPages.Cast<TabPage>().Where(p => p != dordanorTabPage).ToList())
-                    MonitorDelay_E3_Label.TabPages.Remove(page);
+                for (int i = MonitorDelay_E3_Label.TabPages.Count - 1; i >= 0; i--)
+                    if (MonitorDelay_E3_Label.TabPages[i] != dordanorTabPage)
+                        MonitorDelay_E3_Label.TabPages.RemoveAt(i);
             }
             saveButton_CheckedChanged(saveButton, e);
             faceCheckBox_CheckedChanged(faceCheckBox, e);
@@ -149,14 +154,18 @@ namespace DORDANOR
             UpdateUI();
         }
 
+        private void reCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            UpdateAskAll();
+        }
+
         private void FindCustom()
         {
             uiDataSet.Custom.ReadXml(Application.StartupPath + "\\Custom.xml");
-            UIDataSet.CustomRow Find(string table) => uiDataSet.Custom.Select("[Table] = '" + table + "'").FirstOrDefault() as UIDataSet.CustomRow;
-            custom1Row = Find("Custom1");
-            custom2Row = Find("Custom2");
-            custom3Row = Find("Custom3");
-            custom4Row = Find("Custom4");
+            custom1Row = FindCustom("Custom1");
+            custom2Row = FindCustom("Custom2");
+            custom3Row = FindCustom("Custom3");
+            custom4Row = FindCustom("Custom4");
             CheckBox[] boxes = { custom1CheckBox, custom2CheckBox, custom3CheckBox, custom4CheckBox };
             UIDataSet.CustomRow[] rows = { custom1Row, custom2Row, custom3Row, custom4Row };
             for (int i = 0; i < 4; i++)
@@ -165,6 +174,15 @@ namespace DORDANOR
                 if (rows[i] != null)
                     boxes[i].Text = rows[i].Display;
             }
+        }
+
+        /// <summary>
+        /// The row of Custom.xml that describes a custom table, or null.
+        /// </summary>
+        private UIDataSet.CustomRow FindCustom(string table)
+        {
+            DataRow[] rows = uiDataSet.Custom.Select("[Table] = '" + table + "'");
+            return rows.Length > 0 ? rows[0] as UIDataSet.CustomRow : null;
         }
 
         // ---- The device list ----
@@ -194,7 +212,13 @@ namespace DORDANOR
             new ReportDataSetTableAdapters.DeviceTableAdapter().Update(reportDataSet.Device);
         }
 
-        private ListViewItem SelectedItem => listView.SelectedItems.Count == 1 ? listView.SelectedItems[0] : null;
+        private ListViewItem SelectedItem
+        {
+            get
+            {
+                return listView.SelectedItems.Count == 1 ? listView.SelectedItems[0] : null;
+            }
+        }
 
         /// <summary>
         /// Adds a device by its address ("address" or "address:port"), name and type (0 scale, 1 till).
@@ -269,7 +293,7 @@ namespace DORDANOR
         /// </summary>
         private void selAllToolStripButton_Click(object sender, EventArgs e)
         {
-            bool check = listView.Items.Cast<ListViewItem>().Any(i => !i.Checked);
+            bool check = listView.CheckedItems.Count < listView.Items.Count;
             foreach (ListViewItem item in listView.Items)
                 item.Checked = check;
         }
@@ -403,14 +427,15 @@ namespace DORDANOR
 
         private void selAllCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (CheckBox c in new[] { specCheckBox, stringCheckBox, pLUCheckBox, barcodeCheckBox, labelCheckBox, faceCheckBox, scPageDisplay_CheckBox,
+            foreach (CheckBox c in new CheckBox[] { specCheckBox, stringCheckBox, pLUCheckBox, barcodeCheckBox, labelCheckBox, faceCheckBox, scPageDisplay_CheckBox,
                 deptCheckBox, classCheckBox, salesmanCheckBox, bmpCheckBox, vipCheckBox, qchCheckBox, custom1CheckBox, custom2CheckBox, custom3CheckBox, custom4CheckBox })
                 c.Checked = selAllCheckBox.Checked && c.Enabled && c.Visible;
         }
 
         private void faceListComboBox_Format(object sender, ListControlConvertEventArgs e)
         {
-            if (e.ListItem is DataRowView view)
+            DataRowView view = e.ListItem as DataRowView;
+            if (view != null)
                 e.Value = string.Format("{0} - {1}", view["ScaleNum"], view["Name"]);
         }
 
@@ -504,13 +529,15 @@ namespace DORDANOR
             if (openButton.Checked)
             {
                 // Data is received from one device: the one selected, else the first checked.
-                ListViewItem item = SelectedItem ?? listView.CheckedItems.Cast<ListViewItem>().FirstOrDefault();
+                ListViewItem item = SelectedItem;
+                if (item == null && listView.CheckedItems.Count > 0)
+                    item = listView.CheckedItems[0];
                 if (item != null)
-                    RunOnDevices(new[] { item }, Receive, "pw_Finish", dordanorData_TextBox);
+                    RunOnDevices(new ListViewItem[] { item }, new Action<MyTag>(Receive), "pw_Finish", dordanorData_TextBox);
                 return;
             }
             LoadData();
-            RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), DownloadDORDANOR, "pw_Finish", dordanorData_TextBox);
+            RunOnDevices(listView.CheckedItems.Cast<ListViewItem>().ToList(), new Action<MyTag>(DownloadDORDANOR), "pw_Finish", dordanorData_TextBox);
         }
 
         /// <summary>
@@ -525,13 +552,19 @@ namespace DORDANOR
                 ReportDataSet.DeviceRow row = (ReportDataSet.DeviceRow)item.Tag;
                 MyTag tag = new MyTag { IPP = row.IP, Mac = row.MAC, deviceType = row.Type, ClassFilter = row.ClassFilter, Item = item, Args = new object[] { CheckParaFromPage() } };
                 tag.BW = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
-                tag.BW.DoWork += (s, a) =>
+                tag.BW.DoWork += delegate (object s, DoWorkEventArgs a)
                 {
                     Connect(tag);
                     job(tag);
                 };
-                tag.BW.ProgressChanged += (s, a) => item.SubItems[ColStatus].Text = (string)a.UserState;
-                tag.BW.RunWorkerCompleted += (s, a) => Finished(tag, a, done, log);
+                tag.BW.ProgressChanged += delegate (object s, ProgressChangedEventArgs a)
+                {
+                    tag.Item.SubItems[ColStatus].Text = (string)a.UserState;
+                };
+                tag.BW.RunWorkerCompleted += delegate (object s, RunWorkerCompletedEventArgs a)
+                {
+                    Finished(tag, a, done, log);
+                };
                 item.ImageIndex = ImgBusy;
                 running.Add(tag);
                 tag.BW.RunWorkerAsync();
@@ -587,7 +620,8 @@ namespace DORDANOR
 
         private void Finished(MyTag tag, RunWorkerCompletedEventArgs a, string done, TextBox log)
         {
-            tag.Client?.Close();
+            if (tag.Client != null)
+                tag.Client.Close();
             running.Remove(tag);
             bool failed = a.Error != null || a.Cancelled || tag.BW.CancellationPending;
             tag.Item.ImageIndex = failed ? ImgFailed : ImgDone;

@@ -159,9 +159,18 @@ namespace DORDANOR
             BeginInvoke(new MethodInvoker(() => pLUIDNumericUpDown.Value = Convert.ToDecimal(old)));
         }
 
-        private static int MinPLUID => Program.right == Program.Right.StandardUser ? Settings.Default.minUserPLUID : 1;
+        private static int MinPLUID
+        {
+            get
+            {
+                return Program.right == Program.Right.StandardUser ? Settings.Default.minUserPLUID : 1;
+            }
+        }
 
-        internal static bool PLUID_Allowed(int id) => id >= MinPLUID && id <= Settings.Default.maxUserPLUID;
+        internal static bool PLUID_Allowed(int id)
+        {
+            return id >= MinPLUID && id <= Settings.Default.maxUserPLUID;
+        }
 
         /// <summary>
         /// The lowest free PLU number of the user's range, or -1 when the range is full.
@@ -596,7 +605,10 @@ namespace DORDANOR
             busy = false;
         }
 
-        internal static decimal AD_Signed(decimal value, bool percent) => percent ? -Math.Abs(value) : Math.Abs(value);
+        internal static decimal AD_Signed(decimal value, bool percent)
+        {
+            return percent ? -Math.Abs(value) : Math.Abs(value);
+        }
 
         /// <summary>
         /// The value range from low to high: the other end follows the one moved past it.
@@ -686,7 +698,10 @@ namespace DORDANOR
             return string.Join(";", levels);
         }
 
-        private static decimal ValueOf(Control c) => c is NumericUpDown n ? n.Value : Convert.ToDecimal(((ComboBox)c).SelectedValue ?? 0);
+        private static decimal ValueOf(Control c)
+        {
+            return c is NumericUpDown n ? n.Value : Convert.ToDecimal(((ComboBox)c).SelectedValue ?? 0);
+        }
 
         private static void SetValue(Control c, decimal v)
         {
@@ -780,9 +795,20 @@ namespace DORDANOR
             Lvl_TextBox_NeedChange(sender, e);
         }
 
-        private ComboBox[] Lvl_Sorts() => new[] { Lvl_AD1_Sort_ComboBox, Lvl_AD2_Sort_ComboBox, Lvl_AD3_Sort_ComboBox, Lvl_AD4_Sort_ComboBox };
-        private NumericUpDown[] Lvl_DayNumbers() => new[] { Lvl_AD1_Day_NumericUpDown, Lvl_AD2_Day_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD4_Day_NumericUpDown };
-        private NumericUpDown[] Lvl_DataNumbers() => new[] { Lvl_AD1_Data_NumericUpDown, Lvl_AD2_Data_NumericUpDown, Lvl_AD3_Data_NumericUpDown, Lvl_AD4_Data_NumericUpDown };
+        private ComboBox[] Lvl_Sorts()
+        {
+            return new[] { Lvl_AD1_Sort_ComboBox, Lvl_AD2_Sort_ComboBox, Lvl_AD3_Sort_ComboBox, Lvl_AD4_Sort_ComboBox };
+        }
+
+        private NumericUpDown[] Lvl_DayNumbers()
+        {
+            return new[] { Lvl_AD1_Day_NumericUpDown, Lvl_AD2_Day_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD4_Day_NumericUpDown };
+        }
+
+        private NumericUpDown[] Lvl_DataNumbers()
+        {
+            return new[] { Lvl_AD1_Data_NumericUpDown, Lvl_AD2_Data_NumericUpDown, Lvl_AD3_Data_NumericUpDown, Lvl_AD4_Data_NumericUpDown };
+        }
 
         private void Lvl_ADx_Sort_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
