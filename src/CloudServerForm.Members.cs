@@ -32,7 +32,13 @@ namespace DORDANOR
             web_Store_Edit = "/api/store/edit", web_Device_Get = "/api/device/get", web_Device_Edit = "/api/device/edit",
             web_KindTree_Get = "/api/kind/tree", web_UserPic_Get = "/api/userpic/get", web_UserPic_Delete = "/api/userpic/delete",
             web_UserPic_Upload = "/api/userpic/upload", web_PubPLU_Get = "/api/pubplu/get";
-        string web_Domain => Settings.Default.CloudServer_Domain.TrimEnd('/');
+        string web_Domain
+        {
+            get
+            {
+                return Settings.Default.CloudServer_Domain.TrimEnd('/');
+            }
+        }
 
         BackgroundWorker BW;
         readonly CHexTarget BW_cht = new CHexTarget();
@@ -90,14 +96,15 @@ namespace DORDANOR
             string body = JsonConvert.SerializeObject(tx, Formatting.None, js_NoNullValue);
             for (int attempt = 0; attempt < 2; attempt++)
             {
-                JObject reply = JsonConvert.DeserializeObject<JObject>(Post(web_Domain + path + "?token=" + jc_LoginRx?.token, body));
+                JObject reply = JsonConvert.DeserializeObject<JObject>(Post(web_Domain + path + "?token=" + (jc_LoginRx == null ? null : jc_LoginRx.token), body));
                 JObject data = reply["data"] as JObject;
-                string code = (string)data?["code"];
+                string code = data == null ? null : (string)data["code"];
                 if ((int?)reply["state"] == 1 && code == "40000")
-                    return data["data"] ?? JValue.CreateNull();
+                    return data["data"] == null ? JValue.CreateNull() : data["data"];
                 if (code == "00B" && attempt == 0 && ReLogin())
                     continue;
-                CS_Log_Tip(string.Format("{0}-{1}:{2}", reply["state"], code, (string)data?["msg"] ?? (string)reply["msg"]));
+                string msg = data == null ? null : (string)data["msg"];
+                CS_Log_Tip(string.Format("{0}-{1}:{2}", reply["state"], code, msg == null ? (string)reply["msg"] : msg));
                 return null;
             }
             return null;
@@ -109,8 +116,10 @@ namespace DORDANOR
             {
                 return CS_Request(tx, path) != null;
             }
-            catch (Exception ex) when (ex is WebException || ex is JsonException)
+            catch (Exception ex)
             {
+                if (!(ex is WebException || ex is JsonException))
+                    throw;
                 CS_Log_Tip(string.Format("{0}:{1}", Program.GetLang("pw_Error_OperationFailed"), ex.Message));
                 return false;
             }
@@ -123,12 +132,14 @@ namespace DORDANOR
         {
             JC_LoginTx tx = new JC_LoginTx { account = account, pwd = password, tick1 = DateTime.Now.Ticks };
             JC_LoginRx_State rx = JsonConvert.DeserializeObject<JC_LoginRx_State>(Post(web_Domain + web_Login, JsonConvert.SerializeObject(tx, Formatting.None, js_NoNullValue)));
-            if (rx.state == 1 && rx.data?.code == "200")
+            if (rx.state == 1 && rx.data != null && rx.data.code == "200")
             {
                 jc_LoginRx = rx.data.data;
                 return null;
             }
-            return rx.data?.msg ?? rx.msg ?? Program.GetLang("pw_Error_OperationFailed");
+            if (rx.data != null && rx.data.msg != null)
+                return rx.data.msg;
+            return rx.msg != null ? rx.msg : Program.GetLang("pw_Error_OperationFailed");
         }
 
         /// <summary>
@@ -146,8 +157,10 @@ namespace DORDANOR
                 ws_Key = jc_LoginRx.token;
                 return true;
             }
-            catch (Exception ex) when (ex is WebException || ex is JsonException)
+            catch (Exception ex)
             {
+                if (!(ex is WebException || ex is JsonException))
+                    throw;
                 return false;
             }
         }
@@ -161,8 +174,12 @@ namespace DORDANOR
             JToken devices = CS_Request(new JC_Info_Device { userId = jc_LoginRx.userId, balanceTypes = new List<int> { 0, 1 } }, web_Device_Get);
             if (stores == null || devices == null)
                 return;
-            jc_GetStore = stores.ToObject<JC_Store_Get[]>() ?? new JC_Store_Get[0];
-            jc_GetDevice = devices.ToObject<JC_Device_Get[]>() ?? new JC_Device_Get[0];
+            jc_GetStore = stores.ToObject<JC_Store_Get[]>();
+            if (jc_GetStore == null)
+                jc_GetStore = new JC_Store_Get[0];
+            jc_GetDevice = devices.ToObject<JC_Device_Get[]>();
+            if (jc_GetDevice == null)
+                jc_GetDevice = new JC_Device_Get[0];
         }
 
         /// <summary>
@@ -170,14 +187,15 @@ namespace DORDANOR
         /// </summary>
         private void WS_Open()
         {
-            JC_WS_Get at = CS_Request(new JC_Info_User { userId = jc_LoginRx.userId }, web_WS_Get)?.ToObject<JC_WS_Get>();
+            JToken reply = CS_Request(new JC_Info_User { userId = jc_LoginRx.userId }, web_WS_Get);
+            JC_WS_Get at = reply == null ? null : reply.ToObject<JC_WS_Get>();
             if (at == null)
                 return;
             ws_Key = jc_LoginRx.token;
-            ws = new WebSocket(string.Format("ws://{0}:{1}/ws?token={2}", at.domain ?? at.ip, at.port, ws_Key));
-            ws.OnMessage += WS_OnMessage;
-            ws.OnClose += WS_OnClose;
-            ws.OnError += WS_OnError;
+            ws = new WebSocket(string.Format("ws://{0}:{1}/ws?token={2}", at.domain == null ? at.ip : at.domain, at.port, ws_Key));
+            ws.OnMessage += new EventHandler<MessageEventArgs>(WS_OnMessage);
+            ws.OnClose += new EventHandler<CloseEventArgs>(WS_OnClose);
+            ws.OnError += new EventHandler<WebSocketSharp.ErrorEventArgs>(WS_OnError);
             ws.Connect();
         }
 
@@ -196,7 +214,9 @@ namespace DORDANOR
                 switch (action)
                 {
                     case CloudAction.Login:
-                        refused = Login() ?? "";
+                        refused = Login();
+                        if (refused == null)
+                            refused = "";
                         if (refused == "")
                         {
                             WS_Open();
@@ -233,8 +253,10 @@ namespace DORDANOR
                         break;
                 }
             }
-            catch (Exception ex) when (ex is WebException || ex is JsonException || ex is InvalidOperationException || ex is IOException)
+            catch (Exception ex)
             {
+                if (!(ex is WebException || ex is JsonException || ex is InvalidOperationException || ex is IOException))
+                    throw;
                 refused = ex.Message;
             }
             BW.ReportProgress(100, action + "|" + refused);
@@ -256,7 +278,7 @@ namespace DORDANOR
         /// </summary>
         private void BW_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            string[] parts = ((string)e.UserState).Split(new[] { '|' }, 2);
+            string[] parts = ((string)e.UserState).Split(new char[] { '|' }, 2);
             if (e.ProgressPercentage == 100)
             {
                 BW_Done((CloudAction)Enum.Parse(typeof(CloudAction), parts[0]), parts[1]);
@@ -371,7 +393,8 @@ namespace DORDANOR
 
         private void LogOut_ToolStripButton_Click(object sender, EventArgs e)
         {
-            ws?.Close();
+            if (ws != null)
+                ws.Close();
             ws = null;
             jc_LoginRx = null;
             jc_GetDevice = new JC_Device_Get[0];
@@ -414,7 +437,9 @@ namespace DORDANOR
         /// </summary>
         private void editDeviceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            JC_Device_Get device = (GetCurrentItem()?.Tag as CsTag)?.device;
+            ListViewItem current = GetCurrentItem();
+            CsTag tag = current == null ? null : current.Tag as CsTag;
+            JC_Device_Get device = tag == null ? null : tag.device;
             if (device == null)
                 return;
             ParaEditForm.PEpart mac = ParaEditForm.Part("pw_Device", device.deviceMac);
@@ -466,7 +491,8 @@ namespace DORDANOR
 
         private void faceListComboBox_Format(object sender, ListControlConvertEventArgs e)
         {
-            if (e.ListItem is System.Data.DataRowView view)
+            System.Data.DataRowView view = e.ListItem as System.Data.DataRowView;
+            if (view != null)
                 e.Value = string.Format("{0} - {1}", view["ScaleNum"], view["Name"]);
         }
 
@@ -609,24 +635,50 @@ namespace DORDANOR
         /// </summary>
         private void WS_Upload()
         {
-            KeyValuePair<string, List<string>> group = BW_cht.macs_t0.Concat(BW_cht.macs_t1).First(g => g.Value.Count > 0);
-            string mac = group.Value[0];
+            string mac = null, encoding = null;
+            foreach (Dictionary<string, List<string>> groups in new Dictionary<string, List<string>>[] { BW_cht.macs_t0, BW_cht.macs_t1 })
+                foreach (KeyValuePair<string, List<string>> group in groups)
+                    if (mac == null && group.Value.Count > 0)
+                    {
+                        mac = group.Value[0];
+                        encoding = group.Key;
+                    }
+            if (mac == null)
+                throw new InvalidOperationException(Program.GetLang("pw_Error_OperationFailed"));
             bool till = BW_cht.macs_f1.Contains(mac);
-            Encoding enc = DeviceEncoding(group.Key);
-            NetForm.Receive(BW_cp, sec => BW.CancellationPending ? null : Records(till ? WS_Request_Pos(mac, sec) : WS_Request_Hex(mac, sec, enc), sec), Received(mac));
+            Encoding enc = DeviceEncoding(encoding);
+            NetForm.Receive(BW_cp, delegate (string sec)
+            {
+                return BW.CancellationPending ? null : Records(till ? WS_Request_Pos(mac, sec) : WS_Request_Hex(mac, sec, enc), sec);
+            }, Received(mac));
         }
 
-        private Action<string, int> Received(string who) => (table, count) =>
+        private Action<string, int> Received(string who)
         {
-            BW.ReportProgress(0, who + "|" + table + " " + count);
-            BeginInvoke(new Action(() => Program.mf.DataSet_Update(table, "CloudServerForm")));
-        };
+            return delegate (string table, int count)
+            {
+                BW.ReportProgress(0, who + "|" + table + " " + count);
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    Program.mf.DataSet_Update(table, "CloudServerForm");
+                }));
+            };
+        }
 
         /// <summary>
         /// The records of a section in a text of lines.
         /// </summary>
-        private static List<string[]> Records(string text, string sec) =>
-            text.Split('\n').Select(line => line.TrimEnd('\r').Split('\t')).Where(f => f[0] == sec).ToList();
+        private static List<string[]> Records(string text, string sec)
+        {
+            List<string[]> records = new List<string[]>();
+            foreach (string line in text.Split('\n'))
+            {
+                string[] f = line.TrimEnd('\r').Split('\t');
+                if (f[0] == sec)
+                    records.Add(f);
+            }
+            return records;
+        }
 
         /// <summary>
         /// A till answers a request with the section's records in its reply's content.
@@ -698,12 +750,16 @@ namespace DORDANOR
             ws_RunningTask = "SV-BASICS-VER";
             WS_ReceiveServer(new List<WS_SendServer_File> { new WS_SendServer_File("TMS") });
             WS_Wait();
-            if (ws_SendServer_Result_Status == 0 || !ws_SendServer_Result_Files.TryGetValue("TMS", out string url) || url == "")
+            string url;
+            if (ws_SendServer_Result_Status == 0 || !ws_SendServer_Result_Files.TryGetValue("TMS", out url) || url == "")
                 throw new IOException("SV-BASICS-VER: " + Program.GetLang("pw_Error_OperationFailed"));
             string text;
             using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
                 text = client.DownloadString(url);
-            NetForm.Receive(BW_cp, sec => Records(text, sec), Received(Program.GetLang("pw_CloudServer")));
+            NetForm.Receive(BW_cp, delegate (string sec)
+            {
+                return Records(text, sec);
+            }, Received(Program.GetLang("pw_CloudServer")));
         }
 
         /// <summary>
@@ -717,7 +773,7 @@ namespace DORDANOR
             DORDANORDataSet ds = new DORDANORDataSet();
             new DORDANORDataSetTableAdapters.PLUTableAdapter().Fill(ds.PLU);
             List<int> replaced = new List<int>();
-            foreach (DORDANORDataSet.PLURow plu in ds.PLU.Cast<DORDANORDataSet.PLURow>().Where(p => p.Picture != ""))
+            foreach (DORDANORDataSet.PLURow plu in ds.PLU.Select("[Picture] <> ''"))
             {
                 string name = plu.PLUID + ".jpg";
                 CloudServerDataSet.PictureRow pr = RDS.CloudServer_Picture_FindRow(name);
@@ -729,7 +785,10 @@ namespace DORDANOR
                 {
                     if (pr.id != 0)
                         replaced.Add(pr.id);
-                    (pr.pluPicture, pr.fromUser, pr.objPicture, pr.id) = (name, 0, plu.Picture, 0);
+                    pr.pluPicture = name;
+                    pr.fromUser = 0;
+                    pr.objPicture = plu.Picture;
+                    pr.id = 0;
                 }
             }
             RDS.CloudServer_Picture_Update();
@@ -744,11 +803,17 @@ namespace DORDANOR
         private void Auxiliary_Receive()
         {
             RDS.CloudServer_Picture_Get();
-            List<JC_UserPic_Get> pictures = CS_UserPic_Get() ?? throw new IOException(Program.GetLang("pw_Error_OperationFailed"));
+            List<JC_UserPic_Get> pictures = CS_UserPic_Get();
+            if (pictures == null)
+                throw new IOException(Program.GetLang("pw_Error_OperationFailed"));
             foreach (JC_UserPic_Get p in pictures)
             {
-                CloudServerDataSet.PictureRow pr = RDS.CloudServer_Picture_FindRow(p.fileName) ?? RDS.cloudServerDataSet.Picture.AddPictureRow(p.fileName, "", 0, "", 0);
-                (pr.pluPicture, pr.fromUser, pr.id) = (p.url, jc_LoginRx.id, p.id);
+                CloudServerDataSet.PictureRow pr = RDS.CloudServer_Picture_FindRow(p.fileName);
+                if (pr == null)
+                    pr = RDS.cloudServerDataSet.Picture.AddPictureRow(p.fileName, "", 0, "", 0);
+                pr.pluPicture = p.url;
+                pr.fromUser = jc_LoginRx.id;
+                pr.id = p.id;
             }
             RDS.CloudServer_Picture_Update();
             if (!CS_PubPLU_Get() || !CS_KindTree_Get())
