@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DORDANOR.DORDANORDataSetTableAdapters;
 using DORDANOR.Properties;
@@ -106,8 +107,10 @@ namespace DORDANOR
 
         private void SetSimCombo(ComboBox box, string name)
         {
-            box.DataSource = Program.GetDictionaryINT(uiDataSet.SimCombo.FindByName(name).ValueDisplay)
-                .Select(p => new SimComboVD_No { Value = p.Key, Display = p.Value }).ToList();
+            List<SimComboVD_No> items = new List<SimComboVD_No>();
+            foreach (KeyValuePair<int, string> p in Program.GetDictionaryINT(uiDataSet.SimCombo.FindByName(name).ValueDisplay))
+                items.Add(new SimComboVD_No { Value = p.Key, Display = p.Value });
+            box.DataSource = items;
             box.ValueMember = "Value";
             box.DisplayMember = "Display";
         }
@@ -134,7 +137,7 @@ namespace DORDANOR
             int id = Convert.ToInt32(e.ProposedValue);
             if (!PLUID_Allowed(id))
                 Debug_Label.Text = string.Format("{0} {1}: {2} - {3}", Program.GetLang("pw_PLUNo"), id, MinPLUID, Settings.Default.maxUserPLUID);
-            else if (dordaNorDataSet.PLU.Rows.Find(id) is DataRow other && other != e.Row)
+            else if (dordaNorDataSet.PLU.Rows.Find(id) != null && dordaNorDataSet.PLU.Rows.Find(id) != e.Row)
                 Debug_Label.Text = string.Format("{0} {1}: {2}", Program.GetLang("pw_PLUNo"), id, Program.GetLang("pw_Error_OperationFailed"));
             else
             {
@@ -156,7 +159,10 @@ namespace DORDANOR
                 e.Row["PLUID"] = old;
             refusedPLUID = null;
             // The number box shows the kept number again once its own change is over.
-            BeginInvoke(new MethodInvoker(() => pLUIDNumericUpDown.Value = Convert.ToDecimal(old)));
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                pLUIDNumericUpDown.Value = Convert.ToDecimal(old);
+            }));
         }
 
         private static int MinPLUID
@@ -418,7 +424,8 @@ namespace DORDANOR
 
         private static void IdName(ListControlConvertEventArgs e, string id, string name)
         {
-            if (e.ListItem is DataRowView view)
+            DataRowView view = e.ListItem as DataRowView;
+            if (view != null)
                 e.Value = string.Format("{0} - {1}", view[id], view[name]);
         }
 
@@ -433,7 +440,8 @@ namespace DORDANOR
         /// </summary>
         private void unitIDComboBox_SelectedValueChanged(object sender, EventArgs e)
         {
-            priceLabel1.Text = Program.GetLang("pw_UPrice") + (unitIDComboBox.SelectedItem is DataRowView unit ? "/" + unit["Name"] : "") + ":";
+            DataRowView unit = unitIDComboBox.SelectedItem as DataRowView;
+            priceLabel1.Text = Program.GetLang("pw_UPrice") + (unit != null ? "/" + unit["Name"] : "") + ":";
         }
 
         /// <summary>
@@ -441,7 +449,7 @@ namespace DORDANOR
         /// </summary>
         private void taxTypeComboBox_SelectedValueChanged(object sender, EventArgs e)
         {
-            taxTextBox.Enabled = Convert.ToInt32(taxTypeComboBox.SelectedValue ?? 0) != 0;
+            taxTextBox.Enabled = SelectedInt(taxTypeComboBox) != 0;
         }
 
         /// <summary>
@@ -449,7 +457,15 @@ namespace DORDANOR
         /// </summary>
         private void SType_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            State_ComboBox.Enabled = Convert.ToInt32(SType_ComboBox.SelectedValue ?? 0) != 0;
+            State_ComboBox.Enabled = SelectedInt(SType_ComboBox) != 0;
+        }
+
+        /// <summary>
+        /// The number that a combo box has chosen, 0 for none.
+        /// </summary>
+        private static int SelectedInt(ComboBox box)
+        {
+            return box.SelectedValue == null ? 0 : Convert.ToInt32(box.SelectedValue);
         }
 
         /// <summary>
@@ -466,8 +482,15 @@ namespace DORDANOR
         /// </summary>
         internal static string Alpha_Generate(string name)
         {
-            return new string(name.Split(new char[] { ' ', '-', '_', '.', ',' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(w => w.FirstOrDefault(char.IsLetterOrDigit)).Where(c => c != '\0').Select(char.ToUpperInvariant).ToArray());
+            StringBuilder code = new StringBuilder();
+            foreach (string word in name.Split(new char[] { ' ', '-', '_', '.', ',' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (char c in word)
+                    if (char.IsLetterOrDigit(c))
+                    {
+                        code.Append(char.ToUpperInvariant(c));
+                        break;
+                    }
+            return code.ToString();
         }
 
         private void nameTextBox_KeyDown(object sender, KeyEventArgs e)
@@ -541,12 +564,12 @@ namespace DORDANOR
 
         private void dF_UComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            dF_UNNumericUpDown.Enabled = Convert.ToInt32(dF_UComboBox.SelectedValue ?? 0) != 0;
+            dF_UNNumericUpDown.Enabled = SelectedInt(dF_UComboBox) != 0;
         }
 
         private void dF_DComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            dF_DNNumericUpDown.Enabled = Convert.ToInt32(dF_DComboBox.SelectedValue ?? 0) != 0;
+            dF_DNNumericUpDown.Enabled = SelectedInt(dF_DComboBox) != 0;
         }
 
         /// <summary>
@@ -557,7 +580,7 @@ namespace DORDANOR
             ComboBox[] sorts = { AD1_Sort_ComboBox, AD2_Sort_ComboBox, AD3_Sort_ComboBox, AD4_Sort_ComboBox };
             Panel[] panels = { AD1_Data_Panel, AD2_Data_Panel, AD3_Data_Panel, AD4_Data_Panel };
             int i = Array.IndexOf(sorts, sender);
-            panels[i].Enabled = Convert.ToInt32(sorts[i].SelectedValue ?? 0) != 0;
+            panels[i].Enabled = SelectedInt(sorts[i]) != 0;
         }
 
         /// <summary>
@@ -583,7 +606,12 @@ namespace DORDANOR
                 for (int i = 0; i < days.Length; i++)
                     days[i].Checked = ((int)number.Value & (1 << i)) != 0;
             else
-                number.Value = Day_Mask(days.Select(d => d.Checked).ToArray());
+            {
+                bool[] ticked = new bool[days.Length];
+                for (int i = 0; i < days.Length; i++)
+                    ticked[i] = days[i].Checked;
+                number.Value = Day_Mask(ticked);
+            }
             busy = false;
         }
 
@@ -622,16 +650,19 @@ namespace DORDANOR
                 low.Value = high.Value;
         }
 
-        private CheckBox[] Days(int ad) => new CheckBox[][] {
-            new[] { AD1_Day0_CheckBox, AD1_Day1_CheckBox, AD1_Day2_CheckBox, AD1_Day3_CheckBox, AD1_Day4_CheckBox, AD1_Day5_CheckBox, AD1_Day6_CheckBox },
-            new[] { AD2_Day0_CheckBox, AD2_Day1_CheckBox, AD2_Day2_CheckBox, AD2_Day3_CheckBox, AD2_Day4_CheckBox, AD2_Day5_CheckBox, AD2_Day6_CheckBox },
-            new[] { AD3_Day0_CheckBox, AD3_Day1_CheckBox, AD3_Day2_CheckBox, AD3_Day3_CheckBox, AD3_Day4_CheckBox, AD3_Day5_CheckBox, AD3_Day6_CheckBox },
-            new[] { AD4_Day0_CheckBox, AD4_Day1_CheckBox, AD4_Day2_CheckBox, AD4_Day3_CheckBox, AD4_Day4_CheckBox, AD4_Day5_CheckBox, AD4_Day6_CheckBox },
-            new[] { Lvl_AD1_Day0_CheckBox, Lvl_AD1_Day1_CheckBox, Lvl_AD1_Day2_CheckBox, Lvl_AD1_Day3_CheckBox, Lvl_AD1_Day4_CheckBox, Lvl_AD1_Day5_CheckBox, Lvl_AD1_Day6_CheckBox },
-            new[] { Lvl_AD2_Day0_CheckBox, Lvl_AD2_Day1_CheckBox, Lvl_AD2_Day2_CheckBox, Lvl_AD2_Day3_CheckBox, Lvl_AD2_Day4_CheckBox, Lvl_AD2_Day5_CheckBox, Lvl_AD2_Day6_CheckBox },
-            new[] { Lvl_AD3_Day0_CheckBox, Lvl_AD3_Day1_CheckBox, Lvl_AD3_Day2_CheckBox, Lvl_AD3_Day3_CheckBox, Lvl_AD3_Day4_CheckBox, Lvl_AD3_Day5_CheckBox, Lvl_AD3_Day6_CheckBox },
-            new[] { Lvl_AD4_Day0_CheckBox, Lvl_AD4_Day1_CheckBox, Lvl_AD4_Day2_CheckBox, Lvl_AD4_Day3_CheckBox, Lvl_AD4_Day4_CheckBox, Lvl_AD4_Day5_CheckBox, Lvl_AD4_Day6_CheckBox },
-        }[ad];
+        private CheckBox[] Days(int ad)
+        {
+            return new CheckBox[][] {
+                new CheckBox[] { AD1_Day0_CheckBox, AD1_Day1_CheckBox, AD1_Day2_CheckBox, AD1_Day3_CheckBox, AD1_Day4_CheckBox, AD1_Day5_CheckBox, AD1_Day6_CheckBox },
+                new CheckBox[] { AD2_Day0_CheckBox, AD2_Day1_CheckBox, AD2_Day2_CheckBox, AD2_Day3_CheckBox, AD2_Day4_CheckBox, AD2_Day5_CheckBox, AD2_Day6_CheckBox },
+                new CheckBox[] { AD3_Day0_CheckBox, AD3_Day1_CheckBox, AD3_Day2_CheckBox, AD3_Day3_CheckBox, AD3_Day4_CheckBox, AD3_Day5_CheckBox, AD3_Day6_CheckBox },
+                new CheckBox[] { AD4_Day0_CheckBox, AD4_Day1_CheckBox, AD4_Day2_CheckBox, AD4_Day3_CheckBox, AD4_Day4_CheckBox, AD4_Day5_CheckBox, AD4_Day6_CheckBox },
+                new CheckBox[] { Lvl_AD1_Day0_CheckBox, Lvl_AD1_Day1_CheckBox, Lvl_AD1_Day2_CheckBox, Lvl_AD1_Day3_CheckBox, Lvl_AD1_Day4_CheckBox, Lvl_AD1_Day5_CheckBox, Lvl_AD1_Day6_CheckBox },
+                new CheckBox[] { Lvl_AD2_Day0_CheckBox, Lvl_AD2_Day1_CheckBox, Lvl_AD2_Day2_CheckBox, Lvl_AD2_Day3_CheckBox, Lvl_AD2_Day4_CheckBox, Lvl_AD2_Day5_CheckBox, Lvl_AD2_Day6_CheckBox },
+                new CheckBox[] { Lvl_AD3_Day0_CheckBox, Lvl_AD3_Day1_CheckBox, Lvl_AD3_Day2_CheckBox, Lvl_AD3_Day3_CheckBox, Lvl_AD3_Day4_CheckBox, Lvl_AD3_Day5_CheckBox, Lvl_AD3_Day6_CheckBox },
+                new CheckBox[] { Lvl_AD4_Day0_CheckBox, Lvl_AD4_Day1_CheckBox, Lvl_AD4_Day2_CheckBox, Lvl_AD4_Day3_CheckBox, Lvl_AD4_Day4_CheckBox, Lvl_AD4_Day5_CheckBox, Lvl_AD4_Day6_CheckBox },
+            }[ad];
+        }
 
         private void AD1_Day_CheckBox_CheckedChanged(object sender, EventArgs e) { AD_Days(AD1_Day_NumericUpDown, Days(0), sender); }
         private void AD2_Day_CheckBox_CheckedChanged(object sender, EventArgs e) { AD_Days(AD2_Day_NumericUpDown, Days(1), sender); }
@@ -652,20 +683,26 @@ namespace DORDANOR
         /// What one price level holds, in the order it is kept: price, markdown up (type, value) and
         /// down (type, value), then per automatic discount its sort, number, days, high and low.
         /// </summary>
-        private Control[] LvlControls() => new Control[] { Lvl_Price_NumericUpDown, Lvl_dF_UComboBox, Lvl_dF_UNNumericUpDown, Lvl_dF_DComboBox, Lvl_dF_DNNumericUpDown,
-            Lvl_AD1_Sort_ComboBox, Lvl_AD1_Data_NumericUpDown, Lvl_AD1_Day_NumericUpDown, Lvl_AD1_VF_High_NumericUpDown, Lvl_AD1_VF_Low_NumericUpDown,
-            Lvl_AD2_Sort_ComboBox, Lvl_AD2_Data_NumericUpDown, Lvl_AD2_Day_NumericUpDown, Lvl_AD2_VF_High_NumericUpDown, Lvl_AD2_VF_Low_NumericUpDown,
-            Lvl_AD3_Sort_ComboBox, Lvl_AD3_Data_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD3_VF_High_NumericUpDown, Lvl_AD3_VF_Low_NumericUpDown,
-            Lvl_AD4_Sort_ComboBox, Lvl_AD4_Data_NumericUpDown, Lvl_AD4_Day_NumericUpDown, Lvl_AD4_VF_High_NumericUpDown, Lvl_AD4_VF_Low_NumericUpDown };
+        private Control[] LvlControls()
+        {
+            return new Control[] { Lvl_Price_NumericUpDown, Lvl_dF_UComboBox, Lvl_dF_UNNumericUpDown, Lvl_dF_DComboBox, Lvl_dF_DNNumericUpDown,
+                Lvl_AD1_Sort_ComboBox, Lvl_AD1_Data_NumericUpDown, Lvl_AD1_Day_NumericUpDown, Lvl_AD1_VF_High_NumericUpDown, Lvl_AD1_VF_Low_NumericUpDown,
+                Lvl_AD2_Sort_ComboBox, Lvl_AD2_Data_NumericUpDown, Lvl_AD2_Day_NumericUpDown, Lvl_AD2_VF_High_NumericUpDown, Lvl_AD2_VF_Low_NumericUpDown,
+                Lvl_AD3_Sort_ComboBox, Lvl_AD3_Data_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD3_VF_High_NumericUpDown, Lvl_AD3_VF_Low_NumericUpDown,
+                Lvl_AD4_Sort_ComboBox, Lvl_AD4_Data_NumericUpDown, Lvl_AD4_Day_NumericUpDown, Lvl_AD4_VF_High_NumericUpDown, Lvl_AD4_VF_Low_NumericUpDown };
+        }
 
         /// <summary>
         /// The PLU's own fields in the order of LvlControls, copied into a level by its buttons.
         /// </summary>
-        private Control[] BaseControls() => new Control[] { priceNumericUpDown, dF_UComboBox, dF_UNNumericUpDown, dF_DComboBox, dF_DNNumericUpDown,
-            AD1_Sort_ComboBox, AD1_Data_NumericUpDown, AD1_Day_NumericUpDown, AD1_VF_High_NumericUpDown, AD1_VF_Low_NumericUpDown,
-            AD2_Sort_ComboBox, AD2_Data_NumericUpDown, AD2_Day_NumericUpDown, AD2_VF_High_NumericUpDown, AD2_VF_Low_NumericUpDown,
-            AD3_Sort_ComboBox, AD3_Data_NumericUpDown, AD3_Day_NumericUpDown, AD3_VF_High_NumericUpDown, AD3_VF_Low_NumericUpDown,
-            AD4_Sort_ComboBox, AD4_Data_NumericUpDown, AD4_Day_NumericUpDown, AD4_VF_High_NumericUpDown, AD4_VF_Low_NumericUpDown };
+        private Control[] BaseControls()
+        {
+            return new Control[] { priceNumericUpDown, dF_UComboBox, dF_UNNumericUpDown, dF_DComboBox, dF_DNNumericUpDown,
+                AD1_Sort_ComboBox, AD1_Data_NumericUpDown, AD1_Day_NumericUpDown, AD1_VF_High_NumericUpDown, AD1_VF_Low_NumericUpDown,
+                AD2_Sort_ComboBox, AD2_Data_NumericUpDown, AD2_Day_NumericUpDown, AD2_VF_High_NumericUpDown, AD2_VF_Low_NumericUpDown,
+                AD3_Sort_ComboBox, AD3_Data_NumericUpDown, AD3_Day_NumericUpDown, AD3_VF_High_NumericUpDown, AD3_VF_Low_NumericUpDown,
+                AD4_Sort_ComboBox, AD4_Data_NumericUpDown, AD4_Day_NumericUpDown, AD4_VF_High_NumericUpDown, AD4_VF_Low_NumericUpDown };
+        }
 
         internal const int LevelCount = 8, LevelFields = 25;
 
@@ -676,7 +713,7 @@ namespace DORDANOR
         internal static decimal[] LevelInfo_Get(string info, int level)
         {
             decimal[] values = new decimal[LevelFields];
-            string[] levels = (info ?? "").Split(';');
+            string[] levels = (info == null ? "" : info).Split(';');
             if (level <= levels.Length)
             {
                 string[] parts = levels[level - 1].Split(',');
@@ -693,19 +730,27 @@ namespace DORDANOR
         {
             string[] levels = new string[LevelCount];
             for (int l = 1; l <= LevelCount; l++)
-                levels[l - 1] = string.Join(",", (l == level ? values : LevelInfo_Get(info, l))
-                    .Select(v => v.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+            {
+                decimal[] kept = l == level ? values : LevelInfo_Get(info, l);
+                string[] texts = new string[kept.Length];
+                for (int i = 0; i < kept.Length; i++)
+                    texts[i] = kept[i].ToString(System.Globalization.CultureInfo.InvariantCulture);
+                levels[l - 1] = string.Join(",", texts);
+            }
             return string.Join(";", levels);
         }
 
         private static decimal ValueOf(Control c)
         {
-            return c is NumericUpDown n ? n.Value : Convert.ToDecimal(((ComboBox)c).SelectedValue ?? 0);
+            if (c is NumericUpDown)
+                return ((NumericUpDown)c).Value;
+            return SelectedInt((ComboBox)c);
         }
 
         private static void SetValue(Control c, decimal v)
         {
-            if (c is NumericUpDown n)
+            NumericUpDown n = c as NumericUpDown;
+            if (n != null)
                 n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, v));
             else
                 ((ComboBox)c).SelectedValue = (int)v;
@@ -797,17 +842,17 @@ namespace DORDANOR
 
         private ComboBox[] Lvl_Sorts()
         {
-            return new[] { Lvl_AD1_Sort_ComboBox, Lvl_AD2_Sort_ComboBox, Lvl_AD3_Sort_ComboBox, Lvl_AD4_Sort_ComboBox };
+            return new ComboBox[] { Lvl_AD1_Sort_ComboBox, Lvl_AD2_Sort_ComboBox, Lvl_AD3_Sort_ComboBox, Lvl_AD4_Sort_ComboBox };
         }
 
         private NumericUpDown[] Lvl_DayNumbers()
         {
-            return new[] { Lvl_AD1_Day_NumericUpDown, Lvl_AD2_Day_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD4_Day_NumericUpDown };
+            return new NumericUpDown[] { Lvl_AD1_Day_NumericUpDown, Lvl_AD2_Day_NumericUpDown, Lvl_AD3_Day_NumericUpDown, Lvl_AD4_Day_NumericUpDown };
         }
 
         private NumericUpDown[] Lvl_DataNumbers()
         {
-            return new[] { Lvl_AD1_Data_NumericUpDown, Lvl_AD2_Data_NumericUpDown, Lvl_AD3_Data_NumericUpDown, Lvl_AD4_Data_NumericUpDown };
+            return new NumericUpDown[] { Lvl_AD1_Data_NumericUpDown, Lvl_AD2_Data_NumericUpDown, Lvl_AD3_Data_NumericUpDown, Lvl_AD4_Data_NumericUpDown };
         }
 
         private void Lvl_ADx_Sort_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -864,7 +909,8 @@ namespace DORDANOR
             {
                 Picture_PictureBox.Image = null;
             }
-            old?.Dispose();
+            if (old != null)
+                old.Dispose();
         }
 
         /// <summary>
@@ -878,7 +924,9 @@ namespace DORDANOR
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
                 string id = Path.GetFileNameWithoutExtension(dialog.FileName);
-                DORDANORDataSet.AIFRow row = dordaNorDataSet.AIF.FindByModelID(id) ?? dordaNorDataSet.AIF.AddAIFRow(id, "", "");
+                DORDANORDataSet.AIFRow row = dordaNorDataSet.AIF.FindByModelID(id);
+                if (row == null)
+                    row = dordaNorDataSet.AIF.AddAIFRow(id, "", "");
                 row.Name = Path.GetFileName(dialog.FileName);
                 row.Info = Convert.ToBase64String(File.ReadAllBytes(dialog.FileName));
                 aifTableAdapter.Update(dordaNorDataSet.AIF);
@@ -897,7 +945,13 @@ namespace DORDANOR
         {
             List<string> models = new List<string>();
             RDS.AI_List(ref models, AI_TextBox.Text);
-            AI_Info_Label.Text = Program.GetLang("pw_AIInfo") + ": " + string.Join(", ", models.Select(m => dordaNorDataSet.AIF.FindByModelID(m)?.Name ?? m));
+            for (int i = 0; i < models.Count; i++)
+            {
+                DORDANORDataSet.AIFRow row = dordaNorDataSet.AIF.FindByModelID(models[i]);
+                if (row != null && row.Name != null)
+                    models[i] = row.Name;
+            }
+            AI_Info_Label.Text = Program.GetLang("pw_AIInfo") + ": " + string.Join(", ", models);
         }
     }
 }
