@@ -42,6 +42,8 @@ namespace MyBarItemBox
                 n.ValueChanged += new EventHandler(Changed);
             overflow.SelectedIndexChanged += new EventHandler(Changed);
             source.SelectedIndexChanged += new EventHandler(Changed);
+            // The window lays out its groups when it loads, after it was fitted to Mono.
+            MainForm.FitBindings(this);
         }
 
         static NumericUpDown Digit()
