@@ -69,6 +69,9 @@ namespace DORDANOR
 
             // The hidden bound fields of the first row take the places kept for them.
             MoveTo(tareNumericUpDown, Tare_Pos_NumericUpDown);
+            // The places kept for Flag_Value are never seen themselves.
+            TarePencent_Pos_NumericUpDown.Visible = false;
+            FixedWeight_Pos_NumericUpDown.Visible = false;
 
             Settings set = Settings.Default;
             Basic_ALPHA_Panel.Visible = set.Enable_PLU_AlphaSearch;
@@ -227,6 +230,8 @@ namespace DORDANOR
             // Standard users cannot delete PLUs below minUserPLUID.
             if (row == null || (Program.right == Program.Right.StandardUser && row.PLUID < Settings.Default.minUserPLUID))
                 return;
+            // A cell of the row that is being edited ends its edit before the row goes.
+            pLUDataGridView.EndEdit();
             pLUBindingSource.RemoveCurrent();
             SaveData();
         }

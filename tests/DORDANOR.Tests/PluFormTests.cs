@@ -137,6 +137,22 @@ public class PluFormTests
     }
 
     [Fact]
+    public void DeletingARowWhileItsCellIsEditedKeepsTheOthers()
+    {
+        PluForm f = Open(ds => { Plu(ds, 1); Plu(ds, 2); Plu(ds, 3); });
+        DataGridView grid = f.Field<DataGridView>("pLUDataGridView");
+        grid.CurrentCell = grid.Rows[2].Cells["dataGridViewTextBoxColumn36"];
+        grid.BeginEdit(true);
+        grid.EditingControl.Text = "Typed";
+        Click(f, "bindingNavigatorDeleteItem");
+        f.Field<ToolStripTextBox>("bindingNavigatorID").Text = "1";
+        Click(f, "bindingNavigatorGoto");
+        Assert.Equal(0, f.Field<BindingSource>("pLUBindingSource").Position);
+        Program.mf.Close();
+        Assert.Equal(new[] { 1, 2 }, TestEnv.StoredPLU().Cast<DORDANORDataSet.PLURow>().Select(r => r.PLUID));
+    }
+
+    [Fact]
     public void AFilterThatLeavesTheCurrentRowOutKeepsItsEdit()
     {
         PluForm f = Open(ds => { Plu(ds, 1); Plu(ds, 2); Plu(ds, 3); });
