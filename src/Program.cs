@@ -69,7 +69,22 @@ namespace DORDANOR
         {
             if (args.Length > 0)
             {
-                right = (Right)Enum.Parse(typeof(Right), args[0], true);
+                // Only a role's name is taken, in any case (Enum.Parse also takes numbers and lists).
+                bool known = false;
+                foreach (Right r in Enum.GetValues(typeof(Right)))
+                {
+                    if (string.Equals(r.ToString(), args[0], StringComparison.OrdinalIgnoreCase))
+                    {
+                        right = r;
+                        known = true;
+                    }
+                }
+                if (!known)
+                {
+                    MessageBox.Show(string.Format(GetLang("pw_Error_Role"), args[0], string.Join(", ", Enum.GetNames(typeof(Right)))),
+                        GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DORDANOR;
 using Xunit;
@@ -23,5 +24,22 @@ public class StartTests
         Assert.Contains(string.Format(Program.GetLang("pw_Dock_X"), Program.GetLang("pw_Ethernet")), tiles);
         Assert.Equal(8, tiles.Length);
         Program.mf.Close();
+    }
+
+    [Fact]
+    public void OnlyTheNameOfARoleIsTakenAtStart()
+    {
+        TestEnv.Init();
+        MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+        foreach (string arg in new[] { "Foo", "5", "guest,superadmin" })
+        {
+            Program.mf = null;
+            MessageBoxes.AnswerOk(() => main.Invoke(null, new object[] { new[] { arg } }));
+            Assert.Null(Program.mf);
+            Assert.Equal(Program.Right.StandardUser, Program.right);
+        }
+        MessageBoxes.Answer<MainForm>(f => f.Close(), () => main.Invoke(null, new object[] { new[] { "superadmin" } }));
+        Assert.Equal(Program.Right.SuperAdmin, Program.right);
+        Program.right = Program.Right.StandardUser;
     }
 }
