@@ -114,7 +114,8 @@ namespace DORDANOR
 
         /// <summary>
         /// Mono raises no Leave on a window of the main window, where .NET does when the user
-        /// switches to another window or closes it: the windows save and tell the others then.
+        /// switches to another window (from the menu or by a click) or closes it: the windows save
+        /// and tell the others then.
         /// </summary>
         private void MainForm_MdiChildActivate(object sender, EventArgs e)
         {
@@ -127,6 +128,9 @@ namespace DORDANOR
             {
                 activeChild.FormClosed -= new FormClosedEventHandler(Child_FormClosed);
                 activeChild.FormClosed += new FormClosedEventHandler(Child_FormClosed);
+                // A click on a window that is already open raises only its Activated under Mono.
+                activeChild.Activated -= new EventHandler(MainForm_MdiChildActivate);
+                activeChild.Activated += new EventHandler(MainForm_MdiChildActivate);
             }
         }
 
