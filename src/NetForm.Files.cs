@@ -333,16 +333,22 @@ namespace DORDANOR
         }
 
         /// <summary>
-        /// Imports a custom text file through the custom text file window's own import: the PLUs imported.
+        /// Imports a custom text file through the custom text file window's own import, with no
+        /// box: the PLUs imported; a failure is added to the errors.
         /// </summary>
-        private int TxtImport(string file, string format, bool clear)
+        private int TxtImport(string file, string format, bool clear, List<string> errors)
         {
             int count;
+            Exception error;
             using (TXTForm f = new TXTForm())
             {
-                count = f.OpenFromFile(file, format, clear);
+                count = f.OpenFromFile(file, format, clear, out error);
             }
             dordanorData_Log_Info(Program.GetLang("pw_CustomFile") + ": " + file);
+            if (error != null)
+            {
+                errors.Add(file + ": " + error.Message);
+            }
             return count;
         }
 
@@ -352,14 +358,16 @@ namespace DORDANOR
             Settings.Default.txtfileFormat = typeTextBox.Text;
             Settings.Default.txtfileClear = txtPage_clear_checkbox.Checked;
             Settings.Default.Save();
-            Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_clear_checkbox.Checked), new List<string>(), txtPage_update_checkbox.Checked);
+            List<string> errors = new List<string>();
+            Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_clear_checkbox.Checked, errors), errors, txtPage_update_checkbox.Checked);
         }
 
         private void txtPage_auto_checkbox_CheckedChanged(object sender, EventArgs e)
         {
             Watch(txtPage_auto_checkbox, txtfileTextBox.Text, txtPage_MonitorDelay_NumericUpDown, delegate
             {
-                Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_autoclear_checkbox.Checked), new List<string>(), txtPage_update_checkbox.Checked);
+                List<string> errors = new List<string>();
+                Imported(TxtImport(txtfileTextBox.Text, typeTextBox.Text, txtPage_autoclear_checkbox.Checked, errors), errors, txtPage_update_checkbox.Checked);
             });
         }
 
@@ -421,9 +429,10 @@ namespace DORDANOR
         {
             string[] files = FolderFiles();
             int count = 0;
+            List<string> errors = new List<string>();
             for (int i = 0; i < files.Length; i++)
-                count += TxtImport(files[i], typePlusTextBox.Text, clear && i == 0);
-            Imported(count, new List<string>(), txtPagePlus_update_checkbox.Checked);
+                count += TxtImport(files[i], typePlusTextBox.Text, clear && i == 0, errors);
+            Imported(count, errors, txtPagePlus_update_checkbox.Checked);
         }
 
         private void txtPlusExebutton_Click(object sender, EventArgs e)

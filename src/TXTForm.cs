@@ -118,15 +118,28 @@ namespace DORDANOR
         private int pluRead;
 
         /// <summary>
-        /// This window's import, for another window: a file in a format, its tables cleared first
-        /// if asked. Returns the PLUs imported, 0 when the import failed.
+        /// Set while another window imports through this one: the result goes to that window, not
+        /// into a box.
         /// </summary>
-        internal int OpenFromFile(string file, string format, bool clear)
+        private bool forAnotherWindow;
+
+        /// <summary>
+        /// Why the last import failed; null when it did not.
+        /// </summary>
+        private Exception readError;
+
+        /// <summary>
+        /// This window's import, for another window: a file in a format, its tables cleared first
+        /// if asked. Returns the PLUs imported, 0 when the import failed, and why it failed.
+        /// </summary>
+        internal int OpenFromFile(string file, string format, bool clear, out Exception error)
         {
             filenameTextBox.Text = file;
             typeTextBox.Text = format;
             txtPage_clear_checkbox.Checked = clear;
+            forAnotherWindow = true;
             OpenFromFile();
+            error = readError;
             return DialogResult == DialogResult.OK ? pluRead : 0;
         }
 
@@ -148,6 +161,7 @@ namespace DORDANOR
             dordanorOldSet.Clear();
             Exception error = Common.ArithmeticFile_Read(ref dordaNorDataSet, filename, type);
             pluRead = dordaNorDataSet.PLU.Rows.Count;
+            readError = error;
             if (error == null)
             {
                 // A table whose count is zero after the read is left untouched in the database, so
@@ -248,12 +262,15 @@ namespace DORDANOR
                     custom4TableAdapter.Update(dordaNorDataSet.Custom4);
                     DataSet_Update("Custom4");
                 }
-                MessageBox.Show(this, Program.GetLang("pw_OperationSuccess"),
-                    Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version,
-                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (!forAnotherWindow)
+                {
+                    MessageBox.Show(this, Program.GetLang("pw_OperationSuccess"),
+                        Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version,
+                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
                 this.DialogResult = DialogResult.OK;
             }
-            else
+            else if (!forAnotherWindow)
             {
                 MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed")
                     + Environment.NewLine

@@ -53,4 +53,12 @@ static class MessageBoxes
     public static void AnswerYes(System.Action action) => Answer(IsMessageBox, f => f.DialogResult = DialogResult.Yes, action);
 
     public static void AnswerOk(System.Action action) => Answer(IsMessageBox, f => f.Close(), action);
+
+    /// <summary>Whether the action showed a message box; one shown is closed at once.</summary>
+    public static bool Shows(System.Action action)
+    {
+        bool shown = false;
+        Answer(IsMessageBox, f => { shown = true; f.Close(); }, action);
+        return shown;
+    }
 }

@@ -79,14 +79,28 @@ public class NetFormFileTests
     }
 
     [Fact]
-    public void CustomTextFileIsImportedFromItsPage()
+    public void CustomTextFileIsImportedFromItsPageAndWhenItChangesWithNoBox()
     {
         NetForm f = Open("txtPage");
-        f.Field<TextBox>("txtfileTextBox").Text = Temp("plus.txt", "8,Quince,2.20", "9,Date,6.00");
+        string file = Temp("plus.txt", "8,Quince,2.20", "9,Date,6.00");
+        f.Field<TextBox>("txtfileTextBox").Text = file;
         f.Field<TextBox>("typeTextBox").Text = "PLU;,;PLUID,Name,Price";
-        MessageBoxes.AnswerOk(() => f.Field<Button>("txtExebutton").PerformClick());
+        Assert.False(MessageBoxes.Shows(() => f.Field<Button>("txtExebutton").PerformClick()));
         Assert.Equal(("Quince", 2.2m), (TestEnv.StoredPLU().FindByPLUID(8).Name, TestEnv.StoredPLU().FindByPLUID(8).Price));
-        Assert.Equal(f.Field<TextBox>("txtfileTextBox").Text, DORDANOR.Properties.Settings.Default.txtfilePath);
+        Assert.Equal(file, DORDANOR.Properties.Settings.Default.txtfilePath);
+        f.Field<CheckBox>("txtPage_auto_checkbox").Checked = true;
+        Assert.False(MessageBoxes.Shows(() =>
+        {
+            File.WriteAllLines(file, new[] { "8,Quince,2.40" });
+            for (int i = 0; i < 100 && TestEnv.StoredPLU().FindByPLUID(8).Price != 2.4m; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }));
+        Assert.Equal(2.4m, TestEnv.StoredPLU().FindByPLUID(8).Price);
+        Assert.EndsWith(string.Format("{0}: 1 {1}", Program.GetLang("pw_PLUImport"), Program.GetLang("pw_PLU")), f.Field<TextBox>("dordanorData_TextBox").Text.Trim());
+        f.Field<CheckBox>("txtPage_auto_checkbox").Checked = false;
         DORDANOR.Properties.Settings.Default.Reset();
         Program.mf.Close();
     }
