@@ -310,14 +310,20 @@ namespace DORDANOR
         /// </summary>
         private void formtypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (formtypeComboBox.SelectedValue is string format && format != "")
+            string format = formtypeComboBox.SelectedValue as string;
+            if (format != null && format != "")
+            {
                 typeTextBox.Text = format;
+            }
         }
 
         private void formtypePlusComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (formtypePlusComboBox.SelectedValue is string format && format != "")
+            string format = formtypePlusComboBox.SelectedValue as string;
+            if (format != null && format != "")
+            {
                 typePlusTextBox.Text = format;
+            }
         }
 
         private void typeTextBox_TextChanged(object sender, EventArgs e) { filenameTextBox_TextChanged(sender, e); }

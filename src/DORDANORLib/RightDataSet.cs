@@ -84,7 +84,7 @@ namespace DORDANORLib
         {
             StringBuilder sb = new StringBuilder(tag).Append('\t');
             foreach (object f in fields)
-                sb.Append(f is string s ? Program.FormatString(s) : Convert.ToString(f, System.Globalization.CultureInfo.InvariantCulture)).Append('\t');
+                sb.Append(f is string ? Program.FormatString((string)f) : Convert.ToString(f, System.Globalization.CultureInfo.InvariantCulture)).Append('\t');
             return sb.ToString();
         }
 
