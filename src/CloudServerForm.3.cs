@@ -1819,18 +1819,16 @@ namespace DORDANOR
                 listviewX = (ListViewItem)x;
                 listviewY = (ListViewItem)y;
 
-                // The comparison result is computed first but is overridden whenever either row
+                // The comparison result is computed first but is overridden whenever just one row
                 // has an empty first column. An item whose first cell is empty sorts ahead of any
-                // other item, whatever the sort column or direction. If both first cells are
-                // empty, x is still reported as smaller, so the comparer is not symmetric for such
-                // pairs.
+                // other item, whatever the sort column or direction. Two such items compare as
+                // any two others do.
                 compareResult = ObjectCompare.Compare(listviewX.SubItems[ColumnToSort].Text, listviewY.SubItems[ColumnToSort].Text);
                 // This check runs before the order test, so empty-first-column rows stay at the
                 // front even when the order is Descending or None.
-                if (listviewX.SubItems[0].Text == "") { return -1; }
-                // This is reached only when x has a non-empty first column, so y with an empty
-                // first column makes x sort after it.
-                if (listviewY.SubItems[0].Text == "") { return 1; }
+                if (listviewX.SubItems[0].Text == "" && listviewY.SubItems[0].Text != "") { return -1; }
+                // y with an empty first column, and x with a non-empty one, makes x sort after it.
+                if (listviewY.SubItems[0].Text == "" && listviewX.SubItems[0].Text != "") { return 1; }
                 // With Ascending the case-insensitive text comparison of the chosen column is
                 // returned unchanged. For example, "abc" against "ABD" gives a negative value, so
                 // "abc" comes first.

@@ -587,7 +587,7 @@ namespace DORDANOR
                 jgt.hasImg = hasImg;
 
                 string request = JsonConvert.SerializeObject(jgt, Newtonsoft.Json.Formatting.None, js_NoNullValue);
-                // The extra header is sent with the catalogue query.
+                // The extra header is sent with the catalogue query, and again with its retry.
                 input = Post(web_Domain + web_PubPLU_Get + "?token=" + jc_LoginRx.token, request, "international-ignore: 1");
                 JObject odata = JsonConvert.DeserializeObject<JObject>(input);
                 if (odata.ContainsKey("state") && odata["state"].Value<int>() == 1 && odata.ContainsKey("data"))
@@ -596,7 +596,7 @@ namespace DORDANOR
                     if (data.ContainsKey("code") && data["code"].Value<string>() == "00B")
                     {
                         if (!ReLogin()) return false;
-                        input = Post(web_Domain + web_PubPLU_Get + "?token=" + jc_LoginRx.token, request);
+                        input = Post(web_Domain + web_PubPLU_Get + "?token=" + jc_LoginRx.token, request, "international-ignore: 1");
                         odata = JsonConvert.DeserializeObject<JObject>(input);
                         if (odata.ContainsKey("state") && odata["state"].Value<int>() == 1 && odata.ContainsKey("data"))
                         {

@@ -77,6 +77,43 @@ namespace DORDANOR
     }
 
     /// <summary>
+    /// A transaction of the database on this thread: the table adapters' calls made while it is
+    /// open go through its connection, and what they write is kept only when it is committed.
+    /// </summary>
+    public sealed class DatabaseTransaction : IDisposable
+    {
+        [ThreadStatic]
+        static SqliteConnection current;
+        readonly SqliteTransaction transaction;
+
+        public DatabaseTransaction()
+        {
+            current = Database.Open();
+            transaction = current.BeginTransaction();
+        }
+
+        /// <summary>
+        /// The connection of this thread's open transaction, null when there is none.
+        /// </summary>
+        public static SqliteConnection Current
+        {
+            get { return current; }
+        }
+
+        public void Commit()
+        {
+            transaction.Commit();
+        }
+
+        public void Dispose()
+        {
+            transaction.Dispose();
+            current.Dispose();
+            current = null;
+        }
+    }
+
+    /// <summary>
     /// Loads and saves one table of the database: Fill reads all its rows, Update writes the
     /// table's changes back (accepting them), DeleteQuery empties it.
     /// </summary>
@@ -97,7 +134,9 @@ namespace DORDANOR
             // Mono's adapter hands each row to the table's RowChanged handlers still unsaved, and a
             // handler that writes the table would store it again: the rows come in already saved.
             DataTable loaded = dataTable.Clone();
-            using (SqliteConnection conn = Database.Open())
+            SqliteConnection own;
+            SqliteConnection conn = Connect(out own);
+            using (own)
             using (SqliteDataAdapter da = new SqliteDataAdapter("SELECT * FROM [" + table + "]", conn))
             {
                 da.Fill(loaded);
@@ -108,7 +147,9 @@ namespace DORDANOR
 
         public int Update(T dataTable)
         {
-            using (SqliteConnection conn = Database.Open())
+            SqliteConnection own;
+            SqliteConnection conn = Connect(out own);
+            using (own)
             using (SqliteDataAdapter da = new SqliteDataAdapter("SELECT * FROM [" + table + "]", conn))
             using (SqliteCommandBuilder cb = new SqliteCommandBuilder(da))
                 return da.Update(dataTable);
@@ -116,9 +157,21 @@ namespace DORDANOR
 
         public int DeleteQuery()
         {
-            using (SqliteConnection conn = Database.Open())
+            SqliteConnection own;
+            SqliteConnection conn = Connect(out own);
+            using (own)
             using (SqliteCommand cmd = new SqliteCommand("DELETE FROM [" + table + "]", conn))
                 return cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// The connection that a call goes through: the open transaction's on this thread, or one
+        /// of the call's own (own), which the call closes.
+        /// </summary>
+        static SqliteConnection Connect(out SqliteConnection own)
+        {
+            own = DatabaseTransaction.Current == null ? Database.Open() : null;
+            return own != null ? own : DatabaseTransaction.Current;
         }
     }
 }

@@ -86,16 +86,16 @@ namespace DORDANOR
 
             /// <summary>
             /// Fits the hint into the band infox by infoy. It starts at 30pt and steps down 0.2pt
-            /// until the auto-sized label is strictly smaller than the band on both sides, then
-            /// centres it. This is skipped while the tile is hidden, because the band size is only
-            /// known after Resize.
+            /// until the auto-sized label is strictly smaller than the band on both sides, or is
+            /// down to 1pt, then centres it. This is skipped while the tile is hidden, because the
+            /// band size is only known after Resize.
             /// </summary>
             public void Resize_Info()
             {
                 if (!pb.Visible)
                     return;
                 info.Font = new Font(info.Font.FontFamily, (float)30, FontStyle.Bold);
-                while (infox <= info.Width || infoy <= info.Height)
+                while ((infox <= info.Width || infoy <= info.Height) && info.Font.Size > 1)
                     info.Font = new Font(info.Font.FontFamily, (float)(info.Font.Size - 0.2), FontStyle.Bold);
                 info.Location = new Point((infox - info.Width) / 2, (infoy - info.Height) / 2);
 
@@ -115,7 +115,7 @@ namespace DORDANOR
                 int d = (int) (sxy * 0.05);
                 ll.Location = new Point(d,d);
                 ll.Size = new Size(sxy-d*2, sxy-d*2); 
-                ll.Font = new Font(ll.Font.FontFamily, (float)(sxy / 12));
+                ll.Font = new Font(ll.Font.FontFamily, (float)Math.Max(sxy / 12, 1));
                 Resize_Info();
             }
             /// <summary>
@@ -217,6 +217,8 @@ namespace DORDANOR
             cb.Clear();
             if (Properties.Settings.Default.Visible_Wizard)
                 cb.Add(cb_wizard);
+            else
+                cb_wizard.Hide();
             if (!Properties.Settings.Default.gen_DockingEthernet)
                 cb.Add(cb_ethernet);
             else
@@ -238,6 +240,11 @@ namespace DORDANOR
             else
                 cb_txt.Hide();
             cb.Add(cb_setting);
+            // A tile hidden before takes a cell again once it is listed.
+            foreach (CustomButton c in cb)
+            {
+                c.enabled = true;
+            }
         }
         /// <summary>
         /// Splits the form into four equal quarters. The 4 taken off each size is the splitter

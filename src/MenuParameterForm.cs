@@ -1797,9 +1797,9 @@ namespace DORDANOR
             reportdatabaseReducer_CheckBox_Click(null, null);
 
             Ask_CheckBox_CheckedChanged(null, null);
-            // KeepCheckStarted is still false at this point, so this call returns without changing
-            // anything. The keep boxes are only synced with the function boxes once the user
-            // toggles a PLU function box after loading.
+            // Every function box holds its loaded value by now, so the keep boxes are synced with
+            // them once here, and again whenever the user toggles a PLU function box.
+            KeepCheckStarted = true;
             PLU_Fuc_CheckBox_CheckedChanged(null, null);
             // This runs after the visibility lines above, so a hidden wizard also ends up
             // unchecked and disabled. The saved Enable_Wizard then becomes false on OK.
@@ -1869,13 +1869,14 @@ namespace DORDANOR
                 DT_24H_RadioButton.Checked = true;
             }
             // An empty payment text means the payment is not customized. The box then shows the
-            // language default and stays disabled. Payment1_CheckBox itself is never checked here,
-            // so its CheckedChanged handler has not yet run.
+            // language default and stays disabled. A stored text ticks its check box, so that OK
+            // saves it again as edited.
             if (Properties.Settings.Default.Text_Payment1.Length == 0) {
                 Payment1_TextBox.Text = Program.GetLang("pw_Payment1");
                 Payment1_TextBox.Enabled = false;
             } else {
                 Payment1_TextBox.Text = Properties.Settings.Default.Text_Payment1;
+                Payment1_CheckBox.Checked = true;
                 Payment1_TextBox.Enabled = true;
             }
             if (Properties.Settings.Default.Text_Payment2.Length == 0) {
@@ -1883,6 +1884,7 @@ namespace DORDANOR
                 Payment2_TextBox.Enabled = false;
             } else {
                 Payment2_TextBox.Text = Properties.Settings.Default.Text_Payment2;
+                Payment2_CheckBox.Checked = true;
                 Payment2_TextBox.Enabled = true;
             }
             if (Properties.Settings.Default.Text_Payment3.Length == 0) {
@@ -1890,6 +1892,7 @@ namespace DORDANOR
                 Payment3_TextBox.Enabled = false;
             } else {
                 Payment3_TextBox.Text = Properties.Settings.Default.Text_Payment3;
+                Payment3_CheckBox.Checked = true;
                 Payment3_TextBox.Enabled = true;
             }
             if (Program.right == RS.Right.Guest) {
@@ -1921,7 +1924,7 @@ namespace DORDANOR
                 PLU_Tare_CheckBox.Visible = false;
                 PLU_TarePercent_CheckBox.Visible = false;
             }
-            // The flag is only raised here, at the end of loading. Until then
+            // The flag was raised once the function boxes were loaded. Until then
             // PLU_Fuc_CheckBox_CheckedChanged returns at once, so the Checked assignments above
             // that fire CheckedChanged cannot clear keep boxes that were just loaded from RDS.
             KeepCheckStarted = true;
@@ -2080,13 +2083,14 @@ namespace DORDANOR
         #region fontButton_Click
         private void fontButton_Click(object sender, EventArgs e)
         {
-            FontDialog fontDialog = new FontDialog();
-            fontDialog.Font = ctfont;
-            if (fontDialog.ShowDialog(this) == DialogResult.OK) {
-                // ctfont holds the pending choice and is only stored by OK when the user is not a
-                // guest. Cancel leaves the saved font as it was.
-                this.Font = ctfont = fontDialog.Font;
-                this.Invalidate();
+            using (FontDialog fontDialog = new FontDialog()) {
+                fontDialog.Font = ctfont;
+                if (fontDialog.ShowDialog(this) == DialogResult.OK) {
+                    // ctfont holds the pending choice and is only stored by OK when the user is not a
+                    // guest. Cancel leaves the saved font as it was.
+                    this.Font = ctfont = fontDialog.Font;
+                    this.Invalidate();
+                }
             }
         }
         #endregion

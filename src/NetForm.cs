@@ -851,7 +851,7 @@ namespace DORDANOR
                         // 567890123. The points field is -1 unless bvip is above 1.
                         myTag.sw.WriteLine("VIP\t{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t", l / 1000000000L, l % 1000000000L, ll / 1000000000L, ll % 1000000000L, Program.FormatDecimal(tempPoint, Program.DecimalFormat.Price), myrow.Discount);
 
-                        ReportProgress(myTag, string.Format("{0} {1} / {2} ({3}%)", Program.GetLang("pw_Salesman"), i + 1, n, (i + 1) * 100 / n));
+                        ReportProgress(myTag, string.Format("{0} {1} / {2} ({3}%)", Program.GetLang("pw_VIP"), i + 1, n, (i + 1) * 100 / n));
                     }
                     myTag.sw.WriteLine("END\tVIP\t");
                     myTag.sw.Flush();

@@ -487,8 +487,17 @@ namespace DORDANOR
             if (isChanged)
             {
                 // Writing RightFBS already raises the row-changed handler, which saves each row.
-                // This Update catches anything still pending and has no error dialog of its own.
-                salesmanTableAdapter.Update(dordaNorDataSet.Salesman);
+                // This Update catches anything still pending, and tells of a failure as the
+                // handler does.
+                try
+                {
+                    salesmanTableAdapter.Update(dordaNorDataSet.Salesman);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine
+                        + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 

@@ -14,13 +14,15 @@ namespace DORDANOR
         {
             // A save dialog without the overwrite prompt or existence check serves both
             // directions, letting import pick an existing file and export name a new one.
-            SaveFileDialog saveFile = new SaveFileDialog();
-            saveFile.OverwritePrompt = false;
-            saveFile.CheckFileExists = false; 
-            saveFile.FileName = filenameTextBox.Text;
-            if (saveFile.ShowDialog(this) == DialogResult.OK)
+            using (SaveFileDialog saveFile = new SaveFileDialog())
             {
-                filenameTextBox.Text = saveFile.FileName;
+                saveFile.OverwritePrompt = false;
+                saveFile.CheckFileExists = false; 
+                saveFile.FileName = filenameTextBox.Text;
+                if (saveFile.ShowDialog(this) == DialogResult.OK)
+                {
+                    filenameTextBox.Text = saveFile.FileName;
+                }
             }
         }
 
@@ -164,113 +166,126 @@ namespace DORDANOR
             readError = error;
             if (error == null)
             {
-                // A table whose count is zero after the read is left untouched in the database, so
-                // the clear box never deletes PLU or Custom rows when that table has no rows here.
-                if (dordaNorDataSet.PLU.Rows.Count != 0)
+                // The file's tables are written in one transaction: when a write fails, the
+                // database keeps what it held, and the failure is shown as a failed read is.
+                try
                 {
-                    if (txtPage_clear_checkbox.Checked)
+                    using (DatabaseTransaction transaction = new DatabaseTransaction())
                     {
-                        // The delete runs before Update so the rows from the file are written into
-                        // an empty table.
-                        pLUTableAdapter.DeleteQuery();
+                        // A table whose count is zero after the read is left untouched in the database, so
+                        // the clear box never deletes PLU or Custom rows when that table has no rows here.
+                        if (dordaNorDataSet.PLU.Rows.Count != 0)
+                        {
+                            if (txtPage_clear_checkbox.Checked)
+                            {
+                                // The delete runs before Update so the rows from the file are written into
+                                // an empty table.
+                                pLUTableAdapter.DeleteQuery();
+                            }
+                            else
+                            {
+                                pLUTableAdapter.Fill(dordanorOldSet.PLU);
+                                // Rows sharing a primary key keep the file's values of the format's
+                                // columns as current and take the database values as original. Update then
+                                // issues UPDATEs for them instead of duplicate INSERTs, and keeps the
+                                // database rows the file lacks.
+                                Common.ArithmeticFile_Merge(dordaNorDataSet.PLU, dordanorOldSet.PLU, type);
+                            }
+                            pLUTableAdapter.Update(dordaNorDataSet.PLU);
+                            DataSet_Update("PLU");
+                        }
+                        if (dordaNorDataSet.Salesman.Rows.Count != 0)
+                        {
+                            // Salesman and Face are always merged; the clear box applies only to PLU and
+                            // Custom1 to Custom4.
+                            salesmanTableAdapter.Fill(dordanorOldSet.Salesman);
+                            Common.ArithmeticFile_Merge(dordaNorDataSet.Salesman, dordanorOldSet.Salesman, type);
+                            salesmanTableAdapter.Update(dordaNorDataSet.Salesman);
+                            DataSet_Update("Salesman");
+                        }
+                        if (dordaNorDataSet.Face.Rows.Count != 0)
+                        {
+                            // FaceList is merged and written only when Face has rows.
+                            faceListTableAdapter.Fill(dordanorOldSet.FaceList);
+                            faceTableAdapter.Fill(dordanorOldSet.Face);
+                            Common.ArithmeticFile_Merge(dordaNorDataSet.FaceList, dordanorOldSet.FaceList, type);
+                            Common.ArithmeticFile_Merge(dordaNorDataSet.Face, dordanorOldSet.Face, type);
+                            faceListTableAdapter.Update(dordaNorDataSet.FaceList);
+                            faceTableAdapter.Update(dordaNorDataSet.Face);
+                            DataSet_Update("Face");
+                        }
+                        if (dordaNorDataSet.Custom1.Rows.Count != 0)
+                        {
+                            if (txtPage_clear_checkbox.Checked)
+                            {
+                                custom1TableAdapter.DeleteQuery();
+                            }
+                            else
+                            {
+                                custom1TableAdapter.Fill(dordanorOldSet.Custom1);
+                                Common.ArithmeticFile_Merge(dordaNorDataSet.Custom1, dordanorOldSet.Custom1, type);
+                            }
+                            custom1TableAdapter.Update(dordaNorDataSet.Custom1);
+                            DataSet_Update("Custom1");
+                        }
+                        if (dordaNorDataSet.Custom2.Rows.Count != 0)
+                        {
+                            if (txtPage_clear_checkbox.Checked)
+                            {
+                                custom2TableAdapter.DeleteQuery();
+                            }
+                            else
+                            {
+                                custom2TableAdapter.Fill(dordanorOldSet.Custom2);
+                                Common.ArithmeticFile_Merge(dordaNorDataSet.Custom2, dordanorOldSet.Custom2, type);
+                            }
+                            custom2TableAdapter.Update(dordaNorDataSet.Custom2);
+                            DataSet_Update("Custom2");
+                        }
+                        if (dordaNorDataSet.Custom3.Rows.Count != 0)
+                        {
+                            if (txtPage_clear_checkbox.Checked)
+                            {
+                                custom3TableAdapter.DeleteQuery();
+                            }
+                            else
+                            {
+                                custom3TableAdapter.Fill(dordanorOldSet.Custom3);
+                                Common.ArithmeticFile_Merge(dordaNorDataSet.Custom3, dordanorOldSet.Custom3, type);
+                            }
+                            custom3TableAdapter.Update(dordaNorDataSet.Custom3);
+                            DataSet_Update("Custom3");
+                        }
+                        if (dordaNorDataSet.Custom4.Rows.Count != 0)
+                        {
+                            if (txtPage_clear_checkbox.Checked)
+                            {
+                                custom4TableAdapter.DeleteQuery();
+                            }
+                            else
+                            {
+                                custom4TableAdapter.Fill(dordanorOldSet.Custom4);
+                                Common.ArithmeticFile_Merge(dordaNorDataSet.Custom4, dordanorOldSet.Custom4, type);
+                            }
+                            custom4TableAdapter.Update(dordaNorDataSet.Custom4);
+                            DataSet_Update("Custom4");
+                        }
+                        transaction.Commit();
                     }
-                    else
+                    if (!forAnotherWindow)
                     {
-                        pLUTableAdapter.Fill(dordanorOldSet.PLU);
-                        // Rows sharing a primary key keep the file's values of the format's
-                        // columns as current and take the database values as original. Update then
-                        // issues UPDATEs for them instead of duplicate INSERTs, and keeps the
-                        // database rows the file lacks.
-                        Common.ArithmeticFile_Merge(dordaNorDataSet.PLU, dordanorOldSet.PLU, type);
+                        MessageBox.Show(this, Program.GetLang("pw_OperationSuccess"),
+                            Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version,
+                            MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    pLUTableAdapter.Update(dordaNorDataSet.PLU);
-                    DataSet_Update("PLU");
+                    this.DialogResult = DialogResult.OK;
                 }
-                if (dordaNorDataSet.Salesman.Rows.Count != 0)
+                catch (Exception ex)
                 {
-                    // Salesman and Face are always merged; the clear box applies only to PLU and
-                    // Custom1 to Custom4.
-                    salesmanTableAdapter.Fill(dordanorOldSet.Salesman);
-                    Common.ArithmeticFile_Merge(dordaNorDataSet.Salesman, dordanorOldSet.Salesman, type);
-                    salesmanTableAdapter.Update(dordaNorDataSet.Salesman);
-                    DataSet_Update("Salesman");
+                    error = readError = ex;
                 }
-                if (dordaNorDataSet.Face.Rows.Count != 0)
-                {
-                    // FaceList is merged and written only when Face has rows.
-                    faceListTableAdapter.Fill(dordanorOldSet.FaceList);
-                    faceTableAdapter.Fill(dordanorOldSet.Face);
-                    Common.ArithmeticFile_Merge(dordaNorDataSet.FaceList, dordanorOldSet.FaceList, type);
-                    Common.ArithmeticFile_Merge(dordaNorDataSet.Face, dordanorOldSet.Face, type);
-                    faceListTableAdapter.Update(dordaNorDataSet.FaceList);
-                    faceTableAdapter.Update(dordaNorDataSet.Face);
-                    DataSet_Update("Face");
-                }
-                if (dordaNorDataSet.Custom1.Rows.Count != 0)
-                {
-                    if (txtPage_clear_checkbox.Checked)
-                    {
-                        custom1TableAdapter.DeleteQuery();
-                    }
-                    else
-                    {
-                        custom1TableAdapter.Fill(dordanorOldSet.Custom1);
-                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom1, dordanorOldSet.Custom1, type);
-                    }
-                    custom1TableAdapter.Update(dordaNorDataSet.Custom1);
-                    DataSet_Update("Custom1");
-                }
-                if (dordaNorDataSet.Custom2.Rows.Count != 0)
-                {
-                    if (txtPage_clear_checkbox.Checked)
-                    {
-                        custom2TableAdapter.DeleteQuery();
-                    }
-                    else
-                    {
-                        custom2TableAdapter.Fill(dordanorOldSet.Custom2);
-                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom2, dordanorOldSet.Custom2, type);
-                    }
-                    custom2TableAdapter.Update(dordaNorDataSet.Custom2);
-                    DataSet_Update("Custom2");
-                }
-                if (dordaNorDataSet.Custom3.Rows.Count != 0)
-                {
-                    if (txtPage_clear_checkbox.Checked)
-                    {
-                        custom3TableAdapter.DeleteQuery();
-                    }
-                    else
-                    {
-                        custom3TableAdapter.Fill(dordanorOldSet.Custom3);
-                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom3, dordanorOldSet.Custom3, type);
-                    }
-                    custom3TableAdapter.Update(dordaNorDataSet.Custom3);
-                    DataSet_Update("Custom3");
-                }
-                if (dordaNorDataSet.Custom4.Rows.Count != 0)
-                {
-                    if (txtPage_clear_checkbox.Checked)
-                    {
-                        custom4TableAdapter.DeleteQuery();
-                    }
-                    else
-                    {
-                        custom4TableAdapter.Fill(dordanorOldSet.Custom4);
-                        Common.ArithmeticFile_Merge(dordaNorDataSet.Custom4, dordanorOldSet.Custom4, type);
-                    }
-                    custom4TableAdapter.Update(dordaNorDataSet.Custom4);
-                    DataSet_Update("Custom4");
-                }
-                if (!forAnotherWindow)
-                {
-                    MessageBox.Show(this, Program.GetLang("pw_OperationSuccess"),
-                        Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version,
-                        MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-                this.DialogResult = DialogResult.OK;
             }
-            else if (!forAnotherWindow)
+            if (error != null && !forAnotherWindow)
             {
                 MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed")
                     + Environment.NewLine

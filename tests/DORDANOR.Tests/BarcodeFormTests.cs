@@ -69,9 +69,12 @@ public class BarcodeFormTests
     [Fact]
     public void NumbersAboveTheMaximumOrBelowTheUserRangeAreRefused()
     {
-        BarcodeForm f = OpenWith(0, 20);
+        BarcodeForm f = OpenWith(0, 5, 20);
         BindingSource bs = f.Field<BindingSource>("barcodeBindingSource");
-        Assert.Single(bs.List);   // the ordinary user sees rows from 1 on
+        Assert.Equal(2, bs.List.Count);   // the ordinary user sees rows from 1 on
+        bs.Position = bs.Find("BarID", 5);
+        f.Field<ToolStripButton>("bindingNavigatorDeleteItem").PerformClick();
+        Assert.NotNull(Stored().Barcode.FindByBarID(5));   // nor deletes one below 10
         bs.Position = bs.Find("BarID", 20);
         ((DataRowView)bs.Current)["BarID"] = 150;
         bs.EndEdit();

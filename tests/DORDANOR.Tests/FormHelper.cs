@@ -26,7 +26,7 @@ static class FormHelper
 /// <summary>Answers the dialogs that an action shows, as a user would.</summary>
 static class MessageBoxes
 {
-    static void Answer(System.Func<Form, bool> match, System.Action<Form> answer, System.Action action)
+    static void Answer(System.Func<Form, bool> match, System.Action<Form> answer, System.Action action, bool every = false)
     {
         using (Timer t = new Timer { Interval = 100 })
         {
@@ -35,7 +35,7 @@ static class MessageBoxes
                 foreach (Form f in Application.OpenForms)
                     if (match(f))
                     {
-                        t.Stop();
+                        if (!every) t.Stop();
                         answer(f);
                         break;
                     }
@@ -54,11 +54,11 @@ static class MessageBoxes
 
     public static void AnswerOk(System.Action action) => Answer(IsMessageBox, f => f.Close(), action);
 
-    /// <summary>Whether the action showed a message box; one shown is closed at once.</summary>
+    /// <summary>Whether the action showed a message box; each one shown is closed at once.</summary>
     public static bool Shows(System.Action action)
     {
         bool shown = false;
-        Answer(IsMessageBox, f => { shown = true; f.Close(); }, action);
+        Answer(IsMessageBox, f => { shown = true; f.Close(); }, action, every: true);
         return shown;
     }
 }

@@ -50,6 +50,8 @@ public class MenuParameterFormTests : IDisposable
         Assert.Equal("MM/dd/yy", Settings.Default.gen_dtType_Date);
         Assert.Equal("Coupon", Program.GetLang_Plus("pw_Payment1"));
         Assert.Equal(new[] { 2, 0, 2 }, new[] { RDS.PLUImportKeep_Para[0], RDS.PLUImportKeep_Para[1], RDS.PLUImportKeep_Para[9] });
+        Ok(f => f.Field<TextBox>("Payment1_TextBox").Text = "Voucher");
+        Assert.Equal("Voucher", Settings.Default.Text_Payment1);
     }
 
     [Fact]

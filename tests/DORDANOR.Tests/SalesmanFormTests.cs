@@ -101,6 +101,13 @@ public class SalesmanFormTests
         Assert.Equal("", Stored().FindBySalesmanID(4).RightFBS);
         f.Field<ToolStripButton>("saleJob_Flush_ToolStripButton").PerformClick();
         Assert.Equal(cashier, Stored().FindBySalesmanID(4).RightFBS);
+
+        // A flush that the database refuses is told, and the window goes on.
+        ds.Salesman.FindBySalesmanID(4).SaleJobID = 3;
+        TestEnv.Execute("CREATE TRIGGER refuse BEFORE UPDATE ON Salesman BEGIN SELECT RAISE(ABORT, 'refused'); END");
+        Assert.True(MessageBoxes.Shows(() => f.Field<ToolStripButton>("saleJob_Flush_ToolStripButton").PerformClick()));
+        Assert.Equal(cashier, Stored().FindBySalesmanID(4).RightFBS);
+        TestEnv.Execute("DROP TRIGGER refuse");
         Program.mf.Close();
     }
 

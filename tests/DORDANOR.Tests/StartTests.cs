@@ -26,6 +26,32 @@ public class StartTests
         Program.mf.Close();
     }
 
+    static string[] Tiles() => All(Program.mf.m_guiderForm).OfType<PictureBox>().Where(p => p.Visible).Select(p => p.Name).ToArray();
+
+    [Fact]
+    public void TilesFollowTheSettingsAndAnySizeOfTheStartPage()
+    {
+        TestEnv.Init();
+        DORDANOR.Properties.Settings.Default.Reset();
+        Program.mf = new MainForm();
+        Program.mf.Show();
+        // A start page too low for the hints and tiles to have a font of their size.
+        Program.mf.m_guiderForm.Controls.Find("ul_Panel", true)[0].Size = new System.Drawing.Size(300, 32);
+        DORDANOR.Properties.Settings.Default.gen_DockingEthernet = true;
+        Program.mf.mf_Dock_Guider_Judge();
+        Assert.Equal(7, Tiles().Length);
+        DORDANOR.Properties.Settings.Default.gen_DockingEthernet = false;
+        Program.mf.mf_Dock_Guider_Judge();
+        Assert.Equal(8, Tiles().Length);
+
+        DORDANOR.Properties.Settings.Default.Visible_Wizard = false;
+        Program.mf.mf_Dock_Guider_Judge();
+        Assert.DoesNotContain(Program.GetLang("pw_ConfigWizard"), Tiles());
+
+        DORDANOR.Properties.Settings.Default.Reset();
+        Program.mf.Close();
+    }
+
     [Fact]
     public void OnlyTheNameOfARoleIsTakenAtStart()
     {

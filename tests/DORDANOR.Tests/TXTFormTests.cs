@@ -26,7 +26,7 @@ public class TXTFormTests
         return ds.PLU;
     }
 
-    static void Run(bool export, bool clearFirst = false)
+    static bool Run(bool export, bool clearFirst = false)
     {
         using (TXTForm f = new TXTForm())
         {
@@ -36,6 +36,7 @@ public class TXTFormTests
             f.Field<RadioButton>(export ? "saveButton" : "openButton").Checked = true;
             f.Field<CheckBox>("txtPage_clear_checkbox").Checked = clearFirst;
             MessageBoxes.AnswerOk(() => f.Call("exeButton_Click", null, EventArgs.Empty));
+            return f.DialogResult == DialogResult.OK;
         }
     }
 
@@ -73,6 +74,12 @@ public class TXTFormTests
     public void ClearFirstKeepsOnlyTheFilesProducts()
     {
         StorePLUs("Apple", "Pear", "Plum");
+        TestEnv.Execute("CREATE TRIGGER refuse BEFORE INSERT ON PLU WHEN NEW.PLUID = 7 BEGIN SELECT RAISE(ABORT, 'refused'); END");
+        File.WriteAllText(FileName, "2,Pear,4\n7,Fig,5\n");
+        Assert.False(Run(export: false, clearFirst: true));
+        Assert.Equal(3, Stored().Count);
+        TestEnv.Execute("DROP TRIGGER refuse");
+
         File.WriteAllText(FileName, "2,Pear,4\n");
         Run(export: false);
         Assert.Equal(3, Stored().Count);

@@ -45,6 +45,14 @@ static class TestEnv
         return ds;
     }
 
+    /// <summary>Runs a statement on the database, as another program could.</summary>
+    public static void Execute(string sql)
+    {
+        using (Mono.Data.Sqlite.SqliteConnection c = DORDANOR.Database.Open())
+        using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand(sql, c))
+            cmd.ExecuteNonQuery();
+    }
+
     /// <summary>The PLUs that the database holds.</summary>
     public static DORDANOR.DORDANORDataSet.PLUDataTable StoredPLU()
     {
