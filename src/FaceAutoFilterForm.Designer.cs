@@ -217,7 +217,7 @@ namespace DORDANOR
             this.ItemCode_Low_NumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLUBindingSource, "DA_Dn2", true));
             resources.ApplyResources(this.ItemCode_Low_NumericUpDown, "ItemCode_Low_NumericUpDown");
             this.ItemCode_Low_NumericUpDown.Maximum = new decimal(new int[] {
-            9999999,
+            99999999,
             0,
             0,
             0});
@@ -240,7 +240,7 @@ namespace DORDANOR
             // 
             // PLUNumber_High_NumericUpDown
             // 
-            this.PLUNumber_High_NumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLUBindingSource, "DA_Up2", true));
+            this.PLUNumber_High_NumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLUBindingSource, "DA_Up1", true));
             resources.ApplyResources(this.PLUNumber_High_NumericUpDown, "PLUNumber_High_NumericUpDown");
             this.PLUNumber_High_NumericUpDown.Maximum = new decimal(new int[] {
             9999999,
@@ -261,7 +261,7 @@ namespace DORDANOR
             // 
             // PLUNumber_Low_NumericUpDown
             // 
-            this.PLUNumber_Low_NumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLUBindingSource, "DA_Dn2", true));
+            this.PLUNumber_Low_NumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLUBindingSource, "DA_Dn1", true));
             resources.ApplyResources(this.PLUNumber_Low_NumericUpDown, "PLUNumber_Low_NumericUpDown");
             this.PLUNumber_Low_NumericUpDown.Maximum = new decimal(new int[] {
             9999999,

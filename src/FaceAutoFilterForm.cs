@@ -84,7 +84,7 @@ namespace DORDANOR
                 // them.
                 int minPLUID = 9999999;
                 int maxRemark = 0;
-                int minRemark = 9999999;
+                int minRemark = 99999999;
 
 
                 foreach (DORDANORDataSet.PLURow row in this.dordaNorDataSet.PLU)
@@ -173,8 +173,9 @@ namespace DORDANOR
         int limit = 0;
         /// <summary>
         /// Stores the choice for the caller to read back through the Get properties. The button's
-        /// DialogResult closes the dialog after this runs. The range fields are reset first so that
-        /// a stale range never leaks into a later choice.
+        /// DialogResult closes the dialog after this runs, unless a class or department is chosen
+        /// while its list has none. The range fields are reset first so that a stale range never
+        /// leaks into a later choice.
         /// </summary>
         private void okButton_Click(object sender, EventArgs e)
         {
@@ -184,6 +185,7 @@ namespace DORDANOR
                 this.P2 = 0;
 
                 P3 = this.AllClear_CheckBox.Checked;
+                limit = (int)this.limit_NumericUpDown.Value;
 
                 // Sort 1 means a number range and Sort 2 a code range. In both, P1 is the low end
                 // and P2 the high end.
@@ -203,7 +205,7 @@ namespace DORDANOR
                 {
                     Sort = 3;
                     // With no class selected this row is null. The dereference below then throws,
-                    // and the catch reports Sort 0.
+                    // and the catch keeps the dialog open for a choice.
                     DORDANORDataSet.ClassRow currentRow = GetCurrentClassRow();
 
                     this.P1 = currentRow.ClassID;
@@ -225,6 +227,7 @@ namespace DORDANOR
             catch (Exception)
             {
                 Sort = 0;
+                this.DialogResult = DialogResult.None;
             }
         }
 

@@ -773,14 +773,18 @@ namespace DORDANOR
         }
         private void saveButton_Click(object sender, EventArgs e)
         {
-            SaveFileDialog saveDlg = new SaveFileDialog();
-            saveDlg.Filter = Program.GetLang("pw_JPEGFile___jpg____jpg_AllFile_________");
-            saveDlg.AddExtension = true;
-
-            if (saveDlg.ShowDialog(this) == DialogResult.OK)
+            using (SaveFileDialog saveDlg = new SaveFileDialog())
             {
-                Bitmap img = DrawFace_bmp();
-                SaveJPGWithCompressionSetting(img, saveDlg.FileName, 100);
+                saveDlg.Filter = Program.GetLang("pw_JPEGFile___jpg____jpg_AllFile_________");
+                saveDlg.AddExtension = true;
+
+                if (saveDlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    using (Bitmap img = DrawFace_bmp())
+                    {
+                        SaveJPGWithCompressionSetting(img, saveDlg.FileName, 100);
+                    }
+                }
             }
         }
 
@@ -996,9 +1000,11 @@ namespace DORDANOR
         private void myPanel_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            Bitmap img = DrawFace_bmp();
-            g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-            g.DrawImage(img, new Point(0, 0));
+            using (Bitmap img = DrawFace_bmp())
+            {
+                g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                g.DrawImage(img, new Point(0, 0));
+            }
         }
 
         private void idCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -1028,12 +1034,11 @@ namespace DORDANOR
         /// <summary>
         /// Clears the layout, then fills keys on the current page in order with products that pass
         /// the chosen filter, until either the keys or the products run out. With only one layout
-        /// the filter dialog is skipped, and sort stays 0, which accepts every product.
+        /// the filter dialog is skipped, and sort stays 0, which accepts every product. Cancelling
+        /// the dialog changes nothing.
         /// </summary>
         private void autoButton_Click(object sender, EventArgs e)
         {
-            clearButton_Click(null, null);
-
             int sort = 0;
             int p1 = 0;
             int p2 = 0;
@@ -1050,8 +1055,13 @@ namespace DORDANOR
                         p2 = faf.GetP2;
                         del_Exist = faf.GetP3;
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
             }
+            clearButton_Click(null, null);
 
             if (del_Exist)
             {
@@ -1363,6 +1373,7 @@ namespace DORDANOR
                 yw = 0;
 
             e.Graphics.DrawImage(img, new Point(xw, yw));
+            img.Dispose();
         }
         private void Print_Button_Click(object sender, EventArgs e)
         {

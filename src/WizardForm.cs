@@ -147,14 +147,18 @@ namespace DORDANOR
         // for Client quick edit
         private void saveButton_Click(object sender, EventArgs e)
         {
-            SaveFileDialog ctSFD = new SaveFileDialog();
-            ctSFD.Filter = Program.GetLang("pw_JPEGFile___jpg____jpg_AllFile_________");
-            ctSFD.AddExtension = true;
-            if (ctSFD.ShowDialog(this) == DialogResult.OK)
+            using (SaveFileDialog ctSFD = new SaveFileDialog())
             {
-                Bitmap src = DrawFace_bmp();
-                // The picture is saved at quality 100.
-                SaveJPGWithCompressionSetting(src, ctSFD.FileName, 100L);
+                ctSFD.Filter = Program.GetLang("pw_JPEGFile___jpg____jpg_AllFile_________");
+                ctSFD.AddExtension = true;
+                if (ctSFD.ShowDialog(this) == DialogResult.OK)
+                {
+                    using (Bitmap src = DrawFace_bmp())
+                    {
+                        // The picture is saved at quality 100.
+                        SaveJPGWithCompressionSetting(src, ctSFD.FileName, 100L);
+                    }
+                }
             }
         }
         private void idCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -396,6 +400,7 @@ namespace DORDANOR
                 Data_Y = 0;
             }
             e.Graphics.DrawImage(bm, new Point(Data_X, Data_Y));
+            bm.Dispose();
         }
         /// <summary>
         /// Print the current page

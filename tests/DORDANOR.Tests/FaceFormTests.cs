@@ -92,6 +92,18 @@ public class FaceFormTests
         Assert.Equal(new[] { 2, 3 }, Keys().Rows.Cast<DORDANORDataSet.FaceRow>().Where(k => k.ScaleNum == 1 && k.PLUID != 0).OrderBy(k => k.KeyID).Select(k => k.PLUID).ToArray());
         Assert.Equal(0, Keys().FindByScaleNumPageIDKeyID(1, 1, 0).KeyID);
 
+        // A class chosen from an empty list is no choice: the dialog stays, and Cancel changes nothing.
+        bool stays = false;
+        MessageBoxes.Answer<FaceAutoFilterForm>(a =>
+        {
+            a.Field<RadioButton>("Class_RadioButton").Checked = true;
+            a.Field<Button>("okButton").PerformClick();
+            stays = a.DialogResult == DialogResult.None;
+            a.Field<Button>("cancelButton").PerformClick();
+        }, () => f.Call("autoButton_Click", null, EventArgs.Empty));
+        Assert.True(stays);
+        Assert.Equal(2, Keys().Rows.Cast<DORDANORDataSet.FaceRow>().Count(k => k.ScaleNum == 1 && k.PLUID != 0));
+
         f.Call("clearButton_Click", null, EventArgs.Empty);
         f.SaveData();
         Assert.DoesNotContain(Keys().Rows.Cast<DORDANORDataSet.FaceRow>(), k => k.ScaleNum == 1 && k.PLUID != 0);
