@@ -68,57 +68,63 @@ namespace DORDANOR
             }
             DORDANORDataSet ds = new DORDANORDataSet();
             PLUTableAdapter adapter = new PLUTableAdapter();
-            if (clear)
-                adapter.DeleteQuery();
-            adapter.Fill(ds.PLU);
             int count = 0, line = 0;
-            using (FileStream fs = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (IExcelDataReader reader = path.EndsWith(".csv", StringComparison.OrdinalIgnoreCase) ? ExcelReaderFactory.CreateCsvReader(fs) : ExcelReaderFactory.CreateReader(fs))
-                while (reader.Read())
-                {
-                    line++;
-                    int id;
-                    if (!int.TryParse(Cell(reader, number.ID), out id))
-                        continue;
-                    DORDANORDataSet.PLURow row = ds.PLU.FindByPLUID(id);
-                    bool held = row != null;
-                    Dictionary<string, string> values = new Dictionary<string, string>();
-                    if (!held)
-                        foreach (DORDANORDataSet.ExcelDefaultRow d in defaults)
-                            values[d.Field] = d.Default;
-                    foreach (DORDANORDataSet.ExcelRow m in map)
-                        if (m.Field != "")
-                            values[m.Field] = Cell(reader, m.ID);
-                    if (!held)
-                        row = ds.PLU.NewPLURow();
-                    try
+            // One transaction: a file that cannot be read leaves the PLUs as they were, even when
+            // they were to be cleared first.
+            using (DatabaseTransaction transaction = new DatabaseTransaction())
+            {
+                if (clear)
+                    adapter.DeleteQuery();
+                adapter.Fill(ds.PLU);
+                using (FileStream fs = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (IExcelDataReader reader = path.EndsWith(".csv", StringComparison.OrdinalIgnoreCase) ? ExcelReaderFactory.CreateCsvReader(fs) : ExcelReaderFactory.CreateReader(fs))
+                    while (reader.Read())
                     {
-                        foreach (KeyValuePair<string, string> v in values)
+                        line++;
+                        int id;
+                        if (!int.TryParse(Cell(reader, number.ID), out id))
+                            continue;
+                        DORDANORDataSet.PLURow row = ds.PLU.FindByPLUID(id);
+                        bool held = row != null;
+                        Dictionary<string, string> values = new Dictionary<string, string>();
+                        if (!held)
+                            foreach (DORDANORDataSet.ExcelDefaultRow d in defaults)
+                                values[d.Field] = d.Default;
+                        foreach (DORDANORDataSet.ExcelRow m in map)
+                            if (m.Field != "")
+                                values[m.Field] = Cell(reader, m.ID);
+                        if (!held)
+                            row = ds.PLU.NewPLURow();
+                        try
                         {
-                            if (held && RDS.PLUImportKeep_Is(v.Key))
-                                continue;
-                            DataColumn col = ds.PLU.Columns[v.Key];
-                            row[col] = col.DataType == typeof(string) ? v.Value
-                                : col.DataType == typeof(bool) ? (object)(v.Value == "1" || v.Value.Equals("true", StringComparison.OrdinalIgnoreCase))
-                                : Convert.ChangeType(v.Value == "" ? "0" : v.Value, col.DataType, CultureInfo.InvariantCulture);
+                            foreach (KeyValuePair<string, string> v in values)
+                            {
+                                if (held && RDS.PLUImportKeep_Is(v.Key))
+                                    continue;
+                                DataColumn col = ds.PLU.Columns[v.Key];
+                                row[col] = col.DataType == typeof(string) ? v.Value
+                                    : col.DataType == typeof(bool) ? (object)(v.Value == "1" || v.Value.Equals("true", StringComparison.OrdinalIgnoreCase))
+                                    : Convert.ChangeType(v.Value == "" ? "0" : v.Value, col.DataType, CultureInfo.InvariantCulture);
+                            }
                         }
+                        catch (Exception ex)
+                        {
+                            if (!(ex is FormatException || ex is OverflowException || ex is InvalidCastException))
+                                throw;
+                            errors.Add(string.Format("{0} {1}: {2}", Program.GetLang("pw_Line"), line, ex.Message));
+                            if (held)
+                                row.RejectChanges();
+                            continue;
+                        }
+                        if (Settings.Default.PLUImportAlphaAG && !values.ContainsKey("ALPHA") && !(held && RDS.PLUImportKeep_Is("ALPHA")))
+                            row.ALPHA = PluForm.Alpha_Generate(row.Name);
+                        if (!held)
+                            ds.PLU.AddPLURow(row);
+                        count++;
                     }
-                    catch (Exception ex)
-                    {
-                        if (!(ex is FormatException || ex is OverflowException || ex is InvalidCastException))
-                            throw;
-                        errors.Add(string.Format("{0} {1}: {2}", Program.GetLang("pw_Line"), line, ex.Message));
-                        if (held)
-                            row.RejectChanges();
-                        continue;
-                    }
-                    if (Settings.Default.PLUImportAlphaAG && !values.ContainsKey("ALPHA") && !(held && RDS.PLUImportKeep_Is("ALPHA")))
-                        row.ALPHA = PluForm.Alpha_Generate(row.Name);
-                    if (!held)
-                        ds.PLU.AddPLURow(row);
-                    count++;
-                }
-            adapter.Update(ds.PLU);
+                adapter.Update(ds.PLU);
+                transaction.Commit();
+            }
             return count;
         }
 

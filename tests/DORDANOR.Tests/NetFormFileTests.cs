@@ -50,6 +50,9 @@ public class NetFormFileTests
         f.Field<Button>("excelExebutton").PerformClick();
         f.Field<TextBox>("excelfileTextBox").Text = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "plus.xlsx");
         f.Field<Button>("excelExebutton").PerformClick();
+        f.Field<CheckBox>("excelPage_clear_checkbox").Checked = true;
+        f.Field<TextBox>("excelfileTextBox").Text = Path.Combine(Path.GetTempPath(), "missing.csv");
+        f.Field<Button>("excelExebutton").PerformClick();
         DORDANOR.Properties.Settings.Default.Reset();
         RDS.PLUImportKeep_Get();
         DORDANORDataSet.PLUDataTable plus = TestEnv.StoredPLU();
