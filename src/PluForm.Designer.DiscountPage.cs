@@ -1,13 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using System.Xml.Xsl;
-using System.Windows.Forms.Design;
-using System.ComponentModel.Design;
-using System.Data.OleDb;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace DORDANOR
 {

@@ -66,8 +66,3 @@ namespace ZRLIB
         }
     }
 }
-
-/// <summary>
-/// Imported by the PLU window; nothing of it is used there.
-/// </summary>
-namespace DORDANOR.Classes { }
