@@ -653,25 +653,25 @@ namespace DORDANOR
         {
             string xmlfile = Application.StartupPath + "\\Custom.xml";
             uiDataSet.Custom.ReadXml(xmlfile);
-            DataRow[] DATAST = uiDataSet.Custom.Select("[Table] = 'Custom1'");
-            if (DATAST.Length > 0)
+            DataRow[] rows = uiDataSet.Custom.Select("[Table] = 'Custom1'");
+            if (rows.Length > 0)
             {
-                custom1Row = DATAST[0] as UIDataSet.CustomRow;
+                custom1Row = rows[0] as UIDataSet.CustomRow;
             }
-            DATAST = uiDataSet.Custom.Select("[Table] = 'Custom2'");
-            if (DATAST.Length > 0)
+            rows = uiDataSet.Custom.Select("[Table] = 'Custom2'");
+            if (rows.Length > 0)
             {
-                custom2Row = DATAST[0] as UIDataSet.CustomRow;
+                custom2Row = rows[0] as UIDataSet.CustomRow;
             }
-            DATAST = uiDataSet.Custom.Select("[Table] = 'Custom3'");
-            if (DATAST.Length > 0)
+            rows = uiDataSet.Custom.Select("[Table] = 'Custom3'");
+            if (rows.Length > 0)
             {
-                custom3Row = DATAST[0] as UIDataSet.CustomRow;
+                custom3Row = rows[0] as UIDataSet.CustomRow;
             }
-            DATAST = uiDataSet.Custom.Select("[Table] = 'Custom4'");
-            if (DATAST.Length > 0)
+            rows = uiDataSet.Custom.Select("[Table] = 'Custom4'");
+            if (rows.Length > 0)
             {
-                custom4Row = DATAST[0] as UIDataSet.CustomRow;
+                custom4Row = rows[0] as UIDataSet.CustomRow;
             }
         }
 
@@ -900,40 +900,40 @@ namespace DORDANOR
                 {
                     // Control indexes follow the order of pEs above. Index 0 is the read-only
                     // store id, so editable fields start at 1.
-                    string snm = paraForm.ctControl[1].Text;
-                    string sad = paraForm.ctControl[2].Text;
-                    string sss = paraForm.ctControl[3].Text;
-                    string sds = paraForm.ctControl[4].Text;
-                    string smo = paraForm.ctControl[5].Text;
+                    string name = paraForm.ctControl[1].Text;
+                    string adminId = paraForm.ctControl[2].Text;
+                    string storeSid = paraForm.ctControl[3].Text;
+                    string address = paraForm.ctControl[4].Text;
+                    string mobile = paraForm.ctControl[5].Text;
                     // The server is called only when at least one field really changed.
-                    if (st.name != snm || st.adminId != sad || st.storeSid != sss || st.address != sds || st.mobile != smo)
+                    if (st.name != name || st.adminId != adminId || st.storeSid != storeSid || st.address != address || st.mobile != mobile)
                     {
                         JC_Store_Edit rx = new JC_Store_Edit();
                         rx.userId = st.userId;
                         rx.storeId = st.id;
-                        rx.name = snm;
-                        rx.adminId = sad;
-                        rx.storeSid = sss;
-                        rx.address = sds;
-                        rx.mobile = smo;
+                        rx.name = name;
+                        rx.adminId = adminId;
+                        rx.storeSid = storeSid;
+                        rx.address = address;
+                        rx.mobile = mobile;
 
                         if (this.CS_GetResult<JC_Store_Edit>(rx, web_Store_Edit))
                         {
                             // A new store name is copied into the cached devices and into the shop
                             // column of the rows already shown, so the list does not have to be
                             // reloaded.
-                            if (st.name != snm)
+                            if (st.name != name)
                             {
                                 foreach (JC_Device_Get item in jc_GetDevice)
                                 {
                                     if (item.storeId == st.id)
-                                        item.storeName = snm;
+                                        item.storeName = name;
                                 }
                                 foreach (ListViewItem item in listView.Items)
                                 {
                                     JC_Device_Get dv = (item.Tag as CsTag).device;
                                     if (dv != null && dv.storeId == st.id)
-                                        item.SubItems[4].Text = snm;//shopname
+                                        item.SubItems[4].Text = name;//shopname
                                 }
                             }
 

@@ -56,7 +56,7 @@ namespace DORDANOR
         JC_LoginRx jc_LoginRx;
         int jc_PubPLU_Get_PageNumber, jc_PubPLU_Get_PageSize, jc_PubPLU_Get_Total, jc_UserPic_Get_PageNumber;
         readonly JsonSerializerSettings js_NoNullValue = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
-        readonly ListViewColumnSorterWIP lvwColumnSorter = new ListViewColumnSorterWIP();
+        readonly ListViewColumnSorter lvwColumnSorter = new ListViewColumnSorter();
         bool remembered_Password;
         WebSocket ws;
         string ws_Key = "", ws_NID_LastString = "", ws_RunningTask = "", ws_PS_ON_SEND_Content = "";

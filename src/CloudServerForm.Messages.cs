@@ -1781,7 +1781,7 @@ namespace DORDANOR
         /// <summary>
         /// 电子秤列表排序
         /// </summary>
-        private class ListViewColumnSorterWIP : IComparer
+        private class ListViewColumnSorter : IComparer
         {
             /// <summary>
             /// 对ListView进行排序的列
@@ -1796,7 +1796,7 @@ namespace DORDANOR
             /// <summary>
             /// 构造函数
             /// </summary>
-            public ListViewColumnSorterWIP()
+            public ListViewColumnSorter()
             {
                 // This starts on the first column with no order, so Compare returns 0 for ordinary
                 // rows until Order is set.

@@ -470,23 +470,23 @@ namespace DORDANOR
         {
             int page = 1;
             int limit = 500;
-            List<JC_UserPic_Get> jug = new List<JC_UserPic_Get>();
+            List<JC_UserPic_Get> pictures = new List<JC_UserPic_Get>();
             while (true)
             {
-                List<JC_UserPic_Get> jugt = CS_UserPic_Get(page, limit);
+                List<JC_UserPic_Get> pagePictures = CS_UserPic_Get(page, limit);
                 // One failed page throws away everything gathered so far, so callers never receive
                 // a partial list.
-                if (jugt == null) return null;
-                foreach (JC_UserPic_Get item in jugt)
+                if (pagePictures == null) return null;
+                foreach (JC_UserPic_Get item in pagePictures)
                 {
-                    jug.Add(item);
+                    pictures.Add(item);
                 }
                 // Requests run until the page number reaches the page count the server last
                 // reported. For example, 1200 pictures at 500 per page gives pages 1, 2 and 3.
                 if (page >= jc_UserPic_Get_PageNumber) break;
                 page++;
             }
-            return jug;
+            return pictures;
         }
         /// <summary>
         /// 云端图片-删除图片

@@ -22,9 +22,9 @@ namespace DORDANOR
             get { return P2; }
         }
 
-        public bool GetP3
+        public bool GetClearAllFirst
         {
-            get { return P3; }
+            get { return ClearAllFirst; }
         }
 
         public int GetLimit
@@ -169,7 +169,7 @@ namespace DORDANOR
         int Sort = 0;
         int P1 = 0;
         int P2 = 0;
-        bool P3 = false;
+        bool ClearAllFirst = false;
         int limit = 0;
         /// <summary>
         /// Stores the choice for the caller to read back through the Get properties. The button's
@@ -184,7 +184,7 @@ namespace DORDANOR
                 this.P1 = 0;
                 this.P2 = 0;
 
-                P3 = this.AllClear_CheckBox.Checked;
+                ClearAllFirst = this.AllClear_CheckBox.Checked;
                 limit = (int)this.limit_NumericUpDown.Value;
 
                 // Sort 1 means a number range and Sort 2 a code range. In both, P1 is the low end

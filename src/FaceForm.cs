@@ -404,7 +404,7 @@ namespace DORDANOR
                                 // to key 10 + 1 + 2*4 = 19. Click handling and auto allocation use
                                 // the same formula, so changing it here alone would draw names on
                                 // different keys than the ones edited.
-                                int PLUID = GetFacePLUa(ScPLU_Section_Row.Data_Page, ScPLU_Section_Row.Data_Offset + x + y * ScPLU_Section_Row.Num_X);
+                                int PLUID = GetFacePLU(ScPLU_Section_Row.Data_Page, ScPLU_Section_Row.Data_Offset + x + y * ScPLU_Section_Row.Num_X);
                                 // Zero means an empty key and draws nothing. Negative values are
                                 // function keys, resolved through ctFuc by GetPLUName.
                                 if (PLUID != 0)
@@ -829,7 +829,7 @@ namespace DORDANOR
         /// Looks up the assignment for the currently selected layout. A key with no row reads as 0,
         /// meaning empty.
         /// </summary>
-        private int GetFacePLUa(int page, int offset)
+        private int GetFacePLU(int page, int offset)
         {
             DORDANORDataSet.FaceRow faceRow =
                 dordaNorDataSet.Face.FindByScaleNumPageIDKeyID((int)faceListComboBox.SelectedValue, page, offset);
@@ -841,7 +841,7 @@ namespace DORDANOR
         /// Creates the key row on first assignment. It relies on the selected layout row existing,
         /// because the new row is linked to it.
         /// </summary>
-        private void UpdateFacePLUa(int page, int offset, int PLUID)
+        private void UpdateFacePLU(int page, int offset, int PLUID)
         {
             DORDANORDataSet.FaceRow faceRow =
                 dordaNorDataSet.Face.FindByScaleNumPageIDKeyID((int)faceListComboBox.SelectedValue, page, offset);
@@ -856,7 +856,7 @@ namespace DORDANOR
                 dordaNorDataSet.Face.AddFaceRow(faceListRow, page, offset, PLUID);
             }
         }
-        private void ClearFacePLUa(int page, int offset)
+        private void ClearFacePLU(int page, int offset)
         {
             DORDANORDataSet.FaceRow faceRow =
                 dordaNorDataSet.Face.FindByScaleNumPageIDKeyID((int)faceListComboBox.SelectedValue, page, offset);
@@ -931,7 +931,7 @@ namespace DORDANOR
                             // comes first in the table.
                             if (rect.Contains(ptL))
                             {
-                                int PLUID = GetFacePLUa(ScPLU_Section_Row.Data_Page, ScPLU_Section_Row.Data_Offset + x + y * ScPLU_Section_Row.Num_X);
+                                int PLUID = GetFacePLU(ScPLU_Section_Row.Data_Page, ScPLU_Section_Row.Data_Offset + x + y * ScPLU_Section_Row.Num_X);
                                 using (SelForm selForm = new SelForm())
                                 {
                                     selForm.PLU = PLUID;
@@ -939,13 +939,13 @@ namespace DORDANOR
                                     DialogResult diaRes = selForm.ShowDialog(this);
                                     if (diaRes == DialogResult.OK)
                                     {
-                                        UpdateFacePLUa(ScPLU_Section_Row.Data_Page,
+                                        UpdateFacePLU(ScPLU_Section_Row.Data_Page,
                                             ScPLU_Section_Row.Data_Offset + x + y * ScPLU_Section_Row.Num_X,
                                             selForm.PLU);
                                     }
                                     else if (diaRes == DialogResult.Ignore)
                                     {
-                                        UpdateFacePLUa(ScPLU_Section_Row.Data_Page,
+                                        UpdateFacePLU(ScPLU_Section_Row.Data_Page,
                                             ScPLU_Section_Row.Data_Offset + x + y * ScPLU_Section_Row.Num_X,
                                             0);
                                     }
@@ -1053,7 +1053,7 @@ namespace DORDANOR
                         sort = faf.GetSort;
                         p1 = faf.GetP1;
                         p2 = faf.GetP2;
-                        del_Exist = faf.GetP3;
+                        del_Exist = faf.GetClearAllFirst;
                     }
                     else
                     {

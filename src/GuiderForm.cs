@@ -154,10 +154,10 @@ namespace DORDANOR
             InitializeComponent();
         }
         /// <summary>
-        /// Same relabelling as SomeThing_Docked, but it also removes the tile from the grid while
+        /// Same relabelling as Tile_Docked, but it also removes the tile from the grid while
         /// its panel is docked and restores it when undocked.
         /// </summary>
-        private void SomeThing_DockHideed(bool docked,CustomButton cb, string name)
+        private void Tile_DockHidden(bool docked,CustomButton cb, string name)
         {
             if (docked)
             {
@@ -179,7 +179,7 @@ namespace DORDANOR
         /// Only swaps the tile between its "dock" and "undock" wording. Visibility and grid
         /// position are left alone.
         /// </summary>
-        private void SomeThing_Docked(bool docked, CustomButton cb, string name)
+        private void Tile_Docked(bool docked, CustomButton cb, string name)
         {
             if (docked)
             {
@@ -197,15 +197,15 @@ namespace DORDANOR
         }
         public void Ethernet_Docked(bool docked)
         {
-            SomeThing_Docked(docked, cb_ethernet, Program.GetLang("pw_Ethernet"));
+            Tile_Docked(docked, cb_ethernet, Program.GetLang("pw_Ethernet"));
         }
         public void CloudServer_Docked(bool docked)
         {
-            SomeThing_Docked(docked, cb_cloudserver, Program.GetLang("pw_CloudServer"));
+            Tile_Docked(docked, cb_cloudserver, Program.GetLang("pw_CloudServer"));
         }
         public void Report_Docked(bool docked)
         {
-            SomeThing_Docked(docked, cb_report, Program.GetLang("pw_Report"));
+            Tile_Docked(docked, cb_report, Program.GetLang("pw_Report"));
         }
 
         /// <summary>

@@ -14,21 +14,21 @@ namespace DORDANOR
         {
             int count, i;
             // filter modes: none, PLUID, Remark, Class, Dept.
-            int GroupMode = 0, TMP_G = 0, TMP_H = 0;
-            bool TMP_K = false;
+            int GroupMode = 0, p1 = 0, p2 = 0;
+            bool del_Exist = false;
             // The filter dialog is offered only when there are at least two layouts. Otherwise
             // GroupMode stays 0 and all PLUs are placed unfiltered. Cancelling the dialog changes
             // nothing.
             if (dordaNorDataSet.FaceList.Count >= 2)
             {
-                using (FaceAutoFilterForm ctEDF = new FaceAutoFilterForm(0))
+                using (FaceAutoFilterForm faf = new FaceAutoFilterForm(0))
                 {
-                    if (ctEDF.ShowDialog(this) == DialogResult.OK)
+                    if (faf.ShowDialog(this) == DialogResult.OK)
                     {
-                        GroupMode = ctEDF.GetSort;
-                        TMP_G = ctEDF.GetP1;
-                        TMP_H = ctEDF.GetP2;
-                        TMP_K = ctEDF.GetP3;
+                        GroupMode = faf.GetSort;
+                        p1 = faf.GetP1;
+                        p2 = faf.GetP2;
+                        del_Exist = faf.GetClearAllFirst;
                     }
                     else
                     {
@@ -38,7 +38,7 @@ namespace DORDANOR
             }
             // When the clear option is set, every key of the selected layout is emptied first, so
             // keys not refilled below end with PLUID 0 instead of the old product.
-            if (TMP_K)
+            if (del_Exist)
             {
                 foreach (DORDANORDataSet.FaceRow item in dordaNorDataSet.Face)
                 {
@@ -96,19 +96,19 @@ namespace DORDANOR
                 switch (GroupMode)
                 {
                     case 1: // PLUID
-                        if (item.PLUID > TMP_H || item.PLUID < TMP_G)
+                        if (item.PLUID > p2 || item.PLUID < p1)
                         {
                             continue;
                         }
                         break;
                     case 2: // Remark
-                        if (item.Remark > TMP_H || item.Remark < TMP_G)
+                        if (item.Remark > p2 || item.Remark < p1)
                         {
                             continue;
                         }
                         break;
                     case 3: // CLASS
-                        if (item.ClassID != TMP_G)
+                        if (item.ClassID != p1)
                         {
                             continue;
                         }
@@ -116,7 +116,7 @@ namespace DORDANOR
                     case 4: // DEPT
                         DORDANORDataSet.ClassRow myrow = dordaNorDataSet.Class.FindByClassID(item.ClassID);
                         // A PLU whose class is not found is skipped under the department filter.
-                        if (myrow == null || myrow.DeptID != TMP_G)
+                        if (myrow == null || myrow.DeptID != p1)
                         {
                             continue;
                         }

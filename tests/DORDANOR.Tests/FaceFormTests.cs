@@ -183,7 +183,7 @@ public class FaceAutoFilterFormTests
             a.Field<RadioButton>(choice).Checked = true;
             set(a);
             a.Call("okButton_Click", null, EventArgs.Empty);
-            return string.Join(" ", a.GetSort, a.GetP1, a.GetP2, a.GetP3);
+            return string.Join(" ", a.GetSort, a.GetP1, a.GetP2, a.GetClearAllFirst);
         }
     }
 }
