@@ -454,7 +454,7 @@ namespace DORDANOR
             {
                 // The source value is shown as a letter counted from 'A', so 0 shows as A and 2 as
                 // C.
-                char showValue = (char)((char)'A' + (int)cellRow["Value"]);
+                char showValue = (char)('A' + (int)cellRow["Value"]);
                 e.Value = String.Format("{0} - {1}", showValue, cellRow["Display"]);
             }
         }

@@ -752,9 +752,7 @@ namespace DORDANOR
                 foreach (JC_Store_Get item in jc_GetStore)
                 {
                     s = new SimComboVD_No();
-                    // The cast to int assumes store ids fit in that range, since the combo values
-                    // are ints.
-                    s.Value = (int)item.id;
+                    s.Value = item.id;
                     s.Display = item.name;
                     sc[scp] = s;
                     scp++;

@@ -312,8 +312,8 @@ namespace DORDANOR
             for (int i = 2; ; i++)
             {
                 int row = (cy + i - 1) / i;
-                int sizex = (int)(ul_Panel.Size.Width) / row;
-                int sizey = (int)(ul_Panel.Size.Height - ud_dot) / i;
+                int sizex = ul_Panel.Size.Width / row;
+                int sizey = (ul_Panel.Size.Height - ud_dot) / i;
                 if (sizex * ud_YdivX > sizey)
                     sizex = (int)(sizey / ud_YdivX);
                 else

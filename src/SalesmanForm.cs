@@ -404,7 +404,7 @@ namespace DORDANOR
             // text-box branch. There it sets the boxes again from the list just built, so they
             // stay as they are.
             rightfbs_TextBox.Text = s;
-            rightfbNumericUpDown.Value = (decimal)right;
+            rightfbNumericUpDown.Value = right;
         }
 
         private void SalesmanForm_Leave(object sender, EventArgs e) {

@@ -357,15 +357,15 @@ namespace DORDANOR
             ctSC.Barcode_CR_Decimal_Money = (int)P1_Part6_MoneyDecimal_NumericUpDown.Value;
             ctSC.Barcode_CR_Decimal_Weight = (int)P1_Part6_WeightDecimal_NumericUpDown.Value;
             ctSC.Barcode_CR_Decimal_Pcs = (int)P1_Part6_PcsDecimal_NumericUpDown.Value;
-            P1_Part6_MoneyDecimal_V2_Label.Text = "1234";
+            P1_Part6_MoneyDecimal_V2_Label.Text = SampleMoney.ToString();
             // Each preview shows a fixed sample scaled by the chosen places. With 2 money
             // decimals, 1234 shows as 12.34 between the prefix and suffix. With 3 weight decimals,
             // 255 shows as 0.255.
             P1_Part6_MoneyDecimal_V1_Label.Text = P2_Prefix_textBox.Text
-                + (1234d / Program.Power10(ctSC.Barcode_CR_Decimal_Money)).ToString()
+                + ((double)SampleMoney / Program.Power10(ctSC.Barcode_CR_Decimal_Money)).ToString()
                 + P2_Suffix_textBox.Text;
-            P1_Part6_WeightDecimal_V2_Label.Text = "255";
-            P1_Part6_WeightDecimal_V1_Label.Text = (255d / Program.Power10(ctSC.Barcode_CR_Decimal_Weight)).ToString()
+            P1_Part6_WeightDecimal_V2_Label.Text = SampleWeight.ToString();
+            P1_Part6_WeightDecimal_V1_Label.Text = ((double)SampleWeight / Program.Power10(ctSC.Barcode_CR_Decimal_Weight)).ToString()
                 + P2_PrintUnit_addWeight_label.Text;
             P1_Part6_PcsDecimal_V1_Label.Text = "1" + P2_PrintUnit_addPcs_label.Text;
             // For pieces the sample is one unit, shown as its coded value 10^n, so 2 decimals show
