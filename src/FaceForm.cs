@@ -1047,8 +1047,7 @@ namespace DORDANOR
             {
                 using (FaceAutoFilterForm faf = new FaceAutoFilterForm(0))
                 {
-                    DialogResult diaRes = faf.ShowDialog(this);
-                    if (diaRes == DialogResult.OK)
+                    if (faf.ShowDialog(this) == DialogResult.OK)
                     {
                         sort = faf.GetSort;
                         p1 = faf.GetP1;
