@@ -87,18 +87,18 @@ namespace DORDANOR
         {
             string langString = Program.GetLang(langName);
 
-            string[] lang_ITF = langString.Split(new char[] { '|' });
+            string[] langParts = langString.Split(new char[] { '|' });
 
             // The language string holds value|display pairs. A trailing unpaired item is ignored,
             // and a non-numeric value makes int.Parse throw.
-            SimComboVD_No[] SampleCT = new SimComboVD_No[lang_ITF.Length / 2];
-            for (int i = 0; i < lang_ITF.Length / 2; i++)
+            SimComboVD_No[] combo = new SimComboVD_No[langParts.Length / 2];
+            for (int i = 0; i < langParts.Length / 2; i++)
             {
-            	SampleCT[i] =  new SimComboVD_No();
-                SampleCT[i].Value = int.Parse(lang_ITF[i * 2]);
-                SampleCT[i].Display = lang_ITF[i * 2 + 1];
+            	combo[i] =  new SimComboVD_No();
+                combo[i].Value = int.Parse(langParts[i * 2]);
+                combo[i].Display = langParts[i * 2 + 1];
             }
-            return SampleCT;
+            return combo;
         }
 
         private void BarForm_Load(object sender, EventArgs e)
