@@ -467,9 +467,9 @@ namespace DORDANOR
         /// Opens or brings forward the Ethernet window with the data items of the flags chosen
         /// (their order: NetForm.HoldItems); docked when the setting always docks it.
         /// </summary>
-        public void PopMdiChild_Ethernet_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
+        public void PopMdiChild_Ethernet_Hold(bool spec, bool strings, bool plu, bool barcode, bool label, bool face, bool scPageDisplay, bool dept, bool classes, bool unit, bool salesman, bool bitmap, bool font, bool vip, bool qch, bool custom, bool wizard, bool clear)
         {
-            OpenNetWindow().Hold(new bool[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 });
+            OpenNetWindow().Hold(new bool[] { spec, strings, plu, barcode, label, face, scPageDisplay, dept, classes, unit, salesman, bitmap, font, vip, qch, custom, wizard, clear });
         }
 
         /// <summary>
@@ -494,12 +494,12 @@ namespace DORDANOR
         /// <summary>
         /// The TMS file dialog with the data items of the flags chosen (their order: NetForm.HoldItems).
         /// </summary>
-        public void ShowDialog_TMSfile_Hold(bool b0, bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9, bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17)
+        public void ShowDialog_TMSfile_Hold(bool spec, bool strings, bool plu, bool barcode, bool label, bool face, bool scPageDisplay, bool dept, bool classes, bool unit, bool salesman, bool bitmap, bool font, bool vip, bool qch, bool custom, bool wizard, bool clear)
         {
             using (NetForm f = new NetForm { TMSFileDialog = true })
             {
                 FitBindings(f);
-                f.Load += new EventHandler(new HoldOnLoad(f, new bool[] { b0, b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17 }).Form_Load);
+                f.Load += new EventHandler(new HoldOnLoad(f, new bool[] { spec, strings, plu, barcode, label, face, scPageDisplay, dept, classes, unit, salesman, bitmap, font, vip, qch, custom, wizard, clear }).Form_Load);
                 f.ShowDialog(this);
             }
         }
