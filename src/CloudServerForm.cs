@@ -108,8 +108,8 @@ namespace DORDANOR
                 if (code == "2000" && jo.ContainsKey("send"))
                 {
                     var send = jo["send"] as JArray;
-                    string ss_On = "";
-                    string ss_Off = "";
+                    string macsOnline = "";
+                    string macsOffline = "";
                     // Each entry needs both code and mac. Only codes 42 and 43 are collected; all
                     // other codes are ignored.
                     foreach (JObject ji in send)
@@ -121,36 +121,36 @@ namespace DORDANOR
                             // The MACs are joined with commas, for example "A,B,C". This way each
                             // group is sent as a single progress report instead of one report per
                             // device.
-                            if (ss_Off == "")
+                            if (macsOffline == "")
                             {
-                                ss_Off = ji_mac;
+                                macsOffline = ji_mac;
                             }
                             else
                             {
-                                ss_Off = ss_Off + "," + ji_mac;
+                                macsOffline = macsOffline + "," + ji_mac;
                             }
                         }
                         if (ji_code == "42")//目标设备[已]连接成功
                         {
-                            if (ss_On == "")
+                            if (macsOnline == "")
                             {
-                                ss_On = ji_mac;
+                                macsOnline = ji_mac;
                             }
                             else
                             {
-                                ss_On = ss_On + "," + ji_mac;
+                                macsOnline = macsOnline + "," + ji_mac;
                             }
                         }
                     }
-                    if (ss_On != "")
+                    if (macsOnline != "")
                     {
                         // Progress 101 carries a comma-joined list of online devices, while -1
                         // carries the offline list. A group with no entries sends no report.
-                        BW.ReportProgress(101, ss_On + "|" + Program.GetLang("pw_Online"));
+                        BW.ReportProgress(101, macsOnline + "|" + Program.GetLang("pw_Online"));
                     }
-                    if (ss_Off != "")
+                    if (macsOffline != "")
                     {
-                        BW.ReportProgress(-1, ss_Off + "|" + Program.GetLang("pw_Offline"));
+                        BW.ReportProgress(-1, macsOffline + "|" + Program.GetLang("pw_Offline"));
                     }
                 }
                 else
@@ -297,8 +297,8 @@ namespace DORDANOR
                 if (code == "2000" && jo.ContainsKey("send"))
                 {
                     var send = jo["send"] as JArray;
-                    string ss_On = "";
-                    string ss_Off = "";
+                    string macsOnline = "";
+                    string macsOffline = "";
                     foreach (JObject ji in send)
                     {
                         // Same collection as DS-LINE-CHECK, except that the fields here are named
@@ -308,34 +308,34 @@ namespace DORDANOR
 
                         if (sendcode == "43")//目标设备[未]连接成功
                         {
-                            if (ss_Off == "")
+                            if (macsOffline == "")
                             {
-                                ss_Off = mac;
+                                macsOffline = mac;
                             }
                             else
                             {
-                                ss_Off = ss_Off + "," + mac;
+                                macsOffline = macsOffline + "," + mac;
                             }
                         }
                         if (sendcode == "42")//目标设备[已]连接成功
                         {
-                            if (ss_On == "")
+                            if (macsOnline == "")
                             {
-                                ss_On = mac;
+                                macsOnline = mac;
                             }
                             else
                             {
-                                ss_On = ss_On + "," + mac;
+                                macsOnline = macsOnline + "," + mac;
                             }
                         }
                     }
-                    if (ss_On != "")
+                    if (macsOnline != "")
                     {
-                        BW.ReportProgress(101, ss_On + "|" + Program.GetLang("pw_Online"));
+                        BW.ReportProgress(101, macsOnline + "|" + Program.GetLang("pw_Online"));
                     }
-                    if (ss_Off != "")
+                    if (macsOffline != "")
                     {
-                        BW.ReportProgress(-1, ss_Off + "|" + Program.GetLang("pw_Offline"));
+                        BW.ReportProgress(-1, macsOffline + "|" + Program.GetLang("pw_Offline"));
                     }
                 }
                 else
