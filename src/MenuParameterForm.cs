@@ -1798,7 +1798,9 @@ namespace DORDANOR
 
             Ask_CheckBox_CheckedChanged(null, null);
             // Every function box holds its loaded value by now, so the keep boxes are synced with
-            // them once here, and again whenever the user toggles a PLU function box.
+            // them once here, and again whenever the user toggles a PLU function box. Until this
+            // flag is raised PLU_Fuc_CheckBox_CheckedChanged returns at once, so the Checked
+            // assignments above cannot clear keep boxes that were just loaded from RDS.
             KeepCheckStarted = true;
             PLU_Fuc_CheckBox_CheckedChanged(null, null);
             // This runs after the visibility lines above, so a hidden wizard also ends up
@@ -1924,10 +1926,6 @@ namespace DORDANOR
                 PLU_Tare_CheckBox.Visible = false;
                 PLU_TarePercent_CheckBox.Visible = false;
             }
-            // The flag was raised once the function boxes were loaded. Until then
-            // PLU_Fuc_CheckBox_CheckedChanged returns at once, so the Checked assignments above
-            // that fire CheckedChanged cannot clear keep boxes that were just loaded from RDS.
-            KeepCheckStarted = true;
             // This runs after the locale tweaks so that the class and category texts and the
             // visibility of the department box reflect the loaded UseCategory value.
             UseCategory_CheckBox_CheckedChanged(null, null);
